@@ -1,0 +1,7 @@
+namespace CRSAdapter.OTAFormats.CommonClasses {
+
+    /// <summary>
+    /// Empty placeholder type with no members.
+    /// </summary>
+    public class OTA_HotelCommonClasses {}
+}
