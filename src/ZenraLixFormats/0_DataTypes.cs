@@ -4,7 +4,6 @@ namespace CRSAdapter.ZenraLixFormats
     using System;
     using System.Xml;
     using System.Collections;
-    using CRSAdapter.innOTASchema;
 
     [System.SerializableAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -117,7 +117,7 @@ namespace CRSAdapter.ZenraLixFormats
 		/// Dispatch id -4 is the COM enumerator id. Together with GetEnumerator it lets both COM
 		/// clients and foreach walk the items.
 		/// </summary>
-		[System.Runtime.InteropServices.DispidAttribute(-4)]
+		[System.Runtime.InteropServices.DispIdAttribute(-4)]
 		public System.Collections.IEnumerator GetEnumerator()
 		{
 			// This and the other members below go through the lazy property, so calling them on a

@@ -8,7 +8,6 @@ using System.Web.Services.Protocols;
 using System.Web.Services.Description;
 using System.Xml.Schema;
 using System.ComponentModel;
-using zenraLix.Api.ViewModels;
 
 
 namespace CRSAdapter.ZenraLixFormats{

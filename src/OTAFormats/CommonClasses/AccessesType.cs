@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.CommonClasses {
     
     /// <summary>
@@ -16,7 +17,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456789101112 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112 __ShareSynchInd;
 
         /// <summary>
         /// This matches XmlSerializer's "&lt;member&gt;Specified" naming, so it decides whether
@@ -115,7 +116,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         /// written.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456789101112 ShareSynchInd {
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112 ShareSynchInd {
             get {
                 return this.__ShareSynchInd;
             }

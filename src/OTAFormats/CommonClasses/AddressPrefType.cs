@@ -3,9 +3,6 @@ using System.CodeDom;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using CRSAdapter.OTAFormats.SendingAvailability.htngClassComponents;
-using CRSAdapter.OTAFormats.HTNG_AvailStatusMessage;
-using CRSAdapter.OTAFormats.HTNG_UpdateRQ;
 
 namespace CRSAdapter.OTAFormats.CommonClasses {
 	/// <remarks/>
@@ -19,7 +16,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
 		/// </summary>
 		[EditorBrowsable( EditorBrowsableState.Advanced )]
 		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
-		public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd2345678910111213141516171819202122 __ShareSynchInd;
+		public CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516171819202122 __ShareSynchInd;
         
 		[EditorBrowsable( EditorBrowsableState.Advanced )]
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -47,7 +44,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
 
 		/// <remarks/>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public  CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd2345678910111213141516171819202122 ShareSynchInd {
+		public  CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516171819202122 ShareSynchInd {
 			get {return this.__ShareSynchInd ; }
 			set {this.__ShareSynchInd  = value; this.__ShareSynchIndSpecified=true; }
 		}

@@ -4,7 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using CRSAdapter.OTAFormats.HTNG_UpdateRQ;
 
 namespace CRSAdapter.OTAFormats.CommonClasses {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using CRSAdapter.OTAFormats.SendingAvailability;
-using CRSAdapter.OTAFormats.HTNG_UpdateRQ;
 
 namespace CRSAdapter.OTAFormats.CommonClasses {
 /// <remarks/>
@@ -31,7 +30,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
 		/// </summary>
 		[EditorBrowsable( EditorBrowsableState.Advanced )]
 		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
-		public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd2 __ShareSynchInd;
+		public CRSAdapter.ZenraLixFormats.ShareSynchInd2 __ShareSynchInd;
         
 		/// <summary>
 		/// Only the ShareSynchInd setter sets this flag. Writing __ShareSynchInd directly leaves
@@ -109,7 +108,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         
 		/// <remarks/>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd2 ShareSynchInd {
+		public CRSAdapter.ZenraLixFormats.ShareSynchInd2 ShareSynchInd {
 			get {return this.__ShareSynchInd ; }
 			set {this.__ShareSynchInd  = value; this.__ShareSynchIndSpecified=true; }
 		}

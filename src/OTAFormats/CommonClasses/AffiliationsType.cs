@@ -11,7 +11,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
     public class AffiliationsType {
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456 __ShareSynchInd;
 
         /// <summary>
         /// The serializer writes ShareSynchInd only while this is true. Setting the property sets
@@ -69,7 +69,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         /// output.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456 ShareSynchInd {
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456 ShareSynchInd {
             get {
                 return this.__ShareSynchInd;
             }

@@ -16,7 +16,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses
     {
         [XmlAttribute(AttributeName = "ShareSynchInd")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456789101112 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112 __ShareSynchInd;
 
         /// <summary>
         /// The enum attributes are written only when their Specified flag is true. Otherwise the
@@ -63,7 +63,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses
         public string __DecimalPlaces;
 
         [XmlIgnore()]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23456789101112 ShareSynchInd
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112 ShareSynchInd
         {
             get
             {

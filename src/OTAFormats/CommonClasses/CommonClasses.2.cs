@@ -1223,7 +1223,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
         /// </summary>
         [System.Xml.Serialization.XmlAttribute(AttributeName="RoutingType")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.RoutingType __RoutingType;
+        public CRSAdapter.ZenraLixFormats.RoutingType __RoutingType;
         
         /// <summary>
         /// Serialization Filter for RoutingType
@@ -1375,7 +1375,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
 
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
-        public CRSAdapter.OTAFormats.PollingReservation.RoutingType RoutingType {
+        public CRSAdapter.ZenraLixFormats.RoutingType RoutingType {
             get {return __RoutingType;}
             set { 
                 __RoutingType = value;

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.CommonClasses
 {
     using System.Xml.Serialization;
@@ -508,13 +509,13 @@ namespace CRSAdapter.OTAFormats.CommonClasses
         /// write-only-when-specified rule.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "ShareMarketInd"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareMarketInd2345 __ShareMarketInd;
+        public CRSAdapter.ZenraLixFormats.ShareMarketInd2345 __ShareMarketInd;
 
         [System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __ShareMarketIndSpecified;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareMarketInd2345 ShareMarketInd
+        public CRSAdapter.ZenraLixFormats.ShareMarketInd2345 ShareMarketInd
         {
             get
             {

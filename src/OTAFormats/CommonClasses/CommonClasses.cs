@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using System;
 using System.Runtime.InteropServices;
 using System.Collections;
@@ -737,7 +738,7 @@ public class CancelRuleType {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="Type")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public CRSAdapter.OTAFormats.SendingAvailability.Type __Type;
+    public CRSAdapter.ZenraLixFormats.Type __Type;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnore()]
@@ -814,7 +815,7 @@ public class CancelRuleType {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnore()]
-    public CRSAdapter.OTAFormats.SendingAvailability.Type Type {
+    public CRSAdapter.ZenraLixFormats.Type Type {
         get {
         return this.__Type;
         }

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.CommonClasses {
     using System.Xml.Serialization;
     using System;

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;

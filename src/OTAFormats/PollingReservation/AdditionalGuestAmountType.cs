@@ -1,3 +1,4 @@
+using TimeUnitType = CRSAdapter.ZenraLixFormats.TimeUnitType;
 using CRSAdapter.OTAFormats.CommonClasses;
 using CRSAdapter.OTAFormats.SendingAvailability;
 using System;

@@ -1,3 +1,4 @@
+using ShareSynchInd2345678910111213141516 = CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516;
 using CRSAdapter.OTAFormats.CommonClasses;
 using System;
 using System.ComponentModel;

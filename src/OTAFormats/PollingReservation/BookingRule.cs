@@ -1,3 +1,5 @@
+using CRSAdapter.OTAFormats.CommonClasses;
+using BookingRuleRestrictionStatus = CRSAdapter.ZenraLixFormats.BookingRuleRestrictionStatus;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;

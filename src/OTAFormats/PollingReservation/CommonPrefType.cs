@@ -1,3 +1,5 @@
+using ShareSynchInd2345678910111213141516171819202122232425 = CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516171819202122232425;
+using CRSAdapter.OTAFormats.CommonClasses;
 namespace CRSAdapter.OTAFormats.PollingReservation
 {
 	using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using ShareSynchInd23456789101112131415161718192021222324 = CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112131415161718192021222324;
+using CRSAdapter.OTAFormats.CommonClasses;
 namespace CRSAdapter.OTAFormats.PollingReservation
 {
 	using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
@@ -12,7 +13,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttribute(AttributeName="ShareSynchInd")]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd234567891011121314151617181920212223242526272829303132 __ShareSynchInd;
+    public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223242526272829303132 __ShareSynchInd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnore]
@@ -51,7 +52,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnore]
-    public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd234567891011121314151617181920212223242526272829303132 ShareSynchInd {
+    public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223242526272829303132 ShareSynchInd {
       // Enum attribute: the default member is returned when absent; __ShareSynchIndSpecified tells
       // whether it was actually received.
       get {

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.PollingReservation {
     using System;
     using System.Xml.Serialization;
@@ -1027,7 +1028,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __SystemCodesInclusiveSpecified;
         
-        [XmlElement(Type=typeof(CRSAdapter.OTAFormats.PollingReservation.SystemCode),
+        [XmlElement(Type=typeof(CRSAdapter.ZenraLixFormats.SystemCode),
          ElementName="SystemCode",
          IsNullable=false,
          Form=System.Xml.Schema.XmlSchemaForm.Qualified,
@@ -1041,13 +1042,13 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
             return this.SystemCodeCollection.GetEnumerator();
         }
 
-        public CRSAdapter.OTAFormats.PollingReservation.SystemCode Add(CRSAdapter.OTAFormats.PollingReservation.SystemCode obj)
+        public CRSAdapter.ZenraLixFormats.SystemCode Add(CRSAdapter.ZenraLixFormats.SystemCode obj)
         {
             return this.SystemCodeCollection.Add(obj);
         }
 
         [XmlIgnore()]
-        public CRSAdapter.OTAFormats.PollingReservation.SystemCode this[int index] 
+        public CRSAdapter.ZenraLixFormats.SystemCode this[int index] 
         {
             get {
                 return this.SystemCodeCollection[index];
@@ -1071,9 +1072,9 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         /// Removal goes by value after the index lookup, so equal entries can make the removed
         /// element differ from the one at the index.
         /// </summary>
-        public CRSAdapter.OTAFormats.PollingReservation.SystemCode Remove(int index)
+        public CRSAdapter.ZenraLixFormats.SystemCode Remove(int index)
         {
-            CRSAdapter.OTAFormats.PollingReservation.SystemCode removing = this.SystemCodeCollection[index];
+            CRSAdapter.ZenraLixFormats.SystemCode removing = this.SystemCodeCollection[index];
             this.SystemCodeCollection.Remove(removing);
             return removing;
         }

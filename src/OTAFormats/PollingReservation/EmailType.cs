@@ -1,3 +1,4 @@
+using ShareSynchInd23456 = CRSAdapter.ZenraLixFormats.ShareSynchInd23456;
 using System.Xml.Serialization;
 using System;
 using System.Xml.Schema;

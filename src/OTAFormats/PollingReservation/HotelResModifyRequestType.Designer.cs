@@ -1,3 +1,6 @@
+using Target = CRSAdapter.ZenraLixFormats.Target;
+using TransactionActionType = CRSAdapter.ZenraLixFormats.TransactionActionType;
+using TransactionStatusCode = CRSAdapter.ZenraLixFormats.TransactionStatusCode;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;

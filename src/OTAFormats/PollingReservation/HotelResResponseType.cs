@@ -56,7 +56,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.Target Target {
+        public CRSAdapter.ZenraLixFormats.Target Target {
             get {
                 return this.__Target;
             }
@@ -101,7 +101,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode TransactionStatusCode {
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode TransactionStatusCode {
             get {
                 return this.__TransactionStatusCode;
             }
@@ -147,7 +147,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusType ResResponseType {
+        public CRSAdapter.ZenraLixFormats.TransactionStatusType ResResponseType {
             get {
                 return this.__ResResponseType;
             }
@@ -260,7 +260,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "Target")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.Target __Target;
+        public CRSAdapter.ZenraLixFormats.Target __Target;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -288,7 +288,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "TransactionStatusCode")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode __TransactionStatusCode;
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode __TransactionStatusCode;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -316,7 +316,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "ResResponseType")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusType __ResResponseType;
+        public CRSAdapter.ZenraLixFormats.TransactionStatusType __ResResponseType;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

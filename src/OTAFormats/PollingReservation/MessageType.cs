@@ -375,7 +375,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "Target")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.Target __Target;
+        public CRSAdapter.ZenraLixFormats.Target __Target;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -403,7 +403,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "TransactionStatusCode")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode __TransactionStatusCode;
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode __TransactionStatusCode;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -487,7 +487,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.Target Target
+        public CRSAdapter.ZenraLixFormats.Target Target
         {
             get
             {
@@ -530,7 +530,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode TransactionStatusCode
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode TransactionStatusCode
         {
             get
             {

@@ -1,3 +1,6 @@
+using CRSAdapter.OTAFormats.CommonClasses;
+using ShareMarketInd2345678 = CRSAdapter.ZenraLixFormats.ShareMarketInd2345678;
+using ShareSynchInd2345678 = CRSAdapter.ZenraLixFormats.ShareSynchInd2345678;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

@@ -1,3 +1,5 @@
+using ShareMarketInd2345678910111213 = CRSAdapter.ZenraLixFormats.ShareMarketInd2345678910111213;
+using CRSAdapter.OTAFormats.CommonClasses;
 using System;
 using System.ComponentModel;
 using System.Xml;

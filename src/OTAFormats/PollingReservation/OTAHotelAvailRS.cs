@@ -65,7 +65,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "AgeTimeUnit")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public OTAFormats.CommonClasses.TimeUnitType  __AgeTimeUnit;
+    public CRSAdapter.ZenraLixFormats.TimeUnitType  __AgeTimeUnit;
 
     [System.Xml.Serialization.XmlIgnore]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -89,7 +89,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "RateTimeUnit")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public OTAFormats.CommonClasses.TimeUnitType  __RateTimeUnit;
+    public CRSAdapter.ZenraLixFormats.TimeUnitType  __RateTimeUnit;
 
     [System.Xml.Serialization.XmlIgnore]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -287,7 +287,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
     /// Clearing it needs __AgeTimeUnitSpecified set back to false.
     /// </summary>
     [System.Xml.Serialization.XmlIgnore()]
-    public OTAFormats.CommonClasses.TimeUnitType  AgeTimeUnit {
+    public CRSAdapter.ZenraLixFormats.TimeUnitType  AgeTimeUnit {
       get {
         return this.__AgeTimeUnit;
       }
@@ -324,7 +324,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
     }
 
     [System.Xml.Serialization.XmlIgnore()]
-    public OTAFormats.CommonClasses.TimeUnitType  RateTimeUnit {
+    public CRSAdapter.ZenraLixFormats.TimeUnitType  RateTimeUnit {
       get {
         return this.__RateTimeUnit;
       }

@@ -1,3 +1,5 @@
+using CRSAdapter.OTAFormats.CommonClasses;
+using DistributorType = CRSAdapter.ZenraLixFormats.DistributorType;
 namespace CRSAdapter.OTAFormats.PollingReservation {
     using System.ComponentModel;
 

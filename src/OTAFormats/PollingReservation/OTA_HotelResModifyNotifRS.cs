@@ -23,7 +23,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlAttribute(AttributeName = "Target")]
-        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.OTAFormats.CommonClasses.Target __Target;
+        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.ZenraLixFormats.Target __Target;
 
         /// <remarks/>
         [XmlIgnore()]
@@ -48,7 +48,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlAttribute(AttributeName = "TransactionStatusCode")]
-        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode __TransactionStatusCode;
+        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.ZenraLixFormats.TransactionStatusCode __TransactionStatusCode;
 
         /// <remarks/>
         [XmlIgnore()]
@@ -73,7 +73,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlAttribute(AttributeName = "ResResponseType")]
-        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusType __ResResponseType;
+        [EditorBrowsable(EditorBrowsableState.Advanced)] public CRSAdapter.ZenraLixFormats.TransactionStatusType __ResResponseType;
 
         /// <remarks/>
         [XmlIgnore()]
@@ -129,7 +129,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlIgnore()]
-        public CRSAdapter.OTAFormats.CommonClasses.Target Target
+        public CRSAdapter.ZenraLixFormats.Target Target
         {
             get { return this.__Target; }
             // Target is an enum, so it is never null. Only the Specified flag, which this setter
@@ -166,7 +166,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlIgnore()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode TransactionStatusCode
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode TransactionStatusCode
         {
             get { return this.__TransactionStatusCode; }
             // The setter flags the enum as present. Without a setter call, the default enum value
@@ -203,7 +203,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         /// <remarks/>
         [XmlIgnore()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusType ResResponseType
+        public CRSAdapter.ZenraLixFormats.TransactionStatusType ResResponseType
         {
             get { return this.__ResResponseType; }
             // The setter marks ResResponseType as present so that it is written.

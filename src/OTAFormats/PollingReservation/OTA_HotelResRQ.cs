@@ -1,3 +1,7 @@
+using Target = CRSAdapter.ZenraLixFormats.Target;
+using TransactionActionType = CRSAdapter.ZenraLixFormats.TransactionActionType;
+using TransactionStatusCode = CRSAdapter.ZenraLixFormats.TransactionStatusCode;
+using TransactionStatusType = CRSAdapter.ZenraLixFormats.TransactionStatusType;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using CRSAdapter.OTAFormats.CommonClasses;
 using System;
 using System.ComponentModel;
@@ -331,7 +332,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         /// assigned from one class to the other without converting.
         /// </summary>
         [XmlIgnore]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd23456789101112131415161718192021222324252627 ShareSynchInd {
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112131415161718192021222324252627 ShareSynchInd {
             get { return this.__ShareSynchInd; }
             set {
                 this.__ShareSynchInd = value;
@@ -422,7 +423,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
         [XmlAttribute(AttributeName = "ShareSynchInd")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd23456789101112131415161718192021222324252627 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23456789101112131415161718192021222324252627 __ShareSynchInd;
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __ShareSynchIndSpecified;

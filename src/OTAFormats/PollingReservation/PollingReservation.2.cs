@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.PollingReservation {
     using System.Xml.Serialization;
     using System;

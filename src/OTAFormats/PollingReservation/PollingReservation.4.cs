@@ -26,7 +26,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         public bool __PreferLevelSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd234567891011121314151617181920212223 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223 __ShareSynchInd;
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __ShareSynchIndSpecified;
@@ -97,7 +97,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
             }
         }
         [System.Xml.Serialization.XmlIgnore()]
-        public CommonClasses.ShareSynchInd234567891011121314151617181920212223 ShareSynchInd {
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223 ShareSynchInd {
             get {
                 return this.__ShareSynchInd;
             }

@@ -1,3 +1,4 @@
+using CRSAdapter.OTAFormats.CommonClasses;
 namespace CRSAdapter.OTAFormats.PollingReservation {
     using System.Xml.Serialization;
 

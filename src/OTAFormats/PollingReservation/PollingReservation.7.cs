@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.PollingReservation
 {
     using System;
@@ -694,7 +695,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
     {
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "StatusType")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.StatusType __StatusType;
+        public CRSAdapter.ZenraLixFormats.StatusType __StatusType;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -789,7 +790,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         public CRSAdapter.OTAFormats.SendingAvailability.ParagraphType __Comment;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.StatusType StatusType
+        public CRSAdapter.ZenraLixFormats.StatusType StatusType
         {
             get
             {

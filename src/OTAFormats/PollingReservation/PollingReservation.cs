@@ -507,7 +507,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareAllSynchInd")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.YesNoType __ShareAllSynchInd;
+        public CRSAdapter.ZenraLixFormats.YesNoType __ShareAllSynchInd;
         
         [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -515,7 +515,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareAllMarketInd")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.YesNoType __ShareAllMarketInd;
+        public CRSAdapter.ZenraLixFormats.YesNoType __ShareAllMarketInd;
         
         [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -612,7 +612,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         public CRSAdapter.OTAFormats.CommonClasses.TPA_Extensions __TPA_Extensions;
 
         [XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.YesNoType ShareAllSynchInd
+        public CRSAdapter.ZenraLixFormats.YesNoType ShareAllSynchInd
         {
             get
             {
@@ -625,7 +625,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
             }
         }
         [XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.YesNoType ShareAllMarketInd
+        public CRSAdapter.ZenraLixFormats.YesNoType ShareAllMarketInd
         {
             get
             {
@@ -990,7 +990,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ShareSynchInd")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23 __ShareSynchInd;
         
         [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -1025,7 +1025,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         public CRSAdapter.OTAFormats.CommonClasses.TPA_Extensions __TPA_Extensions;
 
         [XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.PollingReservation.ShareSynchInd23 ShareSynchInd
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd23 ShareSynchInd
         {
             get
             {

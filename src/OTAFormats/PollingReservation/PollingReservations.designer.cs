@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 namespace CRSAdapter.OTAFormats.PollingReservation {
     using System.Xml.Serialization;
     using System;
@@ -120,7 +121,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
 
         [XmlAttributeAttribute(AttributeName = "TransmissionType")]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.VehicleTransmissionType __TransmissionType;
+        public CRSAdapter.ZenraLixFormats.VehicleTransmissionType __TransmissionType;
 
         [XmlIgnore()]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -163,7 +164,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         [XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.VehicleTransmissionType TransmissionType {
+        public CRSAdapter.ZenraLixFormats.VehicleTransmissionType TransmissionType {
             get {
                 return __TransmissionType;
             }

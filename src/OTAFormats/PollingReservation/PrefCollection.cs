@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using CRSAdapter.OTAFormats.CommonClasses;
 
 namespace CRSAdapter.OTAFormats.PollingReservation
@@ -15,7 +16,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "ShareSynchInd")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd234567891011121314151617181920212223242526272829303132 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223242526272829303132 __ShareSynchInd;
 
         /// <summary>
         /// The ShareSynchInd attribute is written only when this flag is true; assigning the field
@@ -95,7 +96,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// between the two without conversion.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd234567891011121314151617181920212223242526272829303132 ShareSynchInd
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd234567891011121314151617181920212223242526272829303132 ShareSynchInd
         {
             get { return __ShareSynchInd; }
             set

@@ -17,7 +17,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "ShareSynchInd")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd2345678910111213141516171819202122232425262728293031 __ShareSynchInd;
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516171819202122232425262728293031 __ShareSynchInd;
 
         /// <summary>
         /// The ShareSynchInd attribute is written only when this flag is true.
@@ -101,7 +101,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.ShareSynchInd2345678910111213141516171819202122232425262728293031 ShareSynchInd
+        public CRSAdapter.ZenraLixFormats.ShareSynchInd2345678910111213141516171819202122232425262728293031 ShareSynchInd
         {
             get { return __ShareSynchInd; }
             set

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using CRSAdapter.OTAFormats.CommonClasses;
 
 namespace CRSAdapter.OTAFormats.PollingReservation

@@ -1,3 +1,4 @@
+using CRSAdapter.ZenraLixFormats;
 using System;
 using System.Xml.Serialization;
 using System.Collections;

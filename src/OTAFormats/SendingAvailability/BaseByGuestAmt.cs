@@ -38,7 +38,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
 		public string __MaxAge;
 		[System.Xml.Serialization.XmlAttribute(AttributeName="AgeTimeUnit")]
 		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-		public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType __AgeTimeUnit;
+		public CRSAdapter.ZenraLixFormats.TimeUnitType __AgeTimeUnit;
 		/// <summary>
 		/// The serializer reads this flag to decide whether to write AgeTimeUnit; while it is false
 		/// the attribute is left out, even if a unit was assigned to the field.
@@ -161,7 +161,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
 			}
 		}
 		[System.Xml.Serialization.XmlIgnore]
-		public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType AgeTimeUnit
+		public CRSAdapter.ZenraLixFormats.TimeUnitType AgeTimeUnit
 		{
 			get
 			{

@@ -343,7 +343,7 @@ public class RateUploadType {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="RateTimeUnit")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType __RateTimeUnit;
+    public CRSAdapter.ZenraLixFormats.TimeUnitType __RateTimeUnit;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -383,7 +383,7 @@ public class RateUploadType {
     
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="AgeTimeUnit")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType __AgeTimeUnit;
+    public CRSAdapter.ZenraLixFormats.TimeUnitType __AgeTimeUnit;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -571,7 +571,7 @@ public class RateUploadType {
     /// the enum's default value.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType RateTimeUnit {
+    public CRSAdapter.ZenraLixFormats.TimeUnitType RateTimeUnit {
         get {
             return this.__RateTimeUnit;
         }
@@ -642,7 +642,7 @@ public class RateUploadType {
     }
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType AgeTimeUnit {
+    public CRSAdapter.ZenraLixFormats.TimeUnitType AgeTimeUnit {
         get {
             return this.__AgeTimeUnit;
         }

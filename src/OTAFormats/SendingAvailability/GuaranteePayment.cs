@@ -1,3 +1,5 @@
+using CRSAdapter.ZenraLixFormats;
+using Type = CRSAdapter.ZenraLixFormats.Type2;
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using TimeUnitType = CRSAdapter.ZenraLixFormats.TimeUnitType;
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;

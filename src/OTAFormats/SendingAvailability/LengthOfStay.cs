@@ -14,7 +14,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="TimeUnit")]
-        public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType __TimeUnit;
+        public CRSAdapter.ZenraLixFormats.TimeUnitType __TimeUnit;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -59,7 +59,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType TimeUnit {
+        public CRSAdapter.ZenraLixFormats.TimeUnitType TimeUnit {
             get {
                 return this.__TimeUnit;
             }

@@ -1,3 +1,5 @@
+using Target = CRSAdapter.ZenraLixFormats.Target;
+using TransactionStatusCode = CRSAdapter.ZenraLixFormats.TransactionStatusCode;
 using System;
 using System.Xml.Serialization;
 using System.Collections;

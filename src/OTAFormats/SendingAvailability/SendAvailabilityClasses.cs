@@ -198,7 +198,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="TextFormat")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TextFormat __TextFormat;
+        public CRSAdapter.ZenraLixFormats.TextFormat __TextFormat;
         
         /// <summary>
         /// TextFormat is an enum. Its default value would be indistinguishable from "not sent"
@@ -235,7 +235,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
             }
 
             [System.Xml.Serialization.XmlIgnoreAttribute()]
-		public CRSAdapter.OTAFormats.CommonClasses.TextFormat TextFormat {
+		public CRSAdapter.ZenraLixFormats.TextFormat TextFormat {
                 get {
                     return this.__TextFormat;
                 }
@@ -674,7 +674,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="Target")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.Target __Target;
+        public CRSAdapter.ZenraLixFormats.Target __Target;
         
         /// <summary>
         /// Target is an enum. It is written only after its setter runs, so the enum's default value
@@ -710,7 +710,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="TransactionStatusCode")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode __TransactionStatusCode;
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode __TransactionStatusCode;
         
         /// <summary>
         /// TransactionStatusCode is emitted only after its setter runs.
@@ -793,7 +793,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
             }
 
             [System.Xml.Serialization.XmlIgnoreAttribute()]
-		public CRSAdapter.OTAFormats.CommonClasses.Target Target {
+		public CRSAdapter.ZenraLixFormats.Target Target {
                 get {
                     return this.__Target;
                 }
@@ -835,7 +835,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
             }
 
             [System.Xml.Serialization.XmlIgnoreAttribute()]
-		public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode TransactionStatusCode {
+		public CRSAdapter.ZenraLixFormats.TransactionStatusCode TransactionStatusCode {
                 get {
                     return this.__TransactionStatusCode;
                 }

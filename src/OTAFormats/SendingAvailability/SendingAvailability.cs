@@ -1,3 +1,4 @@
+using AvailabilityStatusType = CRSAdapter.ZenraLixFormats.AvailabilityStatusType;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
@@ -46,7 +47,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "Target")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.Target __Target;
+        public CRSAdapter.ZenraLixFormats.Target __Target;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -78,7 +79,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "TransactionStatusCode")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode __TransactionStatusCode;
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode __TransactionStatusCode;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -167,7 +168,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.Target Target
+        public CRSAdapter.ZenraLixFormats.Target Target
         {
             get
             {
@@ -229,7 +230,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TransactionStatusCode TransactionStatusCode
+        public CRSAdapter.ZenraLixFormats.TransactionStatusCode TransactionStatusCode
         {
             get
             {
@@ -724,7 +725,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="LengthOfStayTimeUnit")]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType __LengthOfStayTimeUnit;
+        public CRSAdapter.ZenraLixFormats.TimeUnitType __LengthOfStayTimeUnit;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -782,7 +783,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public CRSAdapter.OTAFormats.CommonClasses.TimeUnitType LengthOfStayTimeUnit
+        public CRSAdapter.ZenraLixFormats.TimeUnitType LengthOfStayTimeUnit
         {
             get
             {
