@@ -1,6 +1,7 @@
 namespace CRSAdapter
 {
     using System;
+    using OpenTelemetry.Trace;
 
     /// <summary>
     /// Configures distributed tracing and instrumentation.
@@ -12,6 +13,18 @@ namespace CRSAdapter
         static OpenTelemetry.Trace.TracerProvider _tracerProvider;
 
         static IDisposable _subscription;
+
+        /// <summary>
+        /// Starts the tracer provider and subscribes the observer that adds the "traceparent"
+        /// header to outgoing HTTP requests.
+        /// </summary>
+        public static void Configure()
+        {
+            _tracerProvider = OpenTelemetry.Sdk.CreateTracerProviderBuilder()
+                .AddSource(typeof(TraceConfig).Assembly.GetName().Name)
+                .Build();
+            _subscription = System.Diagnostics.DiagnosticListener.AllListeners.Subscribe(new HttpClientDiagnosticObserver());
+        }
 
         /// <summary>
         /// Disposes of the cloud tracing connection

@@ -11,11 +11,12 @@ using System.Xml.Serialization;
 using CRSAdapter.AdapterClasses;
 using CRSAdapter.AdapterClasses.Common;
 using CRSAdapter.AdapterClasses.CALLEVEL.HelperClasses;
-using CRSAdapter.InnRoadFormats;
+using CRSAdapter.ZenraLixFormats;
+using Type = System.Type;
 using CRSAdapter.CALLEVELFormats;
 using Microsoft.ApplicationBlocks.Data;
 using log4net;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System.Configuration;
 using System.Data.SqlClient;
 
@@ -74,7 +75,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
     /// 
     /// </b>
     /// </remarks>
-    /// <returns _desc="A Success or Failed message is sent back if this is run successfully">INNROAD_HotelResNotifRS</returns>
+    /// <returns _desc="A Success or Failed message is sent back if this is run successfully">ZENRALIX_HotelResNotifRS</returns>
     
     [WebMethod]
     public string CALLEVEL_OptimizationData(string pXMLData)
@@ -84,10 +85,10 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
             string outputString = string.Empty;
 
-            INNROAD_HotelResNotifRS objresponse = new INNROAD_HotelResNotifRS();
+            ZENRALIX_HotelResNotifRS objresponse = new ZENRALIX_HotelResNotifRS();
             objresponse.Errors.Add(new ErrorType());
 
-            outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+            outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
 
 
@@ -120,7 +121,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
                     //Inserting Rates for a particular Room Class
                     int nCount = 0;
-                    objresponse = new INNROAD_HotelResNotifRS();
+                    objresponse = new ZENRALIX_HotelResNotifRS();
                     FailedId [] Ids = new FailedId [1];
                     bool bFailFlag = false;
                     foreach (OptimizationData objOptData in objOptRequest.OptimizationDataCollection)
@@ -129,7 +130,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
                         {
 
                             objresponse.Success = new SuccessType();   //successfull notification
-                            outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                            outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
                         }
                         else
@@ -151,18 +152,18 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
                         
                     }
                     objresponse.FailedIds = Ids;
-                    outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                    outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
                     
 
                 }//End of foreach (XmlNode tempXmlNode in itemList)
             }
             else
             {
-                objresponse = new INNROAD_HotelResNotifRS();
+                objresponse = new ZENRALIX_HotelResNotifRS();
                 objresponse.Errors.Add(new ErrorType());
                 objresponse.Errors[0].Value = "Authentication Failed : Invalid User or Password";
 
-                outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
             }
 
@@ -205,10 +206,10 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
             string outputString = string.Empty;
             string sNameSpace = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-            INNROAD_HotelResNotifRS objresponse = new INNROAD_HotelResNotifRS();
+            ZENRALIX_HotelResNotifRS objresponse = new ZENRALIX_HotelResNotifRS();
             objresponse.Errors.Add(new ErrorType());
 
-            outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+            outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
 
 
@@ -241,7 +242,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
                     //Inserting Rates for a particular Room Class
                     int nCount = 0;
-                    objresponse = new INNROAD_HotelResNotifRS();
+                    objresponse = new ZENRALIX_HotelResNotifRS();
                     FailedId[] Ids = new FailedId[1];
                     bool bFailFlag = false;
                     foreach (PriceLineOptimizationData objOptData in objOptRequest.PriceLineOptimizationDataCollection)
@@ -269,9 +270,9 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
                         if (ProcessRateOverrideDetails(objOpt) == "success")
                         {
-                            objresponse = new INNROAD_HotelResNotifRS();
+                            objresponse = new ZENRALIX_HotelResNotifRS();
                             objresponse.Success = new SuccessType();   //successfull notification
-                            outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                            outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
                         }
                         else
@@ -293,18 +294,18 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
 
                     }
                     objresponse.FailedIds = Ids;
-                    outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                    outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
 
                 }//End of foreach (XmlNode tempXmlNode in itemList)
             }
             else
             {
-                objresponse = new INNROAD_HotelResNotifRS();
+                objresponse = new ZENRALIX_HotelResNotifRS();
                 objresponse.Errors.Add(new ErrorType());
                 objresponse.Errors[0].Value = "Authentication Failed : Invalid User or Password";
 
-                outputString = SerializeHelper.SerializeObject(objresponse, typeof(INNROAD_HotelResNotifRS), log);
+                outputString = SerializeHelper.SerializeObject(objresponse, typeof(ZENRALIX_HotelResNotifRS), log);
 
             }
 
@@ -431,7 +432,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
                         // Trigger the Availability
 
                         #region SendAvailability
-                        AdapterHelper objAdapterHelper = new AdapterHelper(log);
+                        WindSurferAdapterHelper objAdapterHelper = new WindSurferAdapterHelper(log);
                         
                         try
                         {

@@ -1007,7 +1007,7 @@ namespace CRSAdapter
                         OTAFormats.PollingReservation.OTA_HotelResNotifRQ objTmp_OTA_HotelResNotifRQ = new OTAFormats.PollingReservation.OTA_HotelResNotifRQ();
                         objTmp_OTA_HotelResNotifRQ.Version = objHotelBookingRQ.Version;
                         objTmp_OTA_HotelResNotifRQ.TimeStamp = objHotelBookingRQ.TimeStamp;
-                        objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Book;
+                        objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Book;
                         ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQ objThreeRoomStayReservationsRQ = new ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQ();
                         ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQHotelReservationsHotelReservation objThreeReservationsHotelReservations = objHotelBookingRQ.HotelReservations.HotelReservation;
 
@@ -1185,7 +1185,7 @@ namespace CRSAdapter
                                         if (objThreeReservationsHotelReservations.Services[j].ServiceInventoryCode.ToString() != null)
                                             ObjService.ServiceInventoryCode = objThreeReservationsHotelReservations.Services[j].ServiceInventoryCode.ToString();
                                         if (objThreeReservationsHotelReservations.Services[j].ServicePricingType.ToString() != null)
-                                            ObjService.ServicePricingType = OTAFormats.PollingReservation.PricingType.Per_stay;
+                                            ObjService.ServicePricingType = ZenraLixFormats.PricingType.Per_stay;
                                         if (objThreeReservationsHotelReservations.Services[j].ServiceDetails.GuestCounts != null && objThreeReservationsHotelReservations.Services[j].ServiceDetails.GuestCounts[0] != null)
                                         {
                                             strGuestCount = strGuestCount + "GuestCount = " + objThreeReservationsHotelReservations.Services[j].ServiceDetails.GuestCounts[0].Count.ToString();
@@ -1340,7 +1340,7 @@ namespace CRSAdapter
                                     iSconfnotExists = true;
                                     if (RRow["reservationID"].ToString() != Convert.ToString(zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO))
                                     {
-                                        objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Modify;
+                                        objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Modify;
                                         strGlobalResIdBooking = RRow["reservationID"].ToString();
                                         objTmpHotelReservation.CreatorID = strGlobalResIdBooking;
                                     }
@@ -1350,7 +1350,7 @@ namespace CRSAdapter
                         if (!string.IsNullOrEmpty(strGlobalResIdBooking) && objGetBookingDataTable != null && objGetBookingDataTable.Rows.Count > zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO && objGetBookingDataTable.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["crsRoomStayIndexNumber"].ToString() == Convert.ToString(innConstantsV2.DefaultIDMinusOne))
                         {
                             iSconfnotExists = true;
-                            objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Modify;
+                            objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Modify;
                             objTmpHotelReservation.CreatorID = strGlobalResIdBooking;
                         }
                         if (!iSconfnotExists)
@@ -1459,7 +1459,7 @@ namespace CRSAdapter
                                     innReservation = objAdapterHelper.ObjReservation;
                                     ReservationSegment objSegment = ReservationEventsPublisher.BuildReservationSegment(innReservation, intCrsIdBooking);
                                     reservationSegments.Add(objSegment);
-                                    if (objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Modify)
+                                    if (objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Modify)
                                     {
                                         isFirstReservation = false;
                                         if (iConfNumber != innConstantsV2.DEFAULTIDZERO)
@@ -1551,7 +1551,7 @@ namespace CRSAdapter
                         OTAFormats.PollingReservation.OTA_HotelResNotifRQ objTmp_OTA_HotelResNotifRQ = new OTAFormats.PollingReservation.OTA_HotelResNotifRQ();
                         objTmp_OTA_HotelResNotifRQ.Version = objHotelBookingRQ.Version;
                         objTmp_OTA_HotelResNotifRQ.TimeStamp = objHotelBookingRQ.TimeStamp;
-                        objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Cancel;
+                        objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Cancel;
                         objOTA_HotelGetMsgRS.Version = objHotelBookingRQ.Version;
                         objOTA_HotelGetMsgRS.TimeStamp = objHotelBookingRQ.TimeStamp;
                         ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQ objThreeRoomStayReservationsRQ = new ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQ();
@@ -1621,7 +1621,7 @@ namespace CRSAdapter
                                 {
                                     strResBookingID = strResBookingID + strResonTypes[2].ToString().TrimEnd(";".ToCharArray());
                                     isAllCancel = true;
-                                    if (objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Modify)
+                                    if (objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Modify)
                                     {
                                         if (iConfNumber != innConstantsV2.DEFAULTIDZERO)
                                         {
@@ -1801,7 +1801,7 @@ namespace CRSAdapter
                         OTAFormats.PollingReservation.OTA_HotelResNotifRQ objTmp_OTA_HotelResNotifRQ = new OTAFormats.PollingReservation.OTA_HotelResNotifRQ();
                         objTmp_OTA_HotelResNotifRQ.Version = objHotelBookingRQ.Version;
                         objTmp_OTA_HotelResNotifRQ.TimeStamp = objHotelBookingRQ.TimeStamp;
-                        objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Book;
+                        objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Book;
                         ZenraLix.B2B.HMS.TraveloCity.HotelReservationsType objTraveloCityRQ = new ZenraLix.B2B.HMS.TraveloCity.HotelReservationsType();
                         OTAFormats.PollingReservation.HotelReservationType objTmpHotelReservation = new OTAFormats.PollingReservation.HotelReservationType();
                         OTAFormats.PollingReservation.RoomStay objRoomStayTraveloocity = new OTAFormats.PollingReservation.RoomStay();
@@ -2046,20 +2046,20 @@ namespace CRSAdapter
                         switch (objThreeReservationsHotelReservations.HotelReservation[0].RoomStays[count].RoomStayStatus.ToString())
                         {
                             case "Book":
-                                objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Book;
+                                objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Book;
                                 break;
                             case "Modify":
-                                objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Modify;
+                                objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Modify;
                                 break;
                             case "Cancel":
-                                objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Cancel;
+                                objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Cancel;
                                 break;
                         }
 
                         if (strEsxistingReservationsList.Contains("," + strcrsRoomStayIndNum + ",") && objThreeReservationsHotelReservations.HotelReservation[0].RoomStays[count].RoomStayStatus.ToString() != "Cancel")
                         {
                             resStatus = "Book";
-                            objTmp_OTA_HotelResNotifRQ.ResStatus = CommonClasses.TransactionActionType.Modify;
+                            objTmp_OTA_HotelResNotifRQ.ResStatus = ZenraLixFormats.TransactionActionType.Modify;
                         }
                         else if (objThreeReservationsHotelReservations.HotelReservation[0].RoomStays[count].RoomStayStatus.ToString() == "Cancel")
                         {
@@ -2074,7 +2074,7 @@ namespace CRSAdapter
                             }
                         }
 
-                        if (objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Modify)
+                        if (objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Modify)
                         {
                             // Read all the room info from DB and process
                             foreach (DataRow iRow in objGetBookingDataTable.Rows)
@@ -2115,7 +2115,7 @@ namespace CRSAdapter
                         if (objRommStayDataTableTravelocity != null)
                         {
                             // Cancels separate roomstays when the Cancellation node is not part of Remarks
-                            if ((objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Cancel) && (objRommStayDataTableTravelocity.Rows.Count == intRoomStayCountInncenter) && ((objThreeReservationsHotelReservations.HotelReservation[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO].RoomStays.Length == intRoomStayCountInncenter)) && objRommStayDataTableTravelocity.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["reservationID"].ToString() != null && !string.IsNullOrEmpty(objRommStayDataTableTravelocity.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["reservationID"].ToString()))
+                            if ((objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Cancel) && (objRommStayDataTableTravelocity.Rows.Count == intRoomStayCountInncenter) && ((objThreeReservationsHotelReservations.HotelReservation[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO].RoomStays.Length == intRoomStayCountInncenter)) && objRommStayDataTableTravelocity.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["reservationID"].ToString() != null && !string.IsNullOrEmpty(objRommStayDataTableTravelocity.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["reservationID"].ToString()))
                             {
                                 if (!string.IsNullOrEmpty(objRommStayDataTableTravelocity.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["confirmationNumber"].ToString()))
                                 {
@@ -2192,11 +2192,11 @@ namespace CRSAdapter
                                 StrSendBookingConfirmationNo = string.Empty;
                                 strResonTypes = strBookingResponse.Split(" ,.:\t".ToCharArray());
                                 strResBookingID = strResBookingID + strResonTypes[2].ToString().TrimEnd(";".ToCharArray());
-                                if (objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Modify)
+                                if (objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Modify)
                                 {
                                     strsendBookingUpdateConfNumber = strResonTypes[5].ToString();
                                 }
-                                else if (objTmp_OTA_HotelResNotifRQ.ResStatus == CommonClasses.TransactionActionType.Cancel)
+                                else if (objTmp_OTA_HotelResNotifRQ.ResStatus == ZenraLixFormats.TransactionActionType.Cancel)
                                 {
                                     strsendBookingUpdateConfNumber = strResonTypes[5].ToString();
                                     crsCode = IntDefValueforCancelRes;

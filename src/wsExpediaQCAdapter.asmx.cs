@@ -20,6 +20,9 @@ using CRSAdapter.OTAFormats.PollingReservation;
 using CRSAdapter.OTAFormats.CommonClasses;
 using innOTAServiceBus;
 using zenraLix.innUtilsV2;
+using AdditionalGuestAmountType = CRSAdapter.OTAFormats.PollingReservation.AdditionalGuestAmountType;
+using SpecialRequest = CRSAdapter.EQCFormats.PollingReservation.SpecialRequest;
+using TransactionActionType = CRSAdapter.ZenraLixFormats.TransactionActionType;
 
 namespace CRSAdapter
 {

@@ -8,7 +8,7 @@ using System.Text;
 using System.Web;
 using System.Web.Services;
 using System.Xml;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 
 using log4net;
 
@@ -27,7 +27,7 @@ namespace CRSAdapter
         private int SourceID;
         private AdapterClasses.AdapterHelper objAdapterHelper = new AdapterClasses.AdapterHelper(log);
         private CRSAuthentication objCRSAuthentication = new CRSAuthentication();
-        private innRoadUserAuthentication objUserAuthentication = new innRoadUserAuthentication();
+        private zenraLixUserAuthentication objUserAuthentication = new zenraLixUserAuthentication();
         private int CRSID = 3; // innLinkCRSID; 
         private string crsCode = System.Configuration.ConfigurationSettings.AppSettings["innLinkClientCode"].ToString();
         private string crsID = System.Configuration.ConfigurationSettings.AppSettings["innLinkLoginID"].ToString();
@@ -510,10 +510,10 @@ namespace CRSAdapter
                             if (xOj.RoomStays.RoomStayCollection[0].BasicPropertyInfo != null)
                                 stroTABasicPropertyinfoId = xOj.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
 
-                        PropertyID = objAdapterHelper.getInnRoadPropertyIDBasedoninnLinkPropertyID(CRSID, stroTABasicPropertyinfoId);
+                        PropertyID = objAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, stroTABasicPropertyinfoId);
                         if (PropertyID != -1 && PropertyID != 0)//  not a valid property
                         {
-                            DataSet dsPropertyDetails = objAdapterHelper.getInnRoadPropertyInfoBasedoninnRoadPropertyID(PropertyID);
+                            DataSet dsPropertyDetails = objAdapterHelper.getZenraLixPropertyInfoBasedonzenraLixPropertyID(PropertyID);
                             if (dsPropertyDetails.Tables.Count > 0)
                             {
                                 ClientID = int.Parse(dsPropertyDetails.Tables[0].Rows[0]["clientID"].ToString());
@@ -526,20 +526,20 @@ namespace CRSAdapter
                                 {
                                     if (RoomStayItem.MarketCode != null)
                                     {
-                                        string marketcode = Convert.ToString(objAdapterHelper.getInnRoadMarketSegmentIDBasedoninnLinkMarketSegmentID(CRSID, "GDS"));
+                                        string marketcode = Convert.ToString(objAdapterHelper.getZenraLixMarketSegmentIDBasedoninnLinkMarketSegmentID(CRSID, "GDS"));
                                         RoomStayItem.MarketCode = marketcode;
                                     }
                                     log.Info("MarketCode :" + RoomStayItem.MarketCode);
                                     //Modifying SourceOfBusiness
                                     if (RoomStayItem.SourceOfBusiness != null && RoomStayItem.SourceOfBusiness != "")
                                     {
-                                        string sourceID = Convert.ToString(objAdapterHelper.getInnRoadSourceIDBasedoninnLinkSourceID(CRSID, RoomStayItem.SourceOfBusiness.ToString()));
+                                        string sourceID = Convert.ToString(objAdapterHelper.getZenraLixSourceIDBasedoninnLinkSourceID(CRSID, RoomStayItem.SourceOfBusiness.ToString()));
                                         RoomStayItem.SourceOfBusiness = sourceID;
                                     }
                                     else
                                     {
                                         RoomStayItem.SourceOfBusiness = "-1";
-                                        string sourceID = Convert.ToString(objAdapterHelper.getInnRoadSourceIDBasedoninnLinkSourceID(CRSID, RoomStayItem.SourceOfBusiness.ToString()));
+                                        string sourceID = Convert.ToString(objAdapterHelper.getZenraLixSourceIDBasedoninnLinkSourceID(CRSID, RoomStayItem.SourceOfBusiness.ToString()));
                                         RoomStayItem.SourceOfBusiness = sourceID;
 
                                     }
@@ -548,7 +548,7 @@ namespace CRSAdapter
                                     //Modifying RoomTypeCode
                                     foreach (OTAFormats.PollingReservation.RoomTypeType RoomTypeItem in RoomStayItem.RoomTypes.RoomTypeCollection)
                                     {
-                                        string roomClsass = Convert.ToString(objAdapterHelper.getInnRoadRoomClassIDBasedoninnLinkRoomClassID(CRSID, RoomTypeItem.RoomTypeCode, PropertyID.ToString()));
+                                        string roomClsass = Convert.ToString(objAdapterHelper.getZenraLixRoomClassIDBasedoninnLinkRoomClassID(CRSID, RoomTypeItem.RoomTypeCode, PropertyID.ToString()));
                                         RoomTypeItem.RoomTypeCode = roomClsass;
                                         log.Info("RoomTypeCode :" + RoomTypeItem.RoomTypeCode);
 
@@ -557,7 +557,7 @@ namespace CRSAdapter
                                     string RatePlanCode = string.Empty; ;
                                     foreach (OTAFormats.PollingReservation.RatePlanType RatePlanItem in RoomStayItem.RatePlans.RatePlanCollection)
                                     {
-                                        RatePlanCode = Convert.ToString(objAdapterHelper.getInnRoadRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode.ToString(), ClientID));
+                                        RatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode.ToString(), ClientID));
                                         string ParentRatePlan = string.Empty;
                                         if (RatePlanItem.RatePlanCode != null)
                                         {
@@ -595,7 +595,7 @@ namespace CRSAdapter
                                     }
                                     else
                                     {
-                                        string tempPropertyId = Convert.ToString(objAdapterHelper.getInnRoadPropertyIDBasedoninnLinkPropertyID(CRSID, RoomStayItem.BasicPropertyInfo.HotelCode.ToString()));
+                                        string tempPropertyId = Convert.ToString(objAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, RoomStayItem.BasicPropertyInfo.HotelCode.ToString()));
                                         PropertyID = int.Parse(tempPropertyId);
                                     }
                                     log.Info("PropertyID :" + PropertyID.ToString());

@@ -13,11 +13,9 @@ using System.Xml.Xsl;
 using System.ComponentModel;
 using log4net;
 using CRSAdapter.AdapterClasses;
-using CRSAdapter.Common;
 using CRSAdapter.AdapterClasses.Common;
 using CRSAdapter.OTAFormats.PollingReservation;
-using innRoad.innUtilsV2;
-using innRoadUserAuthentication = CRSAdapter.AdapterClasses.preh_xml.innRoadUserAuthentication;
+using zenraLix.innUtilsV2;
 
 namespace CRSAdapter
 {
@@ -26,7 +24,7 @@ namespace CRSAdapter
     {
         private WindSurferAdapterHelper objWindSurferAdapterHelper;
         private CRSAuthentication objCRSAuthentication = new CRSAuthentication();
-        private innRoadUserAuthentication objUserAuthentication = new innRoadUserAuthentication();
+        private zenraLixUserAuthentication objUserAuthentication = new zenraLixUserAuthentication();
         private int CRSID = 5;
         private int ClientID;
         private int PropertyID;
@@ -484,10 +482,10 @@ namespace CRSAdapter
                             linkedPropertyID = rezNotifications.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
                         }
 
-                        PropertyID = objWindSurferAdapterHelper.getInnRoadPropertyIDBasedoninnLinkPropertyID(CRSID, linkedPropertyID);
+                        PropertyID = objWindSurferAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, linkedPropertyID);
                         if (PropertyID != -1 && PropertyID != 0)
                         {
-                            DataSet dsPropertyInfo = objWindSurferAdapterHelper.getInnRoadPropertyInfoBasedoninnRoadPropertyID(PropertyID);
+                            DataSet dsPropertyInfo = objWindSurferAdapterHelper.getZenraLixPropertyInfoBasedonzenraLixPropertyID(PropertyID);
                             if (dsPropertyInfo.Tables.Count > 0)
                             {
                                 ClientID = int.Parse(dsPropertyInfo.Tables[0].Rows[0]["clientID"].ToString());
@@ -502,7 +500,7 @@ namespace CRSAdapter
                                 {
                                 if (roomStay.MarketCode != null)
                                 {
-                                    string mktSegDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadMarketSegmentIDBasedoninnLinkMarketSegmentID(CRSID, "GDS"));
+                                    string mktSegDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixMarketSegmentIDBasedoninnLinkMarketSegmentID(CRSID, "GDS"));
 
                                     roomStay.MarketCode = mktSegDecode;
                                 }
@@ -510,14 +508,14 @@ namespace CRSAdapter
 
                                 if (roomStay.SourceOfBusiness != null && roomStay.SourceOfBusiness != "")
                                 {
-                                    string sourceDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadSourceIDBasedoninnLinkSourceID(CRSID, roomStay.SourceOfBusiness.ToString()));
+                                    string sourceDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixSourceIDBasedoninnLinkSourceID(CRSID, roomStay.SourceOfBusiness.ToString()));
 
                                     roomStay.SourceOfBusiness = sourceDecode;
                                 }
                                 else
                                 {
                                     roomStay.SourceOfBusiness = "-1";
-                                    string sourceDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadSourceIDBasedoninnLinkSourceID(CRSID,  roomStay.SourceOfBusiness.ToString()));
+                                    string sourceDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixSourceIDBasedoninnLinkSourceID(CRSID,  roomStay.SourceOfBusiness.ToString()));
 
                                     roomStay.SourceOfBusiness = sourceDecode;
                                 }
@@ -525,7 +523,7 @@ namespace CRSAdapter
 
                                 foreach (RoomTypeType room in roomStay.RoomTypes.RoomTypeCollection)
                                 {
-                                    string roomClassDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadRoomClassIDBasedoninnLinkRoomClassID(CRSID, room.RoomTypeCode, (PropertyID.ToString())));
+                                    string roomClassDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRoomClassIDBasedoninnLinkRoomClassID(CRSID, room.RoomTypeCode, (PropertyID.ToString())));
                                     room.RoomTypeCode = roomClassDecode;
                                     log.Info("RoomTypeCode :" + room.RoomTypeCode);
                                 }
@@ -533,7 +531,7 @@ namespace CRSAdapter
                                 string ratePlanDecode = string.Empty;
                                 foreach (RatePlanType ratePlan in roomStay.RatePlans.RatePlanCollection)
                                 {
-                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode.ToString(), ClientID));
+                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode.ToString(), ClientID));
                                     string ratePlanCode = string.Empty;
                                     if (ratePlan.RatePlanCode != null)
                                     {
@@ -560,7 +558,7 @@ namespace CRSAdapter
                                 }
                                 else
                                 {
-                                    string propDecode = System.Convert.ToString(objWindSurferAdapterHelper.getInnRoadPropertyIDBasedoninnLinkPropertyID(CRSID, roomStay.BasicPropertyInfo.HotelCode.ToString()));
+                                    string propDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, roomStay.BasicPropertyInfo.HotelCode.ToString()));
 
                                     PropertyID = int.Parse(propDecode);
                                 }

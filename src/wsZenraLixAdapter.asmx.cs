@@ -1,6 +1,4 @@
 using zenraLix.innUtilsV2;
-using zenraLix.Api.ViewModels;
-using zenraLix.Common;
 using zenraLix.Events;
 using zenraLix.Events.Reservation;
 using zenraLix.Infrastructure;
@@ -32,7 +30,6 @@ using System.Web.Services;
 using System.Xml;
 
 using CRSAdapter.AdapterClasses.ZenraLix;
-using CRSAdapter.OTAFormats.SendingReservation;
 
 
 namespace CRSAdapter

@@ -12,14 +12,9 @@ using log4net;
 using Microsoft.ApplicationBlocks.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using CRSAdapter.OTAFormats.AvailabilityRQ;
-using CRSAdapter.OTAFormats.AddRoomRQ;
-using CRSAdapter.OTAFormats.AddRoom;
-using innRoad.innUtilsV2;
-using innRoad.Infrastructure.Contracts;
+using zenraLix.innUtilsV2;
+using zenraLix.Infrastructure.Contracts;
 using Microsoft.Extensions.DependencyInjection;
-using wsInnRoadAdapter = CRSAdapter.OTAAdapter.wsInnRoadAdapter;
-using CRSAdapter.OTAAdapter.MonitoringServices;
 
 namespace CRSAdapter.AdapterClasses
 {
@@ -40,7 +35,7 @@ namespace CRSAdapter.AdapterClasses
         /// Defaults to the adapter's shared logger. The constructor and AdpterLog can swap in
         /// another logger.
         /// </summary>
-        log4net.ILog log = wsInnRoadAdapter.log;
+        log4net.ILog log = wsZenraLixAdapter.log;
         public CRSAuthentication crsUser;
         public SqlTransaction tranInnCenter = null;
         public SqlCommand innCenterCommand = null;
@@ -59,6 +54,14 @@ namespace CRSAdapter.AdapterClasses
             _dependencyResolver = dependencyResolver;
         }
 
+        /// <summary>
+        /// Takes the resolver of the current request's scope.
+        /// </summary>
+        public AdapterHelper(log4net.ILog _log)
+            : this(_log, zenraLix.Infrastructure.ServiceExtensions.GetDependencyResolver(HttpContext.Current))
+        {
+        }
+
         [WebMethod(EnableSession = true)]
         public string saveFolioItem(int nReservationID, int nHouseAccountID, string pRoomID, string pPropertyID, double nChargeAmount, int nComponentQuantity, string pFolioItemCaption, int nLedgerAccountID, string pLedgerAccountname, string pRoomNo, string bIsTaxable, DateTime dtDateEffective, int nReferenceID, int nReferenceTypeID, string pTransactionStatus, int nFolioEntityType, int pLedgerAccountTypeID, int nGiftCertificateNo, int nIssuedBy, string pIssuedTo)
         {
@@ -67,7 +70,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadPropertyIDBasedoninnLinkPropertyID(int nCRSID, string pPropertyID)
+        public int getZenraLixPropertyIDBasedoninnLinkPropertyID(int nCRSID, string pPropertyID)
         {
             try
             {
@@ -98,7 +101,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public string getInnRoadSourceIDBasedoninnLinkSourceID(int nCRSID, string pSourceID)
+        public string getZenraLixSourceIDBasedoninnLinkSourceID(int nCRSID, string pSourceID)
         {
             try
             {
@@ -116,7 +119,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadStatusIDBasedoninnLinkStatusID(int nCRSID, string pStatusID)
+        public int getZenraLixStatusIDBasedoninnLinkStatusID(int nCRSID, string pStatusID)
         {
             try
             {
@@ -133,7 +136,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadRoomClassIDBasedoninnLinkRoomClassID(int nCRSID, string pRoomClassID, string pPropertyID)
+        public int getZenraLixRoomClassIDBasedoninnLinkRoomClassID(int nCRSID, string pRoomClassID, string pPropertyID)
         {
             try
             {
@@ -149,7 +152,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public string getInnRoadRatePlanIDBasedoninnLinkRoomplanID(int nCRSID, string pRoomPlanID, int pClientID)
+        public string getZenraLixRatePlanIDBasedoninnLinkRoomplanID(int nCRSID, string pRoomPlanID, int pClientID)
         {
             try
             {
@@ -184,7 +187,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadPaymentIDBasedoninnLinkPaymentID(int nCRSID, int pClientID, string pPaymentID)
+        public int getZenraLixPaymentIDBasedoninnLinkPaymentID(int nCRSID, int pClientID, string pPaymentID)
         {
             try
             {
@@ -200,7 +203,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadCRSIDBasedOnCrsName(string pCrsName)
+        public int getZenraLixCRSIDBasedOnCrsName(string pCrsName)
         {
             try
             {
@@ -216,7 +219,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadMarketSegmentIDBasedoninnLinkMarketSegmentID(int nCRSID, string pMarketSegmentID)
+        public int getZenraLixMarketSegmentIDBasedoninnLinkMarketSegmentID(int nCRSID, string pMarketSegmentID)
         {
             try
             {
@@ -232,7 +235,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public int getInnRoadReferalIDBasedoninnLinkReferalID(int nCRSID, string pReferaltID)
+        public int getZenraLixReferalIDBasedoninnLinkReferalID(int nCRSID, string pReferaltID)
         {
             try
             {
@@ -248,7 +251,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [WebMethod(EnableSession = true)]
-        public DataSet getInnRoadPropertyInfoBasedoninnRoadPropertyID(int pPropertyID)
+        public DataSet getZenraLixPropertyInfoBasedonzenraLixPropertyID(int pPropertyID)
         {
             try
             {
@@ -708,6 +711,14 @@ namespace CRSAdapter.AdapterClasses
                 throw ex;
             }
         }
+        /// <summary>
+        /// Country phone codes with their digit limits, as dbo.get_CountryCodeMaxDigits lists them.
+        /// </summary>
+        public DataSet GetCountryStates()
+        {
+            return Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset(connString, "dbo.get_CountryCodeMaxDigits");
+        }
+
         public DataTable GetCountryCodeandMaxDigit()
         {
             log.Info("get_CountryCodeMaxDigits  started. ");

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using log4net;
 
 namespace CRSAdapter.AdapterClasses

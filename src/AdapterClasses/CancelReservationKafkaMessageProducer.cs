@@ -1,12 +1,12 @@
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System.Linq;
 using System.Threading.Tasks;
-using innRoad.Infrastructure.EventStreaming.CloudEvents;
-using innRoad.Infrastructure.EventStreaming.Kafka;
-using innRoad.Infrastructure.EventStreaming.Kafka.Json;
-using innRoad.Infrastructure.EventStreaming.Kafka.Produce;
-using innRoad.Infrastructure.EventStreaming.Kafka.TopicRegistry.Registry.Pms.Reservations.Events;
-using innRoad.Infrastructure.EventStreaming.Kafka.TopicRegistry.Registry.Pms.Reservations;
+using zenraLix.Infrastructure.EventStreaming.CloudEvents;
+using zenraLix.Infrastructure.EventStreaming.Kafka;
+using zenraLix.Infrastructure.EventStreaming.Kafka.Json;
+using zenraLix.Infrastructure.EventStreaming.Kafka.Produce;
+using zenraLix.Infrastructure.EventStreaming.Kafka.TopicRegistry.Registry.Pms.Reservations.Events;
+using zenraLix.Infrastructure.EventStreaming.Kafka.TopicRegistry.Registry.Pms.Reservations;
 
 namespace CRSAdapter.AdapterClasses
 {

@@ -1,4 +1,4 @@
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

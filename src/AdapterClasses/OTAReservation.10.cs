@@ -4,9 +4,9 @@ using System.Web;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using innOTAServiceBus;
-using innRoad.Infrastructure.Contracts;
+using zenraLix.Infrastructure.Contracts;
 
 namespace CRSAdapter.AdapterClasses
 {
@@ -17,7 +17,7 @@ namespace CRSAdapter.AdapterClasses
         /// procedure returns no row, so an unknown external number ends in an exception, not a
         /// default value. The exception is logged and rethrown.
         /// </summary>
-        private int getPMSConfirmationNoFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo)
+        internal int getPMSConfirmationNoFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo)
         {
 
             log.Info("getPMSConfirmationNoFromCRSConfirmationNo started. ");
@@ -83,7 +83,7 @@ namespace CRSAdapter.AdapterClasses
         /// Convert.ToString turns a missing row into an empty string, so callers must check for
         /// empty rather than null when no territory matches the state and country.
         /// </summary>
-        private string getTerritoryIDBasedonStateAndCountryID(string pState, int pCountryID)
+        internal string getTerritoryIDBasedonStateAndCountryID(string pState, int pCountryID)
         {
             log.Info("getPMSConfirmationNoFromCRSConfirmationNo started. ");
             try
@@ -114,7 +114,7 @@ namespace CRSAdapter.AdapterClasses
         /// The CRS and property fields change only when a matching row exists. With no row they
         /// keep whatever values they held before the call.
         /// </summary>
-        private void assignCrsIDAndPropertyIDBasedonReservationID(int pReservationID, int nCrsID)
+        internal void assignCrsIDAndPropertyIDBasedonReservationID(int pReservationID, int nCrsID)
         {
             DataSet pCRSPropertyMessageInfo = getCRSPropertyMessageInfoBasedOnReservationID(pReservationID, nCrsID);
             if (pCRSPropertyMessageInfo.Tables[0].Rows.Count > 0)
@@ -131,7 +131,7 @@ namespace CRSAdapter.AdapterClasses
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
         private void SetRoomNoDataTotheModifyReservation(string pAssignRoom, bool pIsTaxable, bool ChangedReservationAmountDetails, string pCreditCardType,
-            innOTAServiceBus.OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes, DateTime dtOldStart, DateTime dtOldEnd)
+            innOTAServiceBus.OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes, DateTime dtOldStart, DateTime dtOldEnd)
         {
             try
             {
@@ -158,7 +158,7 @@ namespace CRSAdapter.AdapterClasses
                 if (objRes.oldRoomsAssignmentList != null
                     && objRes.oldRoomsAssignmentList.Count > 0)
                 {
-                    innRoad.innUtilsV2.RoomAssignment rmassn = (innRoad.innUtilsV2.RoomAssignment)objRes.oldRoomsAssignmentList[0];
+                    zenraLix.innUtilsV2.RoomAssignment rmassn = (zenraLix.innUtilsV2.RoomAssignment)objRes.oldRoomsAssignmentList[0];
                     introomclassid = Convert.ToInt32(rmassn.roomClassID);
                     objRes.GDSModificationRoomclassID = Convert.ToInt32(rmassn.roomClassID);
                 }
@@ -319,7 +319,7 @@ namespace CRSAdapter.AdapterClasses
                             // a rate was found for it.
                             for (int j = 0; j < objRes.RoomsAssignmentList.Count; j++)
                             {
-                                innRoad.innUtilsV2.RoomAssignment objRoomAssign = (innRoad.innUtilsV2.RoomAssignment)objRes.RoomsAssignmentList[j];
+                                zenraLix.innUtilsV2.RoomAssignment objRoomAssign = (zenraLix.innUtilsV2.RoomAssignment)objRes.RoomsAssignmentList[j];
                                 if (Convert.ToDateTime(objRoomAssign.dateEffective).Date == tempStartDate.Date)
                                 {
                                     objRes.CurrentFolio.CreateNewFolioItem(innConstants.DefaultIDMinusOne, Convert.ToDateTime(objRoomAssign.dateEffective),
@@ -360,7 +360,7 @@ namespace CRSAdapter.AdapterClasses
 
                             for (int j = 0; j < objRes.RoomsAssignmentList.Count; j++)
                             {
-                                innRoad.innUtilsV2.RoomAssignment objRoomAssign = (innRoad.innUtilsV2.RoomAssignment)objRes.RoomsAssignmentList[j];
+                                zenraLix.innUtilsV2.RoomAssignment objRoomAssign = (zenraLix.innUtilsV2.RoomAssignment)objRes.RoomsAssignmentList[j];
                                 if (Convert.ToDateTime(objRoomAssign.dateEffective).Date == tempEndDate.Date)
                                 {
                                     objRes.CurrentFolio.CreateNewFolioItem(innConstants.DefaultIDMinusOne, Convert.ToDateTime(objRoomAssign.dateEffective),
@@ -603,12 +603,12 @@ namespace CRSAdapter.AdapterClasses
 
         private int getdefaultroom(int crsId, string strroomcode, string pmspropertyid)
         {
-            return objAdapterHelper.getInnRoadRoomClassIDBasedoninnLinkRoomClassID(pCRSID, strroomcode, pmspropertyid);
+            return objAdapterHelper.getZenraLixRoomClassIDBasedoninnLinkRoomClassID(pCRSID, strroomcode, pmspropertyid);
         }
 
         private string getdefaultRate(int crsId, string strrateplancode, int clientid)
         {
-            return objAdapterHelper.getInnRoadRatePlanIDBasedoninnLinkRoomplanID(pCRSID, strrateplancode, clientid);
+            return objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(pCRSID, strrateplancode, clientid);
         }
 
         /// <summary>
@@ -650,14 +650,14 @@ namespace CRSAdapter.AdapterClasses
         /// Applying the GDS policy is best effort: any exception is logged and swallowed, so a
         /// policy failure never aborts the reservation flow. A null reservation does nothing.
         /// </summary>
-        private void ExecutePolicyForGDSRes(innRoad.innUtilsV2.Reservation objRes)
+        private void ExecutePolicyForGDSRes(zenraLix.innUtilsV2.Reservation objRes)
         {
             if (objRes != null)
             {
                 log.Info("Policy Apply for GDS Reservation Started..." + objRes.InnClientID.ToString());
                 try
                 {
-                    innRoad.innUtilsV2.Policy objPolicy = new innRoad.innUtilsV2.Policy(base.ConnInnUtils);
+                    zenraLix.innUtilsV2.Policy objPolicy = new zenraLix.innUtilsV2.Policy(base.ConnInnUtils);
                     objPolicy.callgdsPolicyIntegrate(objRes.ReservationID, objRes.UserUpdate);
                     log.Info("Policy Apply for GDS Reservation Ended..." + objRes.InnClientID.ToString());
                 }

@@ -1,5 +1,4 @@
 using CRSAdapter.AdapterClasses.Common;
-using CRSAdapter.OTAFormats.b_CommonClasses;
 using zenraLix.innUtilsV2;
 using zenraLix.Payments.CreditCardToken.Api.Legacy.Sdk;
 using log4net;

@@ -1,10 +1,9 @@
 using CRSAdapter.OTAFormats.PollingReservation;
 using CRSAdapter.WebHook;
 using innOTAServiceBus;
-using innRoad.Events;
-using innRoad.Extensions.Logging.Tracing;
-using innRoad.Infrastructure.ProductTelemetry.Events;
-using innRoad.innUtilsV2;
+using zenraLix.Events;
+using zenraLix.Extensions.Logging.Tracing;
+using zenraLix.innUtilsV2;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,9 +16,9 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using static innOTAServiceBus.AccountBalanceandLoyaltyHelper;
 using System.Configuration;
-using innRoad.Infrastructure.EventStreaming.Kafka;
-using innRoad.EventNotification;
-using innUtilsV2 = innRoad.innUtilsV2;
+using zenraLix.Infrastructure.EventStreaming.Kafka;
+using zenraLix.EventNotification;
+using innUtilsV2 = zenraLix.innUtilsV2;
 
 namespace CRSAdapter.AdapterClasses
 {
@@ -109,7 +108,7 @@ namespace CRSAdapter.AdapterClasses
             }
         }
 
-        private ReservationEventsPublisher SetUpReservationEventsPublisher(IInnRoadEventPublisher eventPublisher)
+        private ReservationEventsPublisher SetUpReservationEventsPublisher(IZenraLixEventPublisher eventPublisher)
         {
             return new ReservationEventsPublisher(eventPublisher, ConfigurationManager.AppSettings["PublisherId"]);
         }
@@ -142,11 +141,11 @@ namespace CRSAdapter.AdapterClasses
                 resObj.UserUpdate = pUserID;
                 if ((isbilling == true) && (pCRSID == TA_CrsId))
                 {
-                    SetMailingAndBillingData(objResRequest, resObj, isbilling, false);
+                    SetMailingAndBillingData(objResRequest, resObj, isbilling);
                 }
                 else
                 {
-                    SetMailingAndBillingData(objResRequest, resObj,false,false);
+                    SetMailingAndBillingData(objResRequest, resObj,false);
                 }
                 setPropertyRelatedInfo(objResRequest, resObj, pResStatus);
                 // A room class of -1 means property setup found no matching room type; that is
@@ -165,7 +164,7 @@ namespace CRSAdapter.AdapterClasses
                         objCrsbase.StartInnTran();
                         // Room charges are built inside the transaction, so a failure in charges,
                         // account binding or save rolls all of them back together.
-                        SetRoomNoDataTotheReservation(Convert.ToString(1), OTA_Constants.isTaxable, ChangedReservationAmountDetails, resObj.BillingTypeID, objResRequest, resObj,true);
+                        SetRoomNoDataTotheReservation(Convert.ToString(1), OTA_Constants.isTaxable, ChangedReservationAmountDetails, resObj.BillingTypeID, objResRequest, resObj);
 
                         if (!string.IsNullOrEmpty(resObj.AccountID) && resObj.AccountID != innConstants.DefaultIDMinusOneString)
                         {
@@ -174,7 +173,7 @@ namespace CRSAdapter.AdapterClasses
                         else
                         {
                             bindAccountInfo(objResRequest, resObj, pUserID, objCrsbase.InnCenterCommand);
-                            setPaymentDetails(objResRequest, resObj,null,false,false);
+                            setPaymentDetails(objResRequest, resObj,null,false);
                         }
                         if (resObj.RatePlanID == innConstants.DefaultIDMinusOneString)
                         {
@@ -539,7 +538,7 @@ namespace CRSAdapter.AdapterClasses
                     if ((pCRSID == TravelClick_CrsId) || (pCRSID == SynXis_CrsId) || (pCRSID == Booking_CrsId) || (pCRSID == Travelocity_CrsId) || (pCRSID == Orbitz_CrsId))
                     {
                         log.Info("Starting SetMailingAndBillingData...");
-                        SetMailingAndBillingData(objResRequest, resObj, isbilling,false);
+                        SetMailingAndBillingData(objResRequest, resObj, isbilling);
                         log.Info("Ending SetMailingAndBillingData...");
                         log.Info("Starting setPaymentDetails...");
                         setPaymentDetails(objResRequest, resObj, null, true);
@@ -547,12 +546,12 @@ namespace CRSAdapter.AdapterClasses
                     }
                     else
                     {
-                        SetMailingAndBillingData(objResRequest, resObj,false,false);
+                        SetMailingAndBillingData(objResRequest, resObj,false);
                     }
                 }
                 else
                 {
-                    SetMailingAndBillingData(objResRequest, resObj,false,false);
+                    SetMailingAndBillingData(objResRequest, resObj,false);
                 }
 
                 Hashtable resDetails = new Hashtable();

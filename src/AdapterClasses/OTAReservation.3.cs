@@ -2,17 +2,11 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Web.Services.Protocols;
-using CRSAdapter.innSysSetupService;
-using CRSAdapter.innSecureGWService;
-using CRSAdapter.innCenterService;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using log4net;
 using System.Text.RegularExpressions;
 using innOTAServiceBus;
-using innRoad.Common;
-using innRoad.Common.Configuration.DependencyResolver;
-using innCRSAdapter.CRSAdapter.Notifications;
-using innRoad.Extensions.Logging.Tracing;
+using zenraLix.Extensions.Logging.Tracing;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.ApplicationBlocks.Data;
 
@@ -24,13 +18,13 @@ namespace CRSAdapter.AdapterClasses
         /// <summary>
         /// Builds a new automatic folio item marked New, so the folio inserts it on save.
         /// </summary>
-        private innRoad.innUtilsV2.FolioItem CreateFolioItem_ToBeRefactored(innRoad.innUtilsV2.FolioClass parentFolio, System.Guid newItemId, int itemID, System.DateTime dateEffective, string ledgerAccountChosen, int ledgerAccountID, string displayCaption, int roomId, string roomNumber, int referenceId, int referenceTypeId, double amount, int transactionStatusId, int iFolioEntityType, bool isTaxable, int ledgerType, int rtComponentQuantity, int giftCertificateNo, int issuedBy, string issuedTo, int propertyId)
+        private zenraLix.innUtilsV2.FolioItem CreateFolioItem_ToBeRefactored(zenraLix.innUtilsV2.FolioClass parentFolio, System.Guid newItemId, int itemID, System.DateTime dateEffective, string ledgerAccountChosen, int ledgerAccountID, string displayCaption, int roomId, string roomNumber, int referenceId, int referenceTypeId, double amount, int transactionStatusId, int iFolioEntityType, bool isTaxable, int ledgerType, int rtComponentQuantity, int giftCertificateNo, int issuedBy, string issuedTo, int propertyId)
         {
-            innRoad.innUtilsV2.FolioItem folioItem = new innRoad.innUtilsV2.FolioItem(true, parentFolio);
+            zenraLix.innUtilsV2.FolioItem folioItem = new zenraLix.innUtilsV2.FolioItem(true, parentFolio);
 
             folioItem.itemID = newItemId;
             // This placeholder status is overwritten by transactionStatusId further down.
-            folioItem.transactionStatusID = innRoad.innUtilsV2.innConstants.DefaultIDMinusOne;
+            folioItem.transactionStatusID = zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne;
 
             // This value of isIncludedInGrid is what in fact is need for the Folio to "CheckForIntegrity"
             folioItem.isIncludedInGrid = true;
@@ -63,7 +57,7 @@ namespace CRSAdapter.AdapterClasses
             {
                 folioItem.isTaxable = true;
             }
-            ((innRoad.innUtilsV2.IEditable)folioItem).DirtyFlag = (int)UpdateState.New;
+            ((zenraLix.innUtilsV2.IEditable)folioItem).DirtyFlag = (int)UpdateState.New;
             folioItem.isAutomatic = true;
             return folioItem;
         }
@@ -73,7 +67,7 @@ namespace CRSAdapter.AdapterClasses
         /// Copies a parent item's identity and ledger fields to a child item, resetting the tax
         /// fields so the child carries no tax of its own.
         /// </summary>
-        private void CopyParentToChild(innRoad.innUtilsV2.FolioItem fItem, innRoad.innUtilsV2.FolioItem parent)
+        private void CopyParentToChild(zenraLix.innUtilsV2.FolioItem fItem, zenraLix.innUtilsV2.FolioItem parent)
         {
             fItem.itemID = parent.itemID;
 
@@ -105,7 +99,7 @@ namespace CRSAdapter.AdapterClasses
         //This attribute synchronizes method calls, to avoid threading issues.
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-        private innRoad.innUtilsV2.Reservation CancelReservation
+        private zenraLix.innUtilsV2.Reservation CancelReservation
             (
                 innCrsBase objCrsBase,
                 string pConnString, 
@@ -115,13 +109,13 @@ namespace CRSAdapter.AdapterClasses
                 , Int32 pUserID
             )
         {
-            innRoad.innUtilsV2.Reservation objRes = null;
+            zenraLix.innUtilsV2.Reservation objRes = null;
             Guid messageId = Guid.NewGuid();
 
             try
             {
                 //CNETI-52935: Getting In-Center Reservation for Cancel
-                objRes = new innRoad.innUtilsV2.Reservation
+                objRes = new zenraLix.innUtilsV2.Reservation
                     (
                     OTA_Constants.entityId,
                     pReservationID,
@@ -138,7 +132,7 @@ namespace CRSAdapter.AdapterClasses
                 objRes.ExternalCancellationNumber = pCRSCancellationNo;
                 objRes.UserUpdate = pUserID;
                 objRes.DateUpdate = DateTime.Now;
-                innRoad.innUtilsV2.ReservationQueries reservationQueries = new innRoad.innUtilsV2.ReservationQueries(this.ConnInnUtils);
+                zenraLix.innUtilsV2.ReservationQueries reservationQueries = new zenraLix.innUtilsV2.ReservationQueries(this.ConnInnUtils);
                 ////*Changes made : CNETI-33579 START*////
                 objRes.dtPrevEndDate = objRes.EndDate;
                 objRes.dtPrevStartDate = objRes.StartDate;
@@ -192,7 +186,7 @@ namespace CRSAdapter.AdapterClasses
 
                 // Revenue categories are loaded inside the transaction and then used to choose the
                 // ledger account for advance-payment transfers.
-                DataSet dtRevenueCategories = new innRoad.innUtilsV2.FolioQueries(this.ConnInnUtils).GetFolioCategories(objRes.InnClientID, -1, -1, "Reservation", -1);
+                DataSet dtRevenueCategories = new zenraLix.innUtilsV2.FolioQueries(this.ConnInnUtils).GetFolioCategories(objRes.InnClientID, -1, -1, "Reservation", -1);
 
 
                 objCrsBase.EndInnTran();
@@ -208,14 +202,14 @@ namespace CRSAdapter.AdapterClasses
                 {
                     foreach (System.Collections.DictionaryEntry folioEntry in objRes.ResMasterFolio.SubFolios.HtFolioObjects)
                     {
-                        innRoad.innUtilsV2.FolioClass subFolio = (innRoad.innUtilsV2.FolioClass)folioEntry.Value;
+                        zenraLix.innUtilsV2.FolioClass subFolio = (zenraLix.innUtilsV2.FolioClass)folioEntry.Value;
                         voidAdvancePayments(subFolio, 0, dtRevenueCategories, objRes, objCrsBase);
                     }
                 }
                 // A policy update failure is only logged, so the cancellation still finishes.
                 try
                 {
-                    innRoad.innUtilsV2.Policy PolicyQuery = new innRoad.innUtilsV2.Policy(this.ConnInnUtils);
+                    zenraLix.innUtilsV2.Policy PolicyQuery = new zenraLix.innUtilsV2.Policy(this.ConnInnUtils);
                     PolicyQuery.updateReservationPolicies(objRes.ReservationID.ToString(), Convert.ToInt32(objRes.ReservationStatusValue));
                 }
                 catch (Exception ex)
@@ -237,7 +231,7 @@ namespace CRSAdapter.AdapterClasses
                         // row is found, it keeps whatever value an earlier call left.
                         if (objRes.InnClientID != innConstants.DefaultIDMinusOne)
                         {
-                            DataTable clientData = innRoad.innUtilsV2.Utils.get_ClientDetails(objRes.InnClientID, this.ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
+                            DataTable clientData = zenraLix.innUtilsV2.Utils.get_ClientDetails(objRes.InnClientID, this.ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
                             if (clientData.Rows.Count > innConstants.DEFAULTIDZERO)
                             {
                                 IsEnabledscheduling = clientData.Rows[innConstants.DEFAULTIDZERO]["IsEnableScheduling"] != DBNull.Value && Convert.ToBoolean(clientData.Rows[innConstants.DEFAULTIDZERO]["IsEnableScheduling"]);
@@ -286,7 +280,7 @@ namespace CRSAdapter.AdapterClasses
                         // The notification is awaited synchronously, so the method returns only
                         // after it finishes or throws.
                         availabilityNotifier.NotifyAvailabilityAsync(objRes,
-                            Enums.ReservationAction.Cancel, cancellationRoomClassId, cancellationRoomId, messageId, traceContextProvider.TraceIdentifiers.TraceParentId, "CancelReservation").Wait();
+                            ReservationAction.Cancel, cancellationRoomClassId, cancellationRoomId, messageId, traceContextProvider.TraceIdentifiers.TraceParentId, "CancelReservation").Wait();
                     }
                     log.Info("Record sent to Core API");
                 }
@@ -308,9 +302,9 @@ namespace CRSAdapter.AdapterClasses
         /// Voids the advance payments on one folio by posting matching transfers to the
         /// advance-deposit account folio.
         /// </summary>
-        public void voidAdvancePayments(innRoad.innUtilsV2.FolioClass fClass, int advDepAccountID, DataSet dsetLedgerAccount, innRoad.innUtilsV2.Reservation objRes, innRoad.innUtilsV2.innCrsBase objCrsBase)
+        public void voidAdvancePayments(zenraLix.innUtilsV2.FolioClass fClass, int advDepAccountID, DataSet dsetLedgerAccount, zenraLix.innUtilsV2.Reservation objRes, zenraLix.innUtilsV2.innCrsBase objCrsBase)
         {
-            DataTable dtClientDetails = innRoad.innUtilsV2.Utils.GetClientDetails(objRes.InnClientID, ((innUtilBase)objRes).ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
+            DataTable dtClientDetails = zenraLix.innUtilsV2.Utils.GetClientDetails(objRes.InnClientID, ((innUtilBase)objRes).ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
 
             // When the client has incremental realization turned on and this is a reservation
             // folio (entity type 1), the whole void is delegated to a stored procedure and none of
@@ -329,7 +323,7 @@ namespace CRSAdapter.AdapterClasses
             else
             {
                 System.Collections.ArrayList paymentItems = new System.Collections.ArrayList();
-                foreach (innRoad.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
+                foreach (zenraLix.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
                 {
                     // Only ledger account types 3 and 5 are considered, and account-transfer
                     // categories, statuses 3 and 10, and items dated after the reservation start
@@ -353,7 +347,7 @@ namespace CRSAdapter.AdapterClasses
                     for (int p = 0; p < paymentItemsCarry.Count; p++)
                     {
                         double balAmt = 0;
-                        foreach (innRoad.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
+                        foreach (zenraLix.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
                         {
                             // Items whose ParentPaymentItemID points at this payment are summed; a
                             // zero total means the payment was already offset, so it is dropped
@@ -387,7 +381,7 @@ namespace CRSAdapter.AdapterClasses
                 // excludes them.
                 if (fClass.FolioEntityType == 2)
                 {
-                    foreach (innRoad.innUtilsV2.FolioItem fItem in fClass.FolioItems)
+                    foreach (zenraLix.innUtilsV2.FolioItem fItem in fClass.FolioItems)
                     {
                         if (fItem.Category.Equals("Account (Advanced Deposit)") && !paymentItems.Contains(fItem.ParentPaymentItemID))
                         {
@@ -401,8 +395,8 @@ namespace CRSAdapter.AdapterClasses
                     foreach (Guid paymentItemsId in paymentItems)
                     {
                         System.DateTime maxInsertedDate = System.DateTime.MinValue;
-                        innRoad.innUtilsV2.FolioItem advpaymentitem = null;
-                        foreach (innRoad.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
+                        zenraLix.innUtilsV2.FolioItem advpaymentitem = null;
+                        foreach (zenraLix.innUtilsV2.FolioItem paymentItem in fClass.FolioItems)
                         {
                             // For each payment group, the item with the latest DateInsert is
                             // chosen; using <= means that among equal insert times the last one
@@ -421,11 +415,11 @@ namespace CRSAdapter.AdapterClasses
 
                     if (paymentItemsList.Count > 0)
                     {
-                        innRoad.innUtilsV2.AccountQueries selectQuery = new innRoad.innUtilsV2.AccountQueries(this.ConnInnUtils);
+                        zenraLix.innUtilsV2.AccountQueries selectQuery = new zenraLix.innUtilsV2.AccountQueries(this.ConnInnUtils);
                         DataTable dtFolioTypes = null;
                         DataSet dtCategoryList = null;
                         System.Collections.ArrayList itemAttributes = new System.Collections.ArrayList();
-                        innRoad.innUtilsV2.FolioClass advFolioClass = null;
+                        zenraLix.innUtilsV2.FolioClass advFolioClass = null;
                         int advFolioID = 0;
                         string Notes;
                         int advAccountPaymentMethod = 0;
@@ -440,7 +434,7 @@ namespace CRSAdapter.AdapterClasses
                         }
                         if (advDepAccountID != 0)
                         {
-                            advDepAccountFolioID = innRoad.innUtilsV2.Utils.GetfolioIDForAssociatedAccount(advDepAccountID, this.ConnInnUtils);
+                            advDepAccountFolioID = zenraLix.innUtilsV2.Utils.GetfolioIDForAssociatedAccount(advDepAccountID, this.ConnInnUtils);
                             dtFolioTypes = fClass.FolioPaymentMethods(objRes.InnClientID, objRes.PropertyID, -1, -1, -1, -1, -1, -1, -1);
                             if (dtFolioTypes.Rows.Count > 0)
                             {
@@ -454,7 +448,7 @@ namespace CRSAdapter.AdapterClasses
                                 }
                             }
 
-                            foreach (innRoad.innUtilsV2.FolioItem fItem in paymentItemsList)
+                            foreach (zenraLix.innUtilsV2.FolioItem fItem in paymentItemsList)
                             {
                                 // The balance to void is the item amount plus all its
                                 // sub-transactions. Example: 200.00 with sub-transactions of
@@ -466,7 +460,7 @@ namespace CRSAdapter.AdapterClasses
                                 {
                                     for (int index = fItem.subTransactions.Count - 1; index >= 0; index--)
                                     {
-                                        innRoad.innUtilsV2.FolioItem fSubItems = fItem.subTransactions[index];
+                                        zenraLix.innUtilsV2.FolioItem fSubItems = fItem.subTransactions[index];
                                         balAmt = balAmt + fSubItems.amount;
                                     }
                                 }
@@ -487,13 +481,13 @@ namespace CRSAdapter.AdapterClasses
 
                                 fClass.CreateNewPaymentItem(itemAttributes);
 
-                                innRoad.innUtilsV2.FolioItem advfolioItem = fClass.GetSelectedItem();
-                                ((innRoad.innUtilsV2.IEditable)advfolioItem).DirtyFlag = (int)UpdateState.New;
+                                zenraLix.innUtilsV2.FolioItem advfolioItem = fClass.GetSelectedItem();
+                                ((zenraLix.innUtilsV2.IEditable)advfolioItem).DirtyFlag = (int)UpdateState.New;
                                 advfolioItem.ParentPaymentItemID = fItem.ParentPaymentItemID;
                                 advfolioItem.referenceId = advDepAccountFolioID;
                                 advfolioItem.referenceTypeId = (int)EntityType.Account;
                                 advfolioItem.isIgnore = true;
-                                innRoad.innUtilsV2.Utils utilObj = new innRoad.innUtilsV2.Utils(_dependencyResolver);
+                                zenraLix.innUtilsV2.Utils utilObj = new zenraLix.innUtilsV2.Utils(_dependencyResolver);
                                 advFolioClass = utilObj.GetFolioObjectForFolioID(advDepAccountFolioID, objRes, null, this.ConnInnUtils);
                                 advFolioClass.ChangeTemporaryItems(false, false);
                                 advFolioClass.FolioStatus = (int)FolioStatus.Open;
@@ -508,7 +502,7 @@ namespace CRSAdapter.AdapterClasses
                                 }
                                 else
                                 {
-                                    Notes = "Voided Advance Payment for the " + innRoad.innUtilsV2.Utils.getAccountName(Convert.ToInt32(objRes.AccountID), this.ConnInnUtils);
+                                    Notes = "Voided Advance Payment for the " + zenraLix.innUtilsV2.Utils.getAccountName(Convert.ToInt32(objRes.AccountID), this.ConnInnUtils);
                                 }
                                 //add the transferring items
 
@@ -538,7 +532,7 @@ namespace CRSAdapter.AdapterClasses
                                 objRes.resMasterFolio.SaveFolioItem(advfolioItem, objCrsBase.InnCenterCommand, this.SessionData.UserID, fClass.FolioID);
                                 objRes.resCommandObj = objCrsBase.InnCenterCommand;
                                 advFolioClass.SelectedItem((Guid)newid);
-                                innRoad.innUtilsV2.FolioItem paymentTransferItem = advFolioClass.GetParentItemByItem((Guid)newid);
+                                zenraLix.innUtilsV2.FolioItem paymentTransferItem = advFolioClass.GetParentItemByItem((Guid)newid);
                                 if (paymentTransferItem != null)
                                 {
                                     Guid parentItemId = objRes.resMasterFolio.getParentID(advfolioItem.transactionID, objCrsBase.InnCenterCommand);
@@ -551,11 +545,11 @@ namespace CRSAdapter.AdapterClasses
                                 // this folio does not insert them again.
                                 if (advFolioClass.FolioItems != null && advFolioClass.FolioItems.Count > 0)
                                 {
-                                    foreach (innRoad.innUtilsV2.FolioItem item in advFolioClass.FolioItems)
+                                    foreach (zenraLix.innUtilsV2.FolioItem item in advFolioClass.FolioItems)
                                     {
-                                        if (((innRoad.innUtilsV2.IEditable)item).DirtyFlag == (int)(UpdateState.New))
+                                        if (((zenraLix.innUtilsV2.IEditable)item).DirtyFlag == (int)(UpdateState.New))
                                         {
-                                            ((innRoad.innUtilsV2.IEditable)item).DirtyFlag = (int)(UpdateState.None);
+                                            ((zenraLix.innUtilsV2.IEditable)item).DirtyFlag = (int)(UpdateState.None);
                                         }
                                     }
                                 }
@@ -571,7 +565,7 @@ namespace CRSAdapter.AdapterClasses
         //This attribute synchronizes method calls, to avoid threading issues.
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-        private void SetMailingAndBillingData(innOTAServiceBus.OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes, bool isbillinginfo)
+        private void SetMailingAndBillingData(innOTAServiceBus.OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes, bool isbillinginfo)
         {
             try
             {

@@ -5,9 +5,9 @@ using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Web;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using innOTAServiceBus;
-using innRoad.Infrastructure.EventStreaming.CloudEvents;
+using zenraLix.Infrastructure.EventStreaming.CloudEvents;
 using CloudEvent = innOTAServiceBus.CloudEvent;
 using Newtonsoft.Json;
 using log4net;
@@ -25,7 +25,7 @@ namespace CRSAdapter.AdapterClasses
 		/// </summary>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-		private void SetMailingAndBillingData(OTAHotelReservationRequest objResRequest,innRoad.innUtilsV2.Reservation	objRes)
+		private void SetMailingAndBillingData(OTAHotelReservationRequest objResRequest,zenraLix.innUtilsV2.Reservation	objRes)
 		{
 			try
 			{
@@ -134,7 +134,7 @@ namespace CRSAdapter.AdapterClasses
         /// <param name="pResStatus"></param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-	    private void setPropertyRelatedInfo(OTAHotelReservationRequest objResRequest,innRoad.innUtilsV2.Reservation objRes, string pResStatus)
+	    private void setPropertyRelatedInfo(OTAHotelReservationRequest objResRequest,zenraLix.innUtilsV2.Reservation objRes, string pResStatus)
 		{
 		  try
 		  {
@@ -339,7 +339,7 @@ namespace CRSAdapter.AdapterClasses
 		/// <param name="objRes"></param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-		private void setPaymentDetails(OTAHotelReservationRequest objResRequest,innRoad.innUtilsV2.Reservation objRes)
+		private void setPaymentDetails(OTAHotelReservationRequest objResRequest,zenraLix.innUtilsV2.Reservation objRes)
 		{
 		   // This overload writes to the reservation only, with no folio.
 		   setPaymentDetails(objResRequest, objRes, null, true);
@@ -352,7 +352,7 @@ namespace CRSAdapter.AdapterClasses
 		/// <param name="bSetToReservation"> if true sets to reservation object (alert and comments, else sets to folio)</param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-		private void setPaymentDetails(OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation  objRes, FolioClass fClass, bool bSetToReservation)
+		private void setPaymentDetails(OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation  objRes, FolioClass fClass, bool bSetToReservation)
 		{
 			try
 			{
@@ -456,7 +456,7 @@ namespace CRSAdapter.AdapterClasses
 		/// <param name="objRes"></param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-	    private void SetNotes(OTAHotelReservationRequest objResRequest,int pClientId,DateTime pArrivalDate,innRoad.innUtilsV2.Reservation objRes)
+	    private void SetNotes(OTAHotelReservationRequest objResRequest,int pClientId,DateTime pArrivalDate,zenraLix.innUtilsV2.Reservation objRes)
 		{
 		  try
 		  {
@@ -580,7 +580,7 @@ namespace CRSAdapter.AdapterClasses
 		/// <param name="objRes"></param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-		private void setAdultsAndChildern(OTAHotelReservationRequest objResRequest,innRoad.innUtilsV2.Reservation	objRes)
+		private void setAdultsAndChildern(OTAHotelReservationRequest objResRequest,zenraLix.innUtilsV2.Reservation	objRes)
 		{
 			try
 			{   
@@ -703,7 +703,7 @@ namespace CRSAdapter.AdapterClasses
 		/// <param name="objRes"></param>
 
 		 [MethodImpl(MethodImplOptions.Synchronized)]
-		private void SetResDetailArray(innRoad.innUtilsV2.Reservation objRes)
+		private void SetResDetailArray(zenraLix.innUtilsV2.Reservation objRes)
 		{
 			try
 			{

@@ -5,9 +5,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Configuration;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using log4net;
-using innRoad.Infrastructure.Contracts;
+using zenraLix.Infrastructure.Contracts;
 using innOTAServiceBus;
 using CRSAdapter.OTAFormats.PollingReservation;
 
@@ -312,7 +312,7 @@ namespace CRSAdapter.AdapterClasses
                         strRoomNumber = roomAssmnt.roomNumber;
 
                         objRes.CurrentFolio.PropertyID = objRes.PropertyID;
-                        innRoad.innUtilsV2.DTO.FolioItemDTO folioItemDTO = new innRoad.innUtilsV2.DTO.FolioItemDTO()
+                        zenraLix.innUtilsV2.DTO.FolioItemDTO folioItemDTO = new zenraLix.innUtilsV2.DTO.FolioItemDTO()
                         {
                             ItemID = innConstants.DefaultIDMinusOne,
                             DateEffective = Convert.ToDateTime(roomAssmnt.dateEffective),

@@ -10,6 +10,7 @@ using zenraLix.innUtilsV2;
 using System.Data.SqlClient;
 using innOTAServiceBus;
 using CRSAdapter.OTAFormats.PollingReservation;
+using TimeSpan = System.TimeSpan;
 using zenraLix.Infrastructure.Contracts;
 
 namespace CRSAdapter.AdapterClasses

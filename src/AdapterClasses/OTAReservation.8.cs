@@ -13,6 +13,7 @@ using zenraLix.innUtilsV2;
 using innOTAServiceBus;
 using CRSAdapter.OTAFormats.PollingReservation;
 using CRSAdapter.OTAFormats.SendingAvailability;
+using Rate = CRSAdapter.OTAFormats.PollingReservation.Rate;
 using zenraLix.EventNotification;
 
 namespace CRSAdapter.AdapterClasses

@@ -7,7 +7,6 @@ using HotelResRQ;
 using innOTAServiceBus;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using zenraLix.innUtilsV2.Parameters;
 using zenraLix.InnCenter.SecretsManager.Configuration;
 
 namespace CRSAdapter.AdapterClasses
@@ -539,7 +538,7 @@ namespace CRSAdapter.AdapterClasses
         /// "PMS:Cancel:ERROR:PMS". Otherwise three more are added, e.g. with pCRSID 5 and
         /// pPropertyID 12 and an empty confirmation number: "PMS:Cancel:ERROR:PMS:5:12:".
         /// </summary>
-        private string generateLabelForCRSQueue(string pCRSProvider, string pResStatus, string pStatus, string pCRSRequestType, string pConfirmationNo)
+        internal string generateLabelForCRSQueue(string pCRSProvider, string pResStatus, string pStatus, string pCRSRequestType, string pConfirmationNo)
         {
             if (pCRSID == 0)
             {
@@ -592,7 +591,7 @@ namespace CRSAdapter.AdapterClasses
         /// <summary>
         /// sourceID defaults to 0 when the caller does not pass one.
         /// </summary>
-        private bool checkCRSReservation(string pResStatus, int pReservationID, string pExternalConfirmationNo, int sourceID = 0)
+        internal bool checkCRSReservation(string pResStatus, int pReservationID, string pExternalConfirmationNo, int sourceID = 0)
         {
             log.Info("checkCRSReservation started. ");
             bool bStatus;

@@ -135,6 +135,19 @@ namespace CRSAdapter.AdapterClasses
         {
         }
 
+        /// <summary>
+        /// These two take the resolver of the current request's scope.
+        /// </summary>
+        public OTAReservation(string connectionString, ILog _log)
+            : this(connectionString, _log, zenraLix.Infrastructure.ServiceExtensions.GetDependencyResolver(HttpContext.Current))
+        {
+        }
+
+        public OTAReservation(SqlConnection connection, ILog _log)
+            : this(connection, _log, zenraLix.Infrastructure.ServiceExtensions.GetDependencyResolver(HttpContext.Current))
+        {
+        }
+
 
         #endregion
 

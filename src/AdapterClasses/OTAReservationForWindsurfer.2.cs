@@ -8,8 +8,6 @@ namespace CRSAdapter.AdapterClasses
     using System.Data.SqlTypes;
     using System.Runtime.CompilerServices;
 
-    using CRSAdapter.InnOTAService;
-    using CRSAdapter.QueryStrings;
 
     using innOTAServiceBus;
 
@@ -72,7 +70,7 @@ namespace CRSAdapter.AdapterClasses
             { 
                 try
                 {
-                    setLetterBody = resReports.setDocumentContent(confirmationLetter);
+                    setLetterBody = resReports.setDocumentContent(this.resObjGlobal.InnClientID, confirmationLetter);
                     this.log.Info(setLetterBody);
                 }
                 catch (Exception ex)

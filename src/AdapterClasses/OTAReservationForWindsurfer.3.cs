@@ -2,17 +2,11 @@ using System;
 using System.Web;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System.Data;
 using Microsoft.ApplicationBlocks.Data;
 using log4net;
 using innOTAServiceBus;
-using CRSAdapter.CRSInnCenter;
-using CRSAdapter.Innroadwebservices;
-using CRSAdapter.oehuS;
-using innRoad.Api.ViewModels;
-using innRoad.Api.ViewModels.ReservationViewModels;
-using innRoad.EventService.ApplicationLogic.Contracts.Models;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Data.SqlClient;
@@ -20,7 +14,7 @@ using System.Linq;
 
 namespace CRSAdapter.AdapterClasses
 {
-    public partial class OTAReservationForWindsurfer : innRoad.innUtilsV2.innUtilBase
+    public partial class OTAReservationForWindsurfer : zenraLix.innUtilsV2.innUtilBase
     {
         #region set and get Methods
 
@@ -29,7 +23,7 @@ namespace CRSAdapter.AdapterClasses
         /// time.
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        private void setPropertyRelatedInfo(OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes, string pResStatus)
+        private void setPropertyRelatedInfo(OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes, string pResStatus)
         {
             try
             {
@@ -44,7 +38,7 @@ namespace CRSAdapter.AdapterClasses
                     {
                         // A value like "12~3" holds source 12 and sub-source 3. Without "~", the
                         // whole value is the source and the sub-source is 0.
-                        if (roomstay.SourceOfBusiness.IndexOf("~", 0) != innRoad.innUtilsV2.innConstants.DefaultIDMinusOne)
+                        if (roomstay.SourceOfBusiness.IndexOf("~", 0) != zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne)
                         {
                             string[] strSOB = roomstay.SourceOfBusiness.Split("~".ToCharArray());
                             objRes.SourceID = int.Parse(strSOB[0].ToString());
@@ -73,7 +67,7 @@ namespace CRSAdapter.AdapterClasses
                     objRes.EndDate = System.Convert.ToDateTime(roomstay.TimeSpan_End).Date;
                     DataTable dt = ResQueries.getPropertyInfoByPropertyID(objRes.PropertyID);
 
-                    if (dt.Rows.Count > innRoad.innUtilsV2.innConstants.DEFAULTIDZERO)
+                    if (dt.Rows.Count > zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO)
                     {
                         objRes.PropertyName = dt.Rows[0][1].ToString();
                         // Property name and client ID are read by column position 1 and 11. If the
@@ -92,7 +86,7 @@ namespace CRSAdapter.AdapterClasses
                         if (objRes.RatePlanID.Equals("-1"))
                         {
                             DataSet ds = GetAdhocRate(objRes.InnClientID);
-                            if (ds.Tables[0].Rows.Count > innRoad.innUtilsV2.innConstants.DEFAULTIDZERO)
+                            if (ds.Tables[0].Rows.Count > zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO)
                             {
                                 objRes.RatePlanID = ds.Tables[0].Rows[0]["listValue"].ToString();
                             }
@@ -115,7 +109,7 @@ namespace CRSAdapter.AdapterClasses
                             // the promo code and as the lookup key, and a code without "~" throws.
                             DataSet ds = GetHidePromoCode(Convert.ToInt32(CRSProviderID), ratePlan.RatePlanCode.Split("~".ToCharArray())[1].ToString(), Convert.ToInt32(objRes.InnClientID));
                             int hidePromoCode = 0;
-                            int accountID = innRoad.innUtilsV2.innConstants.DefaultIDMinusOne;
+                            int accountID = zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne;
                             if (ds != null && ds.Tables != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                             {
                                 hidePromoCode = int.Parse(ds.Tables[0].Rows[0]["hidepromocode"].ToString());
@@ -123,7 +117,7 @@ namespace CRSAdapter.AdapterClasses
                                 {
                                     objRes.PromoCode = ratePlan.RatePlanCode.Split("~".ToCharArray())[1].ToString();
                                 }
-                                accountID = !ds.Tables[0].Rows[0].IsNull("accountID") ? int.Parse(ds.Tables[0].Rows[0]["accountID"].ToString()) : innRoad.innUtilsV2.innConstants.DefaultIDMinusOne;
+                                accountID = !ds.Tables[0].Rows[0].IsNull("accountID") ? int.Parse(ds.Tables[0].Rows[0]["accountID"].ToString()) : zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne;
                             }
 
                             // The promo code is kept only when the lookup says to hide it, and is
@@ -162,7 +156,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
-        private void setPaymentDetails(OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes)
+        private void setPaymentDetails(OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes)
         {
             try
             {
@@ -177,7 +171,7 @@ namespace CRSAdapter.AdapterClasses
 
         [MethodImpl(MethodImplOptions.Synchronized)]
 
-        private void setPaymentDetails(OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes, FolioClass fClass, bool bSetToReservation)
+        private void setPaymentDetails(OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes, FolioClass fClass, bool bSetToReservation)
         {
             try
             {
@@ -194,7 +188,7 @@ namespace CRSAdapter.AdapterClasses
                                 objRes.BillingTypeID = Convert.ToString(objRes.getInnCenterCRSCCTypeId(int.Parse(objResRequest.CreatorID), objRes.InnClientID, guaranteeAccepted.PaymentCard_CardCode));
                                 // An unmapped card code comes back as -1. It is stored as an empty
                                 // billing type instead.
-                                if (objRes.BillingTypeID == innRoad.innUtilsV2.innConstants.DefaultIDMinusOneString)
+                                if (objRes.BillingTypeID == zenraLix.innUtilsV2.innConstants.DefaultIDMinusOneString)
                                 {
                                     objRes.BillingTypeID = string.Empty;
                                 }
@@ -316,7 +310,7 @@ namespace CRSAdapter.AdapterClasses
 
 
         [MethodImpl(MethodImplOptions.Synchronized)]
-        private void SetNotes(OTAHotelReservationRequest objResRequest, int pClientId, DateTime pArrivalDate, innRoad.innUtilsV2.Reservation objRes)
+        private void SetNotes(OTAHotelReservationRequest objResRequest, int pClientId, DateTime pArrivalDate, zenraLix.innUtilsV2.Reservation objRes)
         {
             try
             {
@@ -330,8 +324,8 @@ namespace CRSAdapter.AdapterClasses
                         {
                             NotesClass currentNotesObj = objRes.CurrentNotes;
                             NoteQueries NotesQuery1 = new NoteQueries(this.ConnInnUtils);
-                            innRoad.innUtilsV2.NotesItem objNotesItemX = new NotesItem();
-                            DataTable dtNotesInfo = NotesQuery1.getNotesTypes(innRoad.innUtilsV2.innConstants.DefaultIDMinusOne, pClientId, "1");
+                            zenraLix.innUtilsV2.NotesItem objNotesItemX = new NotesItem();
+                            DataTable dtNotesInfo = NotesQuery1.getNotesTypes(zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne, pClientId, "1");
                             // Notes always get note type 5. The looked-up type table is used only
                             // to fetch that type's name.
                             int iNotesTypeId = Convert.ToInt32(5);
@@ -377,7 +371,7 @@ namespace CRSAdapter.AdapterClasses
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
-        private void setAdultsAndChildern(OTAHotelReservationRequest objResRequest, innRoad.innUtilsV2.Reservation objRes)
+        private void setAdultsAndChildern(OTAHotelReservationRequest objResRequest, zenraLix.innUtilsV2.Reservation objRes)
         {
 
             try
@@ -474,11 +468,11 @@ namespace CRSAdapter.AdapterClasses
 
 
         [MethodImpl(MethodImplOptions.Synchronized)]
-        private void SetResDetailArray(innRoad.innUtilsV2.Reservation objRes)
+        private void SetResDetailArray(zenraLix.innUtilsV2.Reservation objRes)
         {
             try
             {
-                objRes.TownID = innRoad.innUtilsV2.innConstants.DefaultIDMinusOne;
+                objRes.TownID = zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne;
                 ArrayList arrayList = new ArrayList();
                 arrayList.Add(objRes.Adults);//set # ofAdults in Reservation UI
                 arrayList.Add(objRes.Childern);//set # of Children in Reservation UI
@@ -506,7 +500,7 @@ namespace CRSAdapter.AdapterClasses
                                                         bool ChangedReservationAmountDetails,
                                                         string pCreditCardType,
                                                         OTAHotelReservationRequest objResRequest,
-                                                        innRoad.innUtilsV2.Reservation objRes)
+                                                        zenraLix.innUtilsV2.Reservation objRes)
         {
             try
             {
@@ -725,21 +719,21 @@ namespace CRSAdapter.AdapterClasses
                             }
                         }
                         objRes.CurrentFolio.PropertyID = objRes.PropertyID;
-                        objRes.CurrentFolio.CreateNewFolioItem(innRoad.innUtilsV2.innConstants.DefaultIDMinusOne,
+                        objRes.CurrentFolio.CreateNewFolioItem(zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne,
                                             Convert.ToDateTime(roomAssignObj.dateEffective),
-                                        innRoad.innUtilsV2.innConstants.GetEnumDescription(innRoad.innUtilsV2.innConstants.LedgerAccountName.ROOMS),
+                                        zenraLix.innUtilsV2.innConstants.GetEnumDescription(zenraLix.innUtilsV2.innConstants.LedgerAccountName.ROOMS),
                                             ledgerAccountID,
-                                        innRoad.innUtilsV2.innConstants.GetEnumDescription(innRoad.innUtilsV2.innConstants.LedgerAccountName.ROOMS),
+                                        zenraLix.innUtilsV2.innConstants.GetEnumDescription(zenraLix.innUtilsV2.innConstants.LedgerAccountName.ROOMS),
                                             Convert.ToInt32(roomAssignObj.roomID),
                                             roomAssignObj.roomNumber,
-                                        innRoad.innUtilsV2.innConstants.DefaultIDMinusOne,
-                                        innRoad.innUtilsV2.innConstants.DefaultIDMinusOne,
+                                        zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne,
+                                        zenraLix.innUtilsV2.innConstants.DefaultIDMinusOne,
                                             Utils.getRoundValue(actualamount),
                                             "1.gif",
-                                        innRoad.innUtilsV2.innConstants.DEFAULTIDONE,
+                                        zenraLix.innUtilsV2.innConstants.DEFAULTIDONE,
                                         pIsTaxable,
                                         2,
-                                        innRoad.innUtilsV2.innConstants.DEFAULTIDONE
+                                        zenraLix.innUtilsV2.innConstants.DEFAULTIDONE
                                         );
                     }
                     // The folio items are reset before the amount summary is read. The tax
@@ -765,9 +759,9 @@ namespace CRSAdapter.AdapterClasses
                             // final night. Only its first sub-transaction with referenceTypeId 1
                             // is changed. If there is no such sub-transaction, the gap is dropped
                             // without notice.
-                            innRoad.innUtilsV2.FolioItem folioItem = objRes.CurrentFolio.FolioItems[objRes.CurrentFolio.FolioItems.Count - 1];
-                            innRoad.innUtilsV2.FolioItem subFolio = null;
-                            foreach (innRoad.innUtilsV2.FolioItem item in folioItem.subTransactions)
+                            zenraLix.innUtilsV2.FolioItem folioItem = objRes.CurrentFolio.FolioItems[objRes.CurrentFolio.FolioItems.Count - 1];
+                            zenraLix.innUtilsV2.FolioItem subFolio = null;
+                            foreach (zenraLix.innUtilsV2.FolioItem item in folioItem.subTransactions)
                             {
                                 if (item.referenceTypeId == 1)
                                 {

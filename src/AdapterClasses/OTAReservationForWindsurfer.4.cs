@@ -1,12 +1,10 @@
 using System;
 using System.Linq;
 using CRSAdapter.AdapterClasses.Common;
-using CRSAdapter.OTAFormats.AccountMemberShipInquiry;
-using CRSAdapter.OTAFormats.CustomerComments;
 using CRSAdapter.OTAFormats.PollingReservation;
-using CRSAdapter.OTAFormats.VerifyOTAPU;
+using TimeSpan = System.TimeSpan;
 using innOTAServiceBus;
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System.Data;
 using System.Data.SqlClient;
 using NodaTime;

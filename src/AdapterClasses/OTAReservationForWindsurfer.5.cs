@@ -5,20 +5,11 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Web.Services.Protocols;
 using innOTAServiceBus;
-using innRoad.innUtilsV2;
-using innRoad.innUtilsV2.Queries;
-using innRoad.innUtilsV2.QueriesExtended;
-using innRoad.innUtilsV2.Interfaces.Quotes;
-using innRoad.innUtilsV2.Interfaces.Invoice;
-using CRSAdapter.WSBusinessObjects.innOTAErrorCodes;
-using CRSAdapter.revMOD;
-using CRSAdapter.BusinessClasses;
+using zenraLix.innUtilsV2;
 using log4net;
 using log4net.Config;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
-using innRoad.innUtilsV2.Email;
-using innRoad.innUtilsV2.EmailExtended.Cloudmail;
 namespace CRSAdapter.AdapterClasses
 {
     /// <summary>
@@ -213,7 +204,7 @@ namespace CRSAdapter.AdapterClasses
         ///This method is used to Void all FolioItems
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public void VoidFolioItems(innRoad.innUtilsV2.FolioClass FolioClassObj)
+        public void VoidFolioItems(zenraLix.innUtilsV2.FolioClass FolioClassObj)
         {
             // Voids room charges and then each item, first on the given folio and then on every
             // sub-folio.
@@ -228,7 +219,7 @@ namespace CRSAdapter.AdapterClasses
 
                 if (FolioClassObj.SubFolios != null)
                 {
-                    innRoad.innUtilsV2.FolioClass existingFolioClassObj;
+                    zenraLix.innUtilsV2.FolioClass existingFolioClassObj;
 
                     foreach (DictionaryEntry de in FolioClassObj.SubFolios.HtFolioObjects)
                     {
@@ -530,7 +521,7 @@ namespace CRSAdapter.AdapterClasses
                                 // The folio name takes the form "Name(Code)".
                                 string accFieldName = accObj.AccountName + "(" + accObj.AccountNo + ")";
                                 int subFolioEntityID = base.getNextEntityCount();
-                                innRoad.innUtilsV2.FolioClass existingFolioObj = new innRoad.innUtilsV2.FolioClass(SubFolioID, 1, SubFolioID, 4, isMasterFolioSubF, base.ConnInnUtils, false, accFieldName, accFieldName, 1);
+                                zenraLix.innUtilsV2.FolioClass existingFolioObj = new zenraLix.innUtilsV2.FolioClass(SubFolioID, 1, SubFolioID, 4, isMasterFolioSubF, base.ConnInnUtils, false, accFieldName, accFieldName, 1);
                                 existingFolioObj.TransAccountRoomID = null;
                                 existingFolioObj.TransAccountRefID = objRes.TravelAgentID;
                                 existingFolioObj.AccountType = (int)innConstants.AccountTypes.TravelAgent;
@@ -592,7 +583,7 @@ namespace CRSAdapter.AdapterClasses
                 }
                 string accFieldName = AccountObj.AccountName + "(" + AccountObj.AccountNo + ")";
                 int subFolioEntityID = base.getNextEntityCount();
-                innRoad.innUtilsV2.FolioClass existingFolioObj = new innRoad.innUtilsV2.FolioClass(SubFolioID, 1,
+                zenraLix.innUtilsV2.FolioClass existingFolioObj = new zenraLix.innUtilsV2.FolioClass(SubFolioID, 1,
                                                                                       SubFolioID, 4, isMasterFolio,
                                                                                       base.ConnInnUtils, false, accFieldName, accFieldName, 1);
 

@@ -488,5 +488,36 @@ namespace CRSAdapter.AdapterClasses
             }
         }
 
+            #region Members shared with OTAReservation
+
+        private OTAReservation sharedReservation;
+
+        /// <summary>
+        /// The CRS lookups and queue messages stand on OTAReservation; this object hands them to one
+        /// OTAReservation on its own connection, so state set by one call is seen by the next.
+        /// </summary>
+        private OTAReservation Shared => sharedReservation ?? (sharedReservation = new OTAReservation(ConnInnUtils ?? new SqlConnection(ConnDBString), ConnDBString, log,
+            zenraLix.Infrastructure.ServiceExtensions.GetDependencyResolver(System.Web.HttpContext.Current)));
+
+        public int getCRSIDBasedOnReservationID(int pReservationID) => Shared.getCRSIDBasedOnReservationID(pReservationID);
+        public void voidCancellationItems(Reservation resObj, int pPropertyID, int pClientID) => Shared.voidCancellationItems(resObj, pPropertyID, pClientID);
+        private string getTerritoryIDBasedonStateAndCountryID(string pState, int pCountryID) => Shared.getTerritoryIDBasedonStateAndCountryID(pState, pCountryID);
+        public int getAccountIDBasedonIATACode(string pIATACode, int pAccountType, int pClientID) => Shared.getAccountIDBasedonIATACode(pIATACode, pAccountType, pClientID);
+        private bool checkCRSReservation(string pResStatus, int pReservationID, string pExternalConfirmationNo) => Shared.checkCRSReservation(pResStatus, pReservationID, pExternalConfirmationNo);
+        public DataSet getCRSPropertyMessageInfoBasedOnReservationID(int nReservationID, int nCrsID) => Shared.getCRSPropertyMessageInfoBasedOnReservationID(nReservationID, nCrsID);
+        public DataSet getCRSPropertyMessageInfoBasedOnPropertyIDAndCRSID(int pCRSID, int pPropertyID) => Shared.getCRSPropertyMessageInfoBasedOnPropertyIDAndCRSID(pCRSID, pPropertyID);
+        private string generateLabelForCRSQueue(string pCRSProvider, string pResStatus, string pStatus, string pCRSRequestType, string pConfirmationNo) => Shared.generateLabelForCRSQueue(pCRSProvider, pResStatus, pStatus, pCRSRequestType, pConfirmationNo);
+        public string sendErrorMessageToQueue(OTAReservationsRequest objOTARequest, int code, string pStatus) => Shared.sendErrorMessageToQueue(objOTARequest, code, pStatus);
+        public int getReservationIDFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo) => Shared.getReservationIDFromCRSConfirmationNo(pCRSProviderID, pExternalConfirmationNo);
+        private int getPMSConfirmationNoFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo) => Shared.getPMSConfirmationNoFromCRSConfirmationNo(pCRSProviderID, pExternalConfirmationNo);
+        private void assignCrsIDAndPropertyIDBasedonReservationID(int pReservationID, int nCrsID) => Shared.assignCrsIDAndPropertyIDBasedonReservationID(pReservationID, nCrsID);
+        public DataSet getCRSPropertyDetails(int nPropertyID, int nCrsId) => Shared.getCRSPropertyDetails(nPropertyID, nCrsId);
+        public string getCRSTemplateDataBasedonTemplateName(string pTemplateName) => Shared.getCRSTemplateDataBasedonTemplateName(pTemplateName);
+        public DataSet getCRSUserDetails(int pClientID) => Shared.getCRSUserDetails(pClientID);
+        public string getGDSRatePlanCodeBasedOnCRSRatePlanId(int nCRSID, string sCRSRatePlanId, int pClientID) => Shared.getGDSRatePlanCodeBasedOnCRSRatePlanId(nCRSID, sCRSRatePlanId, pClientID);
+        public DataSet getSendAvailabilityBusinessRules(int nSourceID, int nPropertyID, string sRoomClassID, DateTime dtStartDate, DateTime dtEndDate, int nCrsID)
+            => Shared.getSendAvailabilityBusinessRules(nSourceID, nPropertyID, sRoomClassID, dtStartDate, dtEndDate, nCrsID);
+
+        #endregion
     }
 }

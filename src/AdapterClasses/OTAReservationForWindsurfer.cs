@@ -1,13 +1,6 @@
 #region Included Libraries
 
 using zenraLix.innUtilsV2;
-using zenraLix.Api.ViewModels.ViewModels;
-using zenraLix.Api.ViewModels.Enumerations;
-using zenraLix.Api.ViewModels.ServiceRequest;
-using zenraLix.Api.ViewModels.ServiceRequest.Account;
-using zenraLix.Api.ViewModels.ServiceRequest.ReservationNew;
-using zenraLix.Api.ViewModels.ServiceResponse.AccountService;
-using zenraLix.Api.ViewModels.ServiceResponse.Reservation_Service;
 
 using CRSAdapter.OTAFormats.PollingReservation;
 using innOTAServiceBus;
@@ -24,12 +17,10 @@ using System.Web;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using log4net;
-using innData.DomainObjects;
 using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using zenraLix.EventNotification;
-using innData;
 using NodaTime.Text;
 using NodaTime;
 
@@ -40,7 +31,7 @@ namespace CRSAdapter.AdapterClasses
     /// <summary>
     /// This class Handles all the Reservations coming from OTA XML
     /// </summary>
-    public class OTAReservationForWindsurfer : innUtilBase
+    public partial class OTAReservationForWindsurfer : innUtilBase
     {
         #region Variables
 
@@ -774,7 +765,7 @@ namespace CRSAdapter.AdapterClasses
                 _emailFrom = ConfigurationSettings.AppSettings["emailFrom"];
 
             string pdfFilePath = string.Empty;
-            ReservationReports reportGenerated = new ReservationReports(ConnDBString);
+            ReservationReports reportGenerated = new ReservationReports(ConnDBString, zenraLix.Infrastructure.ServiceExtensions.GetDependencyResolver(HttpContext.Current));
             reportGenerated.ReservationObj = resObj;
 
             // An attachment is produced only when GDSEmailAttachment is "1" and the property has a
@@ -794,7 +785,7 @@ namespace CRSAdapter.AdapterClasses
                     {
                         try
                         {
-                            string str = reportGenerated.setDocumentContent(confirmationLetterAttachment);
+                            string str = reportGenerated.setDocumentContent(resObj.InnClientID, confirmationLetterAttachment);
                             log.Info(str);
                             pdfFilePath = ConfigurationSettings.AppSettings["ReportFolder"] + "confirmationLetter_" + resObj.ConfirmationNumber + ".pdf";
                             reportGenerated.generateCustomReport(ConfigurationSettings.AppSettings["ReportFolder"], "confirmationLetter_" + resObj.ConfirmationNumber + ".pdf", str);

@@ -385,7 +385,7 @@ namespace CRSAdapter.AdapterClasses
                             OTAFormats.SendingAvailability.LengthOfStay objLengthOfStay = new OTAFormats.SendingAvailability.LengthOfStay();
                             if (dr["ruleValue"] != null)
                                 objLengthOfStay.Time = dr["ruleValue"].ToString(); //SetMinLOS- Days
-                            objLengthOfStay.TimeUnit = OTAFormats.CommonClasses.TimeUnitType.Day;
+                            objLengthOfStay.TimeUnit = ZenraLixFormats.TimeUnitType.Day;
                             if (int.Parse(dr["ruleValue"].ToString()) == 0)
                             {
                                 objLengthOfStay.MinMaxMessageType = OTAFormats.CommonClasses.MinMaxMessageType.RemoveMinLOS;
@@ -417,11 +417,11 @@ namespace CRSAdapter.AdapterClasses
                             {
                                 if (int.Parse(dr["status"].ToString()) == 0)
                                 {
-                                    objAvailStatusMessageType.RestrictionStatus.Status = CRSAdapter.OTAFormats.SendingAvailability.AvailabilityStatusType.Open;
+                                    objAvailStatusMessageType.RestrictionStatus.Status = CRSAdapter.ZenraLixFormats.AvailabilityStatusType.Open;
                                 }
                                 if (int.Parse(dr["status"].ToString()) == 1)
                                 {
-                                    objAvailStatusMessageType.RestrictionStatus.Status = CRSAdapter.OTAFormats.SendingAvailability.AvailabilityStatusType.Close;
+                                    objAvailStatusMessageType.RestrictionStatus.Status = CRSAdapter.ZenraLixFormats.AvailabilityStatusType.Close;
                                 }
                             }
                         }

@@ -13,12 +13,8 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using zenraLix.innUtilsV2;
 
-using zenraLix.OTATokenProvider;
 
-using CRSAdapter.TravelClick;
-using CRSAdapter.TravelClickInventory;
 
-using CRSAdapter.OTAFormats.SendingReservations;
 using CRSAdapter.AdapterClasses.Common;
 using CRSAdapter.OTAFormats.SendingAvailability;
 using CRSAdapter.OTAFormats.CommonClasses;

@@ -1,20 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using CRSAdapter.Global;
-using CRSAdapter.AdapterClasses.Messages;
 using System.Configuration;
 using System.Data;
-using CRSAdapter.OTAClasses;
 using CRSAdapter.AdapterClasses.Common;
 using CRSAdapter.OTAFormats.CommonClasses;
-using CRSAdapter.OTAFormats.ReservationSearch;
-using CRSAdapter.OTAFormats.ReservationSearch.Response;
-using CRSAdapter.AdapterClasses.WindsurferLibrary;
-using CRSAdapter.AdapterClasses.WebService;
-using CRSAdapter.OTAFormats.ReservationCancellation;
 using CRSAdapter.OTAFormats.SendingAvailability;
 using zenraLix.innUtilsV2;
+using TimeUnitType = CRSAdapter.ZenraLixFormats.TimeUnitType;
+using AvailabilityStatusType = CRSAdapter.ZenraLixFormats.AvailabilityStatusType;
 
 namespace CRSAdapter.AdapterClasses {
     /// <summary>

@@ -1,7 +1,7 @@
-using innRoad.Api.Pms.ViewModels;
-using innRoad.innUtilsV2;
-using innRoad.EventNotification;
-using innRoad.EventNotification.Extensions;
+using zenraLix.Api.Pms.ViewModels;
+using zenraLix.innUtilsV2;
+using zenraLix.EventNotification;
+using zenraLix.EventNotification.Extensions;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
@@ -24,7 +24,7 @@ namespace CRSAdapter.AdapterClasses
         /// Sends the availability change to the outbound gateway. Failures from the repository or
         /// the notifier surface to the caller.
         /// </summary>
-        public async Task NotifyAvailabilityAsync(innRoad.innUtilsV2.Reservation reservation, ReservationAction reservationAction, string roomClassIdList,
+        public async Task NotifyAvailabilityAsync(zenraLix.innUtilsV2.Reservation reservation, ReservationAction reservationAction, string roomClassIdList,
             string roomIdList, Guid correlationId, string tracePrentId, [CallerMemberName] string callerMemberName = "")
         {
             logger.Info($"Sending Event Notification for Availability");

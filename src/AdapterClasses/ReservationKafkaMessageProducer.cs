@@ -1,8 +1,8 @@
-using innRoad.innUtilsV2;
-using innRoad.Infrastructure.EventStreaming.CloudEvents;
-using innRoad.Infrastructure.EventStreaming.CloudEvents.Bootstrap;
-using innRoad.Infrastructure.EventStreaming.Kafka;
-using innRoad.Infrastructure.EventStreaming.Kafka.Produce;
+using zenraLix.innUtilsV2;
+using zenraLix.Infrastructure.EventStreaming.CloudEvents;
+using zenraLix.Infrastructure.EventStreaming.CloudEvents.Bootstrap;
+using zenraLix.Infrastructure.EventStreaming.Kafka;
+using zenraLix.Infrastructure.EventStreaming.Kafka.Produce;
 using System;
 using System.Threading.Tasks;
 
@@ -27,7 +27,7 @@ namespace CRSAdapter.AdapterClasses
             var log4NetAdapterFactory = new Log4NetAdapterFactory();
 
             snowflakeIdGenerator = new SnowflakeIdGeneratorFactory().Create();
-            kafkaProducer = new KafkaProducerBuilder(kafkaProducerConfiguration, log4NetAdapterFactory).UseInnRoadRecommendedSettings(log4NetAdapterFactory).Build();
+            kafkaProducer = new KafkaProducerBuilder(kafkaProducerConfiguration, log4NetAdapterFactory).UseZenraLixRecommendedSettings(log4NetAdapterFactory).Build();
             reservationStatusMapper = new ReservationStatusMapper();
         }
 

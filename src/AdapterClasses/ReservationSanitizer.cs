@@ -1,4 +1,4 @@
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using System;
 
 namespace CRSAdapter.AdapterClasses

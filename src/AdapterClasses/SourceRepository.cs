@@ -1,4 +1,4 @@
-using innRoad.innUtilsV2;
+using zenraLix.innUtilsV2;
 using log4net;
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-using innRoad.Extensions.Logging.Tracing;
+using zenraLix.Extensions.Logging.Tracing;
 
 namespace CRSAdapter.AdapterClasses
 {

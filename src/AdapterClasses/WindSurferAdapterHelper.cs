@@ -8,7 +8,6 @@ using zenraLix.innUtilsV2;
 using System.Web;
 using CRSAdapter.ReportingServiceReference;
 using CRSAdapter.OTAFormats.PollingReservation;
-using CRSAdapter.OTAFormats.HotelDescription;
 namespace CRSAdapter.AdapterClasses {
 	/// <summary>
 	/// Helper behind the web-method surface for the Windsurfer interface. Each lookup method builds
@@ -21,11 +20,11 @@ namespace CRSAdapter.AdapterClasses {
 		public zenraLixUserAuthentication consumer;
 		public CRSAuthentication crsUser;
 		/// <summary>
-		/// Built from Global.strDBinnCenter, but most methods below replace it with a new
+		/// Built from Global.InnCenterDbConnectionString, but most methods below replace it with a new
 		/// connection from connString, so after any lookup the transaction helpers act on that
 		/// replaced connection.
 		/// </summary>
-		SqlConnection connInncenter = new SqlConnection(Global.strDBinnCenter);
+		SqlConnection connInncenter = new SqlConnection(Global.InnCenterDbConnectionString);
 		public SqlTransaction tranInnCenter;
 		public SqlCommand innCenterCommand;
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using zenraLix.innUtilsV2;
 using CRSAdapter.AdapterClasses.Common;
-using CRSAdapter.OTAFormats.Reservation.Commission;
 
 namespace CRSAdapter.AdapterClasses.ExpediaQC
 {

@@ -13,6 +13,7 @@ using zenraLix.Infrastructure.CoreApi.TripAdvisorFormats;
 using zenraLix.Infrastructure.CoreApi;
 using CRSAdapter.AdapterClasses.Common;
 using CRSAdapter.ZenraLixFormats;
+using Policy = zenraLix.innUtilsV2.Policy;
 
 namespace CRSAdapter.AdapterClasses.ZenraLix
 {

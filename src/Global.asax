@@ -1,0 +1,1 @@
+<%@ Application Inherits="CRSAdapter.Global" Language="C#" %>
