@@ -541,7 +541,7 @@ namespace CRSAdapter
             }
 
             objBCF.confirmNumber = splitDirectives[1].Substring((splitDirectives[1].IndexOf(":") + 1), (splitDirectives[1].Length - splitDirectives[1].IndexOf(":") - 1)).Trim();
-            objBCF.confirmTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
+            objBCF.confirmTime = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
             BRRQ.BookingConfirmNumbers.Add(objBCF);
             strOutput = SerializeHelper.SerializeObject(BRRQ, typeof(BookingConfirmRQ), log);
