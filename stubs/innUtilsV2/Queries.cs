@@ -196,7 +196,7 @@ namespace zenraLix.innUtilsV2
         /// <summary>Active policies of the property that apply to the rate plan, room class and source (rules without them apply to all).</summary>
         public DataSet GetMaxPolicy(int policyID, int policyRuleID, int clientID, int propertyID, int ratePlanID, int roomClassID, int sourceID, double roomCharge,
             double totalCharge, DateTime arrival, int nights, int accountID, string roomChargeText, string ratePlanText, string taxText, int userID) =>
-            Db.Set(conn, "SELECT " + Cols + " FROM policy WHERE propertyID = @p AND isActive = 1 AND (@pol < 1 OR policyid = @pol)" +
+            Db.Set(conn, "SELECT " + Cols + ", policyRuleID AS policy_ref_id FROM policy WHERE propertyID = @p AND isActive = 1 AND (@pol < 1 OR policyid = @pol)" +
                 " AND (ratePlanID IS NULL OR ratePlanID = @rp) AND (roomClassID IS NULL OR roomClassID = @rc) AND (sourceID IS NULL OR sourceID = @s)" +
                 " ORDER BY policyid, cancelduration", "@p", propertyID, "@pol", policyID, "@rp", ratePlanID, "@rc", roomClassID, "@s", sourceID);
 

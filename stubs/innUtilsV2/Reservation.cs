@@ -274,7 +274,7 @@ namespace zenraLix.innUtilsV2
                     masterFolio.SubFolios.setFolioObject(getNextEntityCount(), FolioClass.Load(Convert.ToInt32(r["folioID"]), Conn, resolver));
                 }
             }
-            masterFolio.PropertyID = PropertyID;
+            masterFolio.PropertyID = PropertyID; options = new property(Conn, PropertyID);
             CurrentNotes = NotesClass.Load(Conn, reservationID);
             if (FrequentGuestID > 0) GuestProfile = new Account(0, FrequentGuestID, "Accounts", Conn, innConstants.AccountTypes.FG.ToString());
             else if (CompanyID > 0) GuestProfile = new Account(0, CompanyID, "Accounts", Conn, innConstants.AccountTypes.Corp.ToString());
