@@ -161,7 +161,7 @@ namespace CRSAdapter.AdapterClasses
                 sqlParam[2].Value = dtEndDate;
                 sqlParam[3] = new SqlParameter("@propertyID", SqlDbType.Int);
                 sqlParam[3].Value = nPropertyID;
-                sqlParam[4] = new SqlParameter("@ratePromoCode", SqlDbType.Int);
+                sqlParam[4] = new SqlParameter("@ratePromoCode", SqlDbType.NVarChar);
                 sqlParam[4].Value = sRatePromoCode;
                 sqlParam[5] = new SqlParameter("@ratePlanID", SqlDbType.Int);
                 sqlParam[5].Value = nRatePlanID;

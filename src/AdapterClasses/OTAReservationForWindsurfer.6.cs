@@ -870,7 +870,7 @@ namespace CRSAdapter.AdapterClasses
                 dbParams[3] = new System.Data.SqlClient.SqlParameter("@propertyID", SqlDbType.Int);
                 dbParams[3].Value = nPropertyID;
 
-                dbParams[4] = new System.Data.SqlClient.SqlParameter("@ratePromoCode", SqlDbType.Int);
+                dbParams[4] = new System.Data.SqlClient.SqlParameter("@ratePromoCode", SqlDbType.NVarChar);
                 dbParams[4].Value = sRatePromoCode;
 
                 dbParams[5] = new System.Data.SqlClient.SqlParameter("@ratePlanID", SqlDbType.Int);
