@@ -101,11 +101,11 @@ namespace zenraLix.innUtilsV2
         internal bool IsTax => ledgeraccounttypeid == (int)innConstants.LedgerAccountTypeID.Tax;
         internal bool IsFee => ledgeraccounttypeid == (int)innConstants.LedgerAccountTypeID.Fee;
 
-        /// <summary>Recomputes the totals of the item with its live sub-transactions (taxes).</summary>
+        /// <summary>Recomputes the totals of the item with its live sub-transactions: amount_aggregate without taxes, amount_taxes_aggregate the taxes.</summary>
         public void Aggregate()
         {
             var live = subTransactions.Where(s => !s.IsVoid).ToList();
-            amount_aggregate = amount + live.Sum(s => s.amount);
+            amount_aggregate = amount + live.Where(s => !s.IsTax).Sum(s => s.amount);
             if (subTransactions.Count > 0 || ledgeraccounttypeid == (int)innConstants.LedgerAccountTypeID.Tax)
                 amount_taxes_aggregate = (ledgeraccounttypeid == (int)innConstants.LedgerAccountTypeID.Tax ? amount : 0) + live.Where(s => !s.IsFee).Sum(s => s.amount);
             TheAmountSummary = new AmountSummary { Charges = amount, TaxesSurcharges = amount_taxes_aggregate, Fees = live.Where(s => s.IsFee).Sum(s => s.amount) };

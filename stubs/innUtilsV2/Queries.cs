@@ -186,8 +186,8 @@ namespace zenraLix.innUtilsV2
     public class Policy
     {
         public enum innPolicyTypes { DepositPolicy = 1, ArivalPolicy = 2, NoShowPolicy = 3, CancellationPolicy = 4 }
-        /// <summary>Policy charge kinds (column listid): flat amount, percent of the stay, number of nights.</summary>
-        const int Flat = 6, Percent = 7, Nights = 8;
+        /// <summary>Policy charge kinds (column listid, as the project reads them): 5 and 6 percent of the stay, 7 fixed amount, 8 nights; actuallistValue holds the figure.</summary>
+        const int Percent = 5, PercentOfStay = 6, Nights = 8;
         readonly SqlConnection conn;
         public Policy(SqlConnection connection) { conn = connection; }
 
@@ -240,11 +240,11 @@ namespace zenraLix.innUtilsV2
             var charges = Db.Table(conn, "SELECT fi.amount FROM folio_item fi JOIN folio f ON f.folioID = fi.folioID WHERE f.reservationID = @r AND fi.ledgerAccountTypeID = @t" +
                 " AND fi.parentTransactionID IS NULL AND fi.transactionStatusID <> @v ORDER BY fi.dateEffective", "@r", reservationID, "@t", (int)innConstants.LedgerAccountTypeID.Room,
                 "@v", (int)innConstants.FolioItemType.Void).Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["amount"])).ToList();
-            double value = rule["listValue"] == DBNull.Value ? 0 : Convert.ToDouble(rule["listValue"]);
+            double value = rule["actuallistValue"] == DBNull.Value ? 0 : Convert.ToDouble(rule["actuallistValue"]);
             switch (Db.Int(rule["listid"]))
             {
                 case Nights: return Utils.getRoundValue(charges.Take(Db.Int(rule["actuallistValue"], 0)).Sum());
-                case Percent: return Utils.getRoundValue(charges.Sum() * value / 100);
+                case Percent: case PercentOfStay: return Utils.getRoundValue(charges.Sum() * value / 100);
                 default: return Utils.getRoundValue(value);
             }
         }

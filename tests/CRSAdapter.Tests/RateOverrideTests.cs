@@ -44,7 +44,7 @@ namespace CRSAdapter.Tests
             decimal price = Rnd.Next(5000, 20000) / 100m;
             Assert.Contains("<Success />", Send("CALLEVEL_OptimizationData", "crsadmin", "Rate-5000", Row("O1", day, "Sample Inn", price.ToString())));
             Assert.Equal(new[] { price, 150.25m }, Stored(day));
-            Assert.NotEqual(0, Web.Sql("SELECT COUNT(*) FROM send_availability WHERE propertyID = 1 AND roomClassID = '1' AND ratePlanID = 1 AND sourceID = 4 AND dateStart = @d AND dateEnd = @e",
+            Assert.NotEqual(0, Web.Sql("SELECT COUNT(*) FROM crs_send_availability WHERE propertyID = 1 AND roomClassID = '1' AND ratePlanID = 1 AND sourceID = 4 AND dateStart = @d AND dateEnd = @e",
                 ("@d", day), ("@e", day.AddDays(1))).Rows[0][0]);
         }
 

@@ -22,7 +22,7 @@ INSERT INTO source (sourceID, clientID, sourceName, parentSourceID, defaultStatu
 INSERT INTO reservation_status (reservationStatusID, statusName) VALUES (1, 'Booked'), (2, 'Confirmed'), (3, 'Tentative'), (4, 'Inquiry'), (5, 'Checked In'),
   (6, 'Arrived'), (7, 'In House'), (8, 'Checked Out'), (9, 'Departed'), (10, 'No Show'), (11, 'Cancelled'), (12, 'Out of Order'), (13, 'Release Room'),
   (14, 'Over Stay'), (15, 'In Suite'), (16, 'Out Suite'), (17, 'Partially Departed'), (18, 'Cancelled No Fee'), (19, 'No Show No Fee');
-INSERT INTO list_item (listID, clientID, listType, listName, listValue) VALUES (6, 1, 'PolicyCharge', 'Flat Amount', '6'), (7, 1, 'PolicyCharge', 'Percent', '7'),
+INSERT INTO list_item (listID, clientID, listType, listName, listValue) VALUES (6, 1, 'PolicyCharge', 'Percent', '6'), (7, 1, 'PolicyCharge', 'Fixed Amount', '7'),
   (8, 1, 'PolicyCharge', 'Nights', '8'), (10, 1, 'MarketSegment', 'Transient', 'TRANS'), (11, 1, 'MarketSegment', 'Corporate', 'CORP'),
   (12, 1, 'MarketSegment', 'GDS', 'GDS'), (20, 1, 'Referral', 'Internet', 'WEB'), (21, 1, 'Referral', 'GDS', 'GDS'), (22, 1, 'Referral', 'Travel Agent', 'TA');
 -- Every CRS uses the same codes for the sample property.
@@ -92,5 +92,5 @@ INSERT INTO policy (policyRuleID, clientID, propertyID, policyid, policyName, po
   (2, 1, 1, 2, 'Check-in', 'Check-in from 3 PM, check-out by 11 AM.', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 1),
   (3, 1, 1, 3, 'No-show', 'No-shows are charged the first night.', NULL, NULL, 8, NULL, 1, NULL, NULL, NULL, 1),
   (4, 1, 1, 4, 'Cancellation (2 days)', 'Cancellations within 2 days of arrival are charged the first night.', 2, 2, 8, NULL, 1, NULL, NULL, NULL, 1),
-  (5, 1, 1, 4, 'Cancellation (7 days)', 'Cancellations within 7 days of arrival are charged 25.00.', 2, 7, 6, 25, NULL, NULL, NULL, NULL, 1);
+  (5, 1, 1, 4, 'Cancellation (7 days)', 'Cancellations within 7 days of arrival are charged 25.00.', 2, 7, 7, 25, 25, NULL, NULL, NULL, 1);
 INSERT INTO auto_mail_rule (ruleID, clientID, propertyID, documentFunction, anchor, dayOffset, isActive) VALUES (1, 1, NULL, 'fncPreArrivalEmail', 'Arrival', -2, 1);

@@ -22,5 +22,3 @@ INSERT INTO folio_item (transactionID, folioID, parentTransactionID, dateEffecti
 INSERT INTO reservation_policy (reservationPolicyID, reservationID, policyRuleID, policyid, policyName, policy_Statement, canceldurationtype, cancelduration, listid, listValue,
   actuallistValue, reservationStatusID) SELECT r.reservationID * 4 - 15001 + p.policyRuleID, r.reservationID, p.policyRuleID, p.policyid, p.policyName, p.policy_Statement, p.canceldurationtype,
   p.cancelduration, p.listid, p.listValue, p.actuallistValue, 2 FROM policy p CROSS JOIN reservation r WHERE p.policyRuleID < 5 AND r.reservationID IN (5000, 5001);
--- The base flat-amount cancellation rule lacks the amount it states (read by the quote's cancellation terms).
-UPDATE policy SET actuallistValue = 25 WHERE policyRuleID = 5;
