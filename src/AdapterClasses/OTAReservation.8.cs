@@ -158,7 +158,7 @@ namespace CRSAdapter.AdapterClasses
                         {
                             otaRatePlan = new innOTAServiceBus.OTARatePlan();
 
-                            if (otaRatePlan.RatePlanCode != null)
+                            if (objRatePlanTypeMem.RatePlanCode != null)
                             {
                                 otaRatePlan.RatePlanCode = objRatePlanTypeMem.RatePlanCode;
                             }
@@ -196,7 +196,7 @@ namespace CRSAdapter.AdapterClasses
                                 if (!objRate.EffectiveDate.Equals(null))
                                     otaRate.EffectiveDate = objRate.EffectiveDate.ToString();
 
-                                if (otaRate.ExpireDate != null)
+                                if (!objRate.ExpireDate.Equals(null))
                                 {
                                     otaRate.ExpireDate = objRate.ExpireDate.ToString();
                                 }

@@ -16,6 +16,9 @@ namespace CRSAdapter.AdapterClasses
         {
             // The map is rebuilt on every call. Adding the same key twice makes Add throw.
             Dictionary<innConstants.ReservationStatus, ReservationStatus> statusMap = new Dictionary<innConstants.ReservationStatus, ReservationStatus>();
+            statusMap.Add(innConstants.ReservationStatus.Booked, ReservationStatus.Booked);
+            statusMap.Add(innConstants.ReservationStatus.Confirmed, ReservationStatus.Confirmed);
+            statusMap.Add(innConstants.ReservationStatus.Tentative, ReservationStatus.Tentative);
             statusMap.Add(innConstants.ReservationStatus.Inquiry, ReservationStatus.Inquiry);
             statusMap.Add(innConstants.ReservationStatus.Arrived, ReservationStatus.Arrived);
             statusMap.Add(innConstants.ReservationStatus.Departed, ReservationStatus.Departed);

@@ -7,7 +7,7 @@ namespace zenraLix.Infrastructure.EventStreaming.Kafka.TopicRegistry.Registry.Pm
 {
     public enum ReservationStatus
     {
-        Inquiry, Arrived, Departed, NoShow, Cancel, CheckedOut, InHouse, CheckedIn, InSuite, OutSuite,
+        Booked, Confirmed, Tentative, Inquiry, Arrived, Departed, NoShow, Cancel, CheckedOut, InHouse, CheckedIn, InSuite, OutSuite,
         PartiallyDeparted, CancelledNoFee, NoShowNoFee
     }
 
