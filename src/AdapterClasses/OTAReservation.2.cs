@@ -173,7 +173,7 @@ namespace CRSAdapter.AdapterClasses
                         else
                         {
                             bindAccountInfo(objResRequest, resObj, pUserID, objCrsbase.InnCenterCommand);
-                            setPaymentDetails(objResRequest, resObj,null,false);
+                            setPaymentDetails(objResRequest, resObj,null,true);
                         }
                         if (resObj.RatePlanID == innConstants.DefaultIDMinusOneString)
                         {

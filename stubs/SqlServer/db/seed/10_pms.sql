@@ -63,8 +63,8 @@ INSERT INTO folio (folioID, clientID, propertyID, reservationID, accountID, pare
   (1, 1, 1, NULL, 1, NULL, 'Account Folio', 'Account Folio', 2, 2, 2, 1, 1, 5, NULL, '0', '2024-01-01 00:00:00'),
   (2, 1, 1, NULL, 2, NULL, 'Account Folio', 'Account Folio', 2, 2, 2, 1, 1, 1, NULL, '1', '2024-01-01 00:00:00'),
   (3, 1, 1, NULL, 3, NULL, 'Account Folio', 'Account Folio', 2, 2, 2, 1, 1, 9, NULL, '0', '2024-01-01 00:00:00');
-INSERT INTO note_status (noteStatusID, noteStatusName) VALUES (1, 'Open'), (2, 'Notification'), (3, 'Closed');
-INSERT INTO note_type (noteTypeID, clientID, noteTypeName, isActive) VALUES (1, 1, 'General', 1), (2, 1, 'Guest Request', 1), (3, 1, 'GDS', 1);
+INSERT INTO note_status (noteStatusID, noteStatusName) VALUES (0, 'New'), (1, 'Open'), (2, 'Notification'), (3, 'Closed');
+INSERT INTO note_type (noteTypeID, clientID, noteTypeName, isActive) VALUES (1, 1, 'General', 1), (2, 1, 'Guest Request', 1), (3, 1, 'GDS', 1), (5, 1, 'Comment', 1);
 INSERT INTO document (documentID, clientID, documentName, documentContent) VALUES
   (1, 1, 'Confirmation Email', '<html><body><p>Dear &lt;&lt; GuestFirstName &gt;&gt; &lt;&lt; GuestLastName &gt;&gt;,</p><p>Thank you for booking &lt;&lt; PropertyLegalName &gt;&gt;. Confirmation &lt;&lt; ConfirmationNumber &gt;&gt;, arriving &lt;&lt; ArrivalDate &gt;&gt; for &lt;&lt; noOfnights &gt;&gt; night(s).</p><p>Room: &lt;&lt; RoomClass &gt;&gt;<br>Total: &lt;&lt; TotalCharges &gt;&gt;, balance &lt;&lt; FolioBalance &gt;&gt;</p>&lt;&lt; Policies &gt;&gt;</body></html>'),
   (2, 1, 'Guest Registration', '<html><body><h1>Registration</h1><p>&lt;&lt; GuestFirstName &gt;&gt; &lt;&lt; GuestLastName &gt;&gt;</p>&lt;&lt; Address &gt;&gt;</body></html>'),
