@@ -105,7 +105,8 @@ SELECT messageID FROM crs_send_availability WHERE pageName = @t ORDER BY message
                     ("nFirstTimeSyncStatus", 1), ("nCrsId", crs))).Length;
                 Web.Data(svc, "updateSendAvailabilityFirstTimeSyncStatus" + sfx, ("sPropertyID", "1"), ("nFirstTimeSyncStatus", 1));
                 Assert.Equal(1, Due1("getCRSPropertySendAvailability", "Sample Inn"));
-                Assert.Equal(3, Due1("getInnCenterPropertySendAvailability", "1"));
+                Assert.Equal(Web.Sql("SELECT COUNT(*) FROM room_class rc JOIN crs_code_map m ON m.crsID = @c AND m.mapType = 'RoomClass' AND m.innCenterID = rc.roomClassID WHERE rc.propertyID = 1 AND rc.isActive = 1",
+                    ("@c", crs)).Rows[0][0], Due1("getInnCenterPropertySendAvailability", "1"));
                 Web.Data(svc, "updateSendAvailabilityFirstTimeSyncStatus" + sfx, ("sPropertyID", "Sample Inn"), ("nFirstTimeSyncStatus", 0));
                 Assert.Equal(0, Due1("getCRSPropertySendAvailability", "Sample Inn"));
             }

@@ -22,7 +22,7 @@ namespace CRSAdapter.Tests
             Assert.Equal("Book", (string)x.Attribute("ResStatus"));
             Assert.Equal(new[] { "Ada", "Lovelace" }, new[] { x.Descendants("GivenName").Single().Value, x.Descendants("Surname").Single().Value });
             Assert.Equal(new[] { "2030-05-10", "2030-05-12" }, new[] { Attr(x, "Rate", "EffectiveDate")[0], Attr(x, "Rate", "ExpireDate")[0] });
-            Assert.Equal(new[] { "Standard King", "101", "Booking.com", "Confirmed" }, new[] { Attr(x, "RoomType", "RoomTypeCode")[0], x.Descendants("RoomNumber").Single().Value,
+            Assert.Equal(new[] { "Standard King", "101", "GDS", "Confirmed" }, new[] { Attr(x, "RoomType", "RoomTypeCode")[0], x.Descendants("RoomNumber").Single().Value,
                 x.Descendants("Source").Single().Value, x.Descendants("ReservationStatus").Single().Value });
             Assert.Equal(new[] { "120", "130" }, Revenue(x, "Room Charge"));
             Assert.Equal(new[] { "12", "13" }, Revenue(x, "Tax"));

@@ -3,9 +3,9 @@ INSERT INTO user_password (userID, userPassword) VALUES (1, 'Rate-5000'), (2, 'D
 INSERT INTO reservation (reservationID, clientID, propertyID, confirmationNumber, extConfirmationNumber, reservationStatusID, sourceID, subSourceID, marketSegmentID,
   referralID, roomClassID, ratePlanID, promoCode, startDate, endDate, adults, children, guestFirstName, guestLastName, contactFirstName, contactLastName,
   mailingPhoneNumber, dateBooked, userBooked, userUpdate, dateUpdate) VALUES
-  (5000, 1, 1, 5000, 'TA5000', 2, 4, 0, 10, 20, 1, 1, 'BAR', '2030-05-10 00:00:00', '2030-05-12 00:00:00', 2, 0, 'Ada', 'Lovelace', 'Ada', 'Lovelace',
+  (5000, 1, 1, 5000, 'TA5000', 2, 3, 0, 10, 20, 1, 1, 'BAR', '2030-05-10 00:00:00', '2030-05-12 00:00:00', 2, 0, 'Ada', 'Lovelace', 'Ada', 'Lovelace',
    '555-5000', '2030-01-02 10:00:00', 1, 1, '2030-01-02 10:00:00'),
-  (5001, 1, 1, 5001, 'TA5000', 2, 4, 0, 10, 20, 1, 1, 'BAR', '2030-05-10 00:00:00', '2030-05-11 00:00:00', 1, 0, 'Ada', 'Lovelace', 'Ada', 'Lovelace',
+  (5001, 1, 1, 5001, 'TA5000', 2, 3, 0, 10, 20, 1, 1, 'BAR', '2030-05-10 00:00:00', '2030-05-11 00:00:00', 1, 0, 'Ada', 'Lovelace', 'Ada', 'Lovelace',
    '555-5000', '2030-01-02 10:00:00', 1, 1, '2030-01-02 10:00:00');
 INSERT INTO reservation_room (reservationRoomID, reservationID, propertyID, roomClassID, roomID, roomNumber, ratePlanID, dateEffective) VALUES
   (5000, 5000, 1, 1, 101, '101', 1, '2030-05-10 00:00:00'), (5001, 5000, 1, 1, 101, '101', 1, '2030-05-11 00:00:00'), (5002, 5001, 1, 1, 102, '102', 1, '2030-05-10 00:00:00');
