@@ -2,7 +2,8 @@
 -- Ids that the library creates are INTEGER PRIMARY KEY (SQLite row ids, i.e. identity columns).
 CREATE TABLE crs (crsID INT PRIMARY KEY, crsName NVARCHAR(50) NOT NULL);
 CREATE TABLE client (clientID INT PRIMARY KEY, clientName NVARCHAR(100), clientCode NVARCHAR(20), IsEnableScheduling BIT, IsIncrementalRelization INT);
-CREATE TABLE country (countryID INT PRIMARY KEY, countryCode NVARCHAR(10), countryName NVARCHAR(100));
+-- phoneCode, minDigits, maxDigits: the country's telephone code and the digits of a local number (countryCode O: any other country).
+CREATE TABLE country (countryID INT PRIMARY KEY, countryCode NVARCHAR(10), countryName NVARCHAR(100), phoneCode NVARCHAR(10), minDigits INT, maxDigits INT);
 CREATE TABLE territory (territoryID INT PRIMARY KEY, countryID INT, territoryCode NVARCHAR(10), territoryName NVARCHAR(100));
 CREATE TABLE property (propertyID INT PRIMARY KEY, clientID INT NOT NULL, propertyName NVARCHAR(100), legalName NVARCHAR(100), hotelCode NVARCHAR(20),
   address1 NVARCHAR(100), address2 NVARCHAR(100), address3 NVARCHAR(100), city NVARCHAR(50), territoryID INT, countryID INT, postalCode NVARCHAR(20),

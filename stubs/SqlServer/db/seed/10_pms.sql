@@ -2,7 +2,8 @@
 INSERT INTO crs (crsID, crsName) VALUES (1, 'SynXis'), (2, 'CALLEVEL'), (3, 'innLink'), (4, 'ExpediaQC'), (5, 'Windsurfer'), (6, 'TravelClick'),
   (8, 'Travelocity'), (9, 'Orbitz'), (10, 'TA'), (11, 'Booking'), (12, 'TripAdvisorBook'), (13, 'TripAdvisorInfo'), (14, 'TripAdvisorCharge'), (15, 'BookingCom_Asia');
 INSERT INTO client (clientID, clientName, clientCode, IsEnableScheduling, IsIncrementalRelization) VALUES (1, 'Sample Hotels', 'SAMPLE', 1, 0);
-INSERT INTO country (countryID, countryCode, countryName) VALUES (1, 'US', 'United States'), (2, 'CA', 'Canada'), (3, 'GB', 'United Kingdom'), (99, 'ZZ', 'No Country');
+INSERT INTO country (countryID, countryCode, countryName, phoneCode, minDigits, maxDigits) VALUES (1, 'US', 'United States', '1', 10, 10), (2, 'CA', 'Canada', '1', 10, 10),
+  (3, 'GB', 'United Kingdom', '44', 10, 11), (98, 'O', 'Other', NULL, 5, 15), (99, 'ZZ', 'No Country', NULL, NULL, NULL);
 INSERT INTO territory (territoryID, countryID, territoryCode, territoryName) VALUES (1, 1, 'NY', 'New York'), (2, 1, 'CA', 'California'), (3, 1, 'FL', 'Florida'),
   (4, 1, 'TX', 'Texas'), (5, 2, 'ON', 'Ontario');
 INSERT INTO property (propertyID, clientID, propertyName, legalName, hotelCode, address1, address2, address3, city, territoryID, countryID, postalCode, phoneNumber,
