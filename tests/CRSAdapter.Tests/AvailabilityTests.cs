@@ -32,8 +32,6 @@ INSERT INTO room_rate (propertyID, roomClassID, ratePlanID, dateStart, dateEnd, 
         static string[] All(XContainer x, string element, string attribute) =>
             x.Descendants().Where(e => e.Name.LocalName == element).Select(e => (string)e.Attribute(attribute)).ToArray();
 
-        static string Post(string soap) => new HttpClient().PostAsync(Web.BaseUrl + "wsInnLinkAdapter.asmx", new StringContent(soap, System.Text.Encoding.UTF8, "text/xml")).Result.Content.ReadAsStringAsync().Result;
-
         [Fact]
         public void OtaMessagesCarryTheStandInRowsAndInnLinkTakesThem()
         {
@@ -56,9 +54,7 @@ INSERT INTO room_rate (propertyID, roomClassID, ratePlanID, dateStart, dateEnd, 
                 for (int type = 1; type <= 3; type++) Assert.Equal("No Messages", Msg(svc, "getXMLMessage", type, "3", crs));
             }
             var since = DateTime.UtcNow.AddSeconds(-1);
-            var body = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><sendOTAAvailabilityRequest xmlns=\"http://services.example/CRSAdapter/\"><pInnLinkXmlData>"
-                + SecurityElement.Escape(Msg("wsInnLinkAdapter", "getXMLMessage", 1, "1", 3)) + "</pInnLinkXmlData><pCRSProviderID>3</pCRSProviderID></sendOTAAvailabilityRequest></soap:Body></soap:Envelope>";
-            var reply = Post(body);
+            var reply = Web.Soap("wsInnLinkAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Msg("wsInnLinkAdapter", "getXMLMessage", 1, "1", 3)), ("pCRSProviderID", 3));
             Assert.Contains("OTA_HotelInvCountNotifRS", reply);
             Assert.Contains("Success", reply);
             Assert.Contains(Web.Written("channels/innlink/received", since), f => f.Contains("HotelCode=\"SAMPLE1\"") && f.Contains("Count=\"4\""));

@@ -69,6 +69,23 @@ namespace CRSAdapter.Tests
             return XDocument.Parse(body);
         }
 
+        /// <summary>
+        /// Calls a web method by SOAP 1.1, as the channels do (the form post refuses XML values), and
+        /// returns its result's text; the namespace comes from the service's WSDL.
+        /// </summary>
+        public static string Soap(string service, string method, params (string Name, object Value)[] args)
+        {
+            XNamespace ns = XDocument.Parse(Http.GetStringAsync(BaseUrl + service + ".asmx?WSDL").Result).Root.Attribute("targetNamespace").Value;
+            XNamespace s = "http://schemas.xmlsoap.org/soap/envelope/";
+            var env = new XElement(s + "Envelope", new XElement(s + "Body", new XElement(ns + method, args.Select(a => new XElement(ns + a.Name, a.Value)))));
+            var content = new StringContent(env.ToString(), System.Text.Encoding.UTF8, "text/xml");
+            content.Headers.Add("SOAPAction", "\"" + ns.NamespaceName.TrimEnd('/') + "/" + method + "\"");
+            HttpResponseMessage r = Http.PostAsync(BaseUrl + service + ".asmx", content).Result;
+            string body = r.Content.ReadAsStringAsync().Result;
+            if (!r.IsSuccessStatusCode) throw new InvalidOperationException(method + ": " + body);
+            return XDocument.Parse(body).Descendants(ns + (method + "Result")).Single().Value;
+        }
+
         /// <summary>The string a web method returns.</summary>
         public static string Text(string service, string method, params (string Name, object Value)[] args) =>
             Call(service, method, args).Root.Value;

@@ -11,21 +11,15 @@ namespace CRSAdapter.Tests
     [Collection("program")]
     public class RateOverrideTests
     {
-        static readonly XNamespace Ns = "http://203.0.113.10/wsCALLEVELAdapter.asmx", Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly Random Rnd = new Random();
 
-        // The request is XML, which ASP.NET refuses in a form field, so it goes as SOAP as the partners send it.
         static string Send(string method, string user, string pwd, string rows)
         {
             string token = $"<Username>{user}</Username><Password>{pwd}</Password>";
             string data = "<Envelope><Header>" + (method.EndsWith("PriceLine")
                 ? "<w:Security xmlns:w=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\"><w:UsernameToken>" + token + "</w:UsernameToken></w:Security>"
                 : "<Security><UsernameToken>" + token + "</UsernameToken></Security>") + "</Header><Body><Optimizationrequest>" + rows + "</Optimizationrequest></Body></Envelope>";
-            var request = new HttpRequestMessage(HttpMethod.Post, Web.BaseUrl + "wsCALLEVELAdapter.asmx")
-            { Content = new StringContent(new XElement(Soap + "Envelope", new XElement(Soap + "Body", new XElement(Ns + method, new XElement(Ns + "pXMLData", data)))).ToString(), Encoding.UTF8, "text/xml") };
-            request.Headers.Add("SOAPAction", $"\"{Ns.NamespaceName}/{method}\"");
-            string body = new HttpClient().SendAsync(request).Result.Content.ReadAsStringAsync().Result;
-            return XDocument.Parse(body).Descendants(Ns + method + "Result").Single().Value;
+            return Web.Soap("wsCALLEVELAdapter", method, ("pXMLData", data));
         }
 
         static string Row(string id, DateTime day, string hotel, string adult1) =>

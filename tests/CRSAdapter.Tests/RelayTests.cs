@@ -17,20 +17,6 @@ namespace CRSAdapter.Tests
         const string Ota = "http://www.opentravel.org/OTA/2003/05";
         static readonly XNamespace O = Ota, BC = "http://www.expediaconnect.com/EQC/BC/2007/09";
 
-        /// <summary>Calls a web method by SOAP 1.1 (its XML arguments would fail the form's request validation) and returns its string.</summary>
-        static string Soap(string svc, string method, params (string Name, object Value)[] args)
-        {
-            XNamespace ns = XDocument.Parse(Http.GetStringAsync(Web.BaseUrl + svc + ".asmx?WSDL").Result).Root.Attribute("targetNamespace").Value;
-            XNamespace s = "http://schemas.xmlsoap.org/soap/envelope/";
-            var env = new XElement(s + "Envelope", new XElement(s + "Body", new XElement(ns + method, args.Select(a => new XElement(ns + a.Name, a.Value)))));
-            var content = new StringContent(env.ToString(), Encoding.UTF8, "text/xml");
-            content.Headers.Add("SOAPAction", "\"" + ns.NamespaceName.TrimEnd('/') + "/" + method + "\"");
-            var r = Http.PostAsync(Web.BaseUrl + svc + ".asmx", content).Result;
-            var body = r.Content.ReadAsStringAsync().Result;
-            if (!r.IsSuccessStatusCode) throw new InvalidOperationException(method + ": " + body);
-            return XDocument.Parse(body).Descendants(ns + (method + "Result")).Single().Value;
-        }
-
         static XElement X(string xml) => XDocument.Parse(xml).Root;
         static string Id() => "R" + Guid.NewGuid().ToString("N").Substring(0, 10);
         static string Received(string ch, DateTime since, string mark) => Web.Written("channels/" + ch + "/received", since).Single(t => t.Contains(mark));
@@ -47,7 +33,7 @@ namespace CRSAdapter.Tests
                 $"<LengthsOfStay><LengthOfStay Time='{los}'/></LengthsOfStay></BookingRule></BookingRules></RuleMessage>";
             var rq = $"<OTA_HotelBookingRuleNotifRQ xmlns='{Ota}' EchoToken='e'><UniqueID ID='1'/><RuleMessages>{Msg("DBL", "2030-05-01", 2)}{Msg("KNG", "2030-05-01", 3)}" +
                 $"{Msg("DBL", "2030-05-01", 4)}{Msg("DBL", "2030-05-02", 5)}{Msg("DBL", "2030-05-01", 6)}</RuleMessages></OTA_HotelBookingRuleNotifRQ>";
-            var msgs = X(Soap("wsCRSAdapterService", "GetSortedSynXisRuleUpdateRequest", ("SynXisRuleUpdateRequest", rq))).Descendants(O + "RuleMessage")
+            var msgs = X(Web.Soap("wsCRSAdapterService", "GetSortedSynXisRuleUpdateRequest", ("SynXisRuleUpdateRequest", rq))).Descendants(O + "RuleMessage")
                 .Select(m => (string)m.Element(O + "StatusApplicationControl").Attribute("InvTypeCode") + ":" +
                     string.Join(",", m.Descendants(O + "LengthOfStay").Select(l => (string)l.Attribute("Time"))));
             Assert.Equal(new[] { "DBL:2,4,6", "KNG:3", "DBL:5" }, msgs);
@@ -57,7 +43,7 @@ namespace CRSAdapter.Tests
         public void TravelocityRoomsOfOneTypeAreMerged()
         {
             string Room(string type, int day) => $"<HotelRoom RoomTypeCode='{type}'><Availabilities><Availability Date='2030-05-0{day}'/></Availabilities></HotelRoom>";
-            var rooms = X(Soap("wsCRSAdapterService", "GetGroupedTravelocityUpdateRequest", ("UpdateRequest", $"<U><HotelRooms>{Room("A", 1)}{Room("B", 2)}{Room("A", 3)}{Room("A", 4)}</HotelRooms></U>")))
+            var rooms = X(Web.Soap("wsCRSAdapterService", "GetGroupedTravelocityUpdateRequest", ("UpdateRequest", $"<U><HotelRooms>{Room("A", 1)}{Room("B", 2)}{Room("A", 3)}{Room("A", 4)}</HotelRooms></U>")))
                 .Descendants("HotelRoom").Select(r => r.Attribute("RoomTypeCode").Value + ":" + string.Join(",", r.Descendants("Availability").Select(a => a.Attribute("Date").Value.Last())));
             Assert.Equal(new[] { "A:1,3,4", "B:2" }, rooms);
         }
@@ -68,10 +54,10 @@ namespace CRSAdapter.Tests
             var (since, h, hotel) = (DateTime.UtcNow, Id(), Rnd.Next(1000000, int.MaxValue));
             string Inv(string count) => $"<OTA_HotelInvCountNotifRQ xmlns='{Ota}'><Inventories HotelCode='{h}'><Inventory><StatusApplicationControl Start='2030-05-01' End='2030-05-02' InvTypeCode='DBL'/>" +
                 $"<InvCounts><InvCount Count='{count}'/></InvCounts></Inventory></Inventories></OTA_HotelInvCountNotifRQ>";
-            Assert.NotNull(X(Soap("wsInnLinkAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("4")), ("pCRSProviderID", 3))).Element(O + "Success"));
-            var bad = X(Soap("wsWindsurferAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("four")), ("pCRSProviderID", 3)));
+            Assert.NotNull(X(Web.Soap("wsInnLinkAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("4")), ("pCRSProviderID", 3))).Element(O + "Success"));
+            var bad = X(Web.Soap("wsWindsurferAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("four")), ("pCRSProviderID", 3)));
             Assert.Equal("Inventory 1 InvCount: Count 'four' is not a whole number", bad.Element(O + "Errors").Element(O + "Error").Attribute("ShortText").Value);
-            var ar = X(Soap("wsExpediaQCAdapter", "sendEQCAvailabilityRequest", ("pCRSProviderID", 5), ("pInnLinkXmlData", $"<AvailRateUpdateRQ xmlns='http://www.expediaconnect.com/EQC/AR/2007/02'>" +
+            var ar = X(Web.Soap("wsExpediaQCAdapter", "sendEQCAvailabilityRequest", ("pCRSProviderID", 5), ("pInnLinkXmlData", $"<AvailRateUpdateRQ xmlns='http://www.expediaconnect.com/EQC/AR/2007/02'>" +
                 $"<Authentication username='u' password='p'/><Hotel id='{hotel}'/><AvailRateUpdate><DateRange from='2030-05-01' to='2030-05-02'/><RoomType id='5'><Inventory totalInventoryAvailable='4'/></RoomType></AvailRateUpdate></AvailRateUpdateRQ>")));
             Assert.Equal("Success", ar.Elements().Single().Name.LocalName);
             Assert.Contains("Count='4'", Received("innlink", since, h));
@@ -86,12 +72,12 @@ namespace CRSAdapter.Tests
             foreach (var (svc, ch) in new[] { ("wsInnLinkAdapter", "innlink"), ("wsWindsurferAdapter", "windsurfer") })
             {
                 Queue(ch, h, $"<OTA_HotelResNotifRQ xmlns='{Ota}'><HotelReservations><HotelReservation><UniqueID ID='{ch}{h}'/></HotelReservation></HotelReservations></OTA_HotelResNotifRQ>");
-                var rs = X(Soap(svc, "sendOTAGetMessageRequest", ("pGetMessage", $"<OTA_HotelGetMsgRQ xmlns='{Ota}'><Messages><Message HotelCode='{h}'/></Messages></OTA_HotelGetMsgRQ>")));
+                var rs = X(Web.Soap(svc, "sendOTAGetMessageRequest", ("pGetMessage", $"<OTA_HotelGetMsgRQ xmlns='{Ota}'><Messages><Message HotelCode='{h}'/></Messages></OTA_HotelGetMsgRQ>")));
                 Assert.Equal(ch + h, rs.Descendants(O + "UniqueID").Single().Attribute("ID").Value);
                 Received(ch, since, h);
             }
             Queue("expedia", hotel.ToString(), $"<Bookings><Booking id='{hotel}' type='Book'/></Bookings>");
-            var br = X(Soap("wsExpediaQCAdapter", "sendEQCBookingRetrievalRequest", ("pGetMessage", "<BookingRetrievalRQ xmlns='http://www.expediaconnect.com/EQC/BR/2007/02'>" +
+            var br = X(Web.Soap("wsExpediaQCAdapter", "sendEQCBookingRetrievalRequest", ("pGetMessage", "<BookingRetrievalRQ xmlns='http://www.expediaconnect.com/EQC/BR/2007/02'>" +
                 $"<Authentication username='u' password='p'/><Hotel id='{hotel}'/></BookingRetrievalRQ>")));
             Assert.Equal(hotel.ToString(), br.Descendants().Single(e => e.Name.LocalName == "Booking").Attribute("id").Value);
             Received("expedia", since, $"<Hotel id='{hotel}'/>");
@@ -102,8 +88,8 @@ namespace CRSAdapter.Tests
         {
             var (since, h) = (DateTime.UtcNow, Id());
             var rq = $"<OTA_HotelResRQ xmlns='{Ota}'><HotelReservations><HotelReservation ResStatus='Book'><UniqueID Type='14' ID='{h}'/></HotelReservation></HotelReservations></OTA_HotelResRQ>";
-            var mod = X(Soap("wsInnLinkAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Modify")));
-            var cxl = X(Soap("wsWindsurferAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Cancel")));
+            var mod = X(Web.Soap("wsInnLinkAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Modify")));
+            var cxl = X(Web.Soap("wsWindsurferAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Cancel")));
             Assert.Equal(new[] { "OTA_HotelResModifyRS", h, "OTA_CancelRS", h }, new[] { mod, cxl }.SelectMany(r => new[] { r.Name.LocalName, r.Descendants("UniqueID").Single().Attribute("ID").Value }));
             Assert.All(new[] { mod, cxl }, r => Assert.NotNull(r.Element("Success")));
             Assert.StartsWith("<OTA_HotelResModifyRQ", Received("innlink", since, h));
@@ -123,7 +109,7 @@ namespace CRSAdapter.Tests
                 Assert.InRange(DateTime.Parse(b.Attribute("confirmTime").Value), DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(1));
             }
             Queue("expedia", hotel.ToString(), $"<Bookings><Booking id='{hotel}' type='Book'/></Bookings>");
-            var rs = X(Soap("wsExpediaQCAdapter", "sendEQCBookingConfirmationRequest", ("pResMessage", Rq("New")), ("pResStatus", "New")));
+            var rs = X(Web.Soap("wsExpediaQCAdapter", "sendEQCBookingConfirmationRequest", ("pResMessage", Rq("New")), ("pResStatus", "New")));
             Assert.Empty(rs.Element(BC + "Success").Elements());
             Assert.Equal(hotel.ToString(), rs.Descendants(BC + "BookingConfirmNumber").Single().Attribute("bookingID").Value);
             Assert.True(File.Exists(Web.Run($"channels/expedia/confirmed/{hotel}/{hotel}.xml")));
@@ -136,7 +122,7 @@ namespace CRSAdapter.Tests
             var (since, h) = (DateTime.UtcNow, Id());
             var setting = XDocument.Load(Path.Combine(Web.Root, "src", "Web.config")).Descendants("add").Single(e => (string)e.Attribute("key") == "innLinkResponseUrl").Attribute("value").Value;
             var url = new Uri(new Uri(setting), "/property/" + h).ToString();
-            string Send(string xml) => Soap("wsZenraLixAdapter", "sendZenraLixReservationDataRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 1), ("sPropertyWebServiceURL", url));
+            string Send(string xml) => Web.Soap("wsZenraLixAdapter", "sendZenraLixReservationDataRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 1), ("sPropertyWebServiceURL", url));
             var rs = X(Send($"<ZENRALIX_HotelResNotifRQ><HotelReservationID ResID_Type='14' ResID_Value='{h}'/></ZENRALIX_HotelResNotifRQ>"));
             Assert.Equal(new[] { "ZENRALIX_HotelResNotifRS", h }, new[] { rs.Name.LocalName, rs.Descendants("HotelReservationID").Single().Attribute("ResID_Value").Value });
             Received("property", since, h);

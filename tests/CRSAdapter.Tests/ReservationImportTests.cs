@@ -29,20 +29,8 @@ namespace CRSAdapter.Tests
 <ResGlobalInfo>{global}<HotelReservationIDs><HotelReservationID ResID_Type=""14"" ResID_Value=""{conf}"" ResID_Source=""Client"" ResID_SourceContext=""CRSConfirmationNumber""/><HotelReservationID ResID_Type=""14"" ResID_Value=""{conf}"" ResID_Source=""CRS"" ResID_SourceContext=""CRSReservationID""/></HotelReservationIDs>{profiles}</ResGlobalInfo>
 </HotelReservation></HotelReservations></OTA_HotelResNotifRQ></Message></Messages></OTA_HotelGetMsgRS>";
 
-        /// <summary>SOAP call, as the channels make it (the ASMX form post refuses XML values).</summary>
-        static string Soap(string service, string ns, params (string Name, object Value)[] args)
-        {
-            var body = string.Concat(args.Select(a => $"<{a.Name}>{SecurityElement.Escape(Convert.ToString(a.Value))}</{a.Name}>"));
-            using (var c = new WebClient { Encoding = Encoding.UTF8 })
-            {
-                c.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                c.Headers["SOAPAction"] = $"\"{ns}ReservationRequest\"";
-                var env = $"<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><ReservationRequest xmlns=\"{ns}\">{body}</ReservationRequest></s:Body></s:Envelope>";
-                return XDocument.Parse(c.UploadString(Web.BaseUrl + service + ".asmx", env)).Descendants(XName.Get("ReservationRequestResult", ns)).Single().Value;
-            }
-        }
-        static string J01(string xml, int crs = 1) => Soap("wsCRSAdapterService", "http://tempuri.org/", ("pCRSProviderID", crs), ("pInnLinkXmlData", xml));
-        static string J05(string xml) => Soap("wsInnLinkAdapter", "http://services.example/CRSAdapter/", ("pInnLinkXmlData", xml), ("pCRSProviderID", 3));
+        static string J01(string xml, int crs = 1) => Web.Soap("wsCRSAdapterService", "ReservationRequest", ("pCRSProviderID", crs), ("pInnLinkXmlData", xml));
+        static string J05(string xml) => Web.Soap("wsInnLinkAdapter", "ReservationRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 3));
         static DataRow Row(string conf) => Web.Sql("SELECT * FROM reservation WHERE extConfirmationNumber = @c", ("@c", conf)).Rows.Cast<DataRow>().Single();
         static int Count(string sql, object id) => Convert.ToInt32(Web.Sql(sql, ("@r", id)).Rows[0][0]);
 
