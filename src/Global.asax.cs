@@ -77,10 +77,6 @@ namespace CRSAdapter
         {
         }
 
-        protected void Application_End(object sender, EventArgs e)
-        {
-        }
-
         #region Web Form Designer generated code
 
         private IContainer components = null;
