@@ -1,4 +1,4 @@
--- Sample data for the core PMS tables (schema/10_pms.sql): client 1, property 1 (hotel code SAMPLE1).
+-- Stands in for the property-management database: sample data for the core PMS tables (schema/10_pms.sql): client 1, property 1 (hotel code SAMPLE1).
 INSERT INTO crs (crsID, crsName) VALUES (1, 'SynXis'), (2, 'CALLEVEL'), (3, 'innLink'), (4, 'ExpediaQC'), (5, 'Windsurfer'), (6, 'TravelClick'),
   (8, 'Travelocity'), (9, 'Orbitz'), (10, 'TA'), (11, 'Booking'), (12, 'TripAdvisorBook'), (13, 'TripAdvisorInfo'), (14, 'TripAdvisorCharge'), (15, 'BookingCom_Asia');
 INSERT INTO client (clientID, clientName, clientCode, IsEnableScheduling, IsIncrementalRelization) VALUES (1, 'Sample Hotels', 'SAMPLE', 1, 0);
