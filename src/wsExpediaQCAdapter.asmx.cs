@@ -733,7 +733,7 @@ namespace CRSAdapter
                 {
                     objHotelResID = new HotelReservationID();
                     objHotelResID.ResID_Value = objBooking.id != null ? objBooking.id : "";
-                    objHotelResID.ResID_Source = "CRS";
+                    objHotelResID.ResID_Source = "Client";
                     objHotelResID.ResID_Type = "CrsConfirmationNumber";
                     objHotelResID.ResID_SourceContext = OTA_Constants.CRSConextTypes.CRSConfirmationNumber.ToString();
                     objHotelReservation.ResGlobalInfo.HotelReservationIDs.Add(objHotelResID);
