@@ -846,7 +846,7 @@ namespace CRSAdapter
                         if (objGetBookingData == null || objGetBookingData.Tables == null || objGetBookingData.Tables[0].Rows.Count == 0)
                         {
                             log.Info("Reservation Not Done In Inn-Center and same CRSConfirmationNumber sending Modification  :" + strCrsConfirmationNum);
-                            strResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strTypeBooking + "\" ShortText =\"" + strErrorTextBooking + "\" Code =\"" + strCodeBooking + "\">" + strErrorTextBooking + "</Error></Errors></" + strBookingResstatus + ">";
+                            strResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strTypeBooking + "\" ShortText =\"" + strErrorTextBooking + "\" Code =\"" + strCodeBooking + "\">" + strErrorTextBooking + "</Error></Errors></" + strBookingResstatus + ">";
                             log.Info("Error Response Sending if reservation not Done in Inn-center and sending Modification  :" + strResponse);
                             return strResponse;
                         }
@@ -933,7 +933,7 @@ namespace CRSAdapter
                             newValue = iRow["crsRoomStayIndexNumber"].ToString() + ",";
                             if (!dynamicClass.Contains("," + newValue))
                             {
-                                if ((iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforCancelRes)) || iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforErrorRes))
+                                if ((iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforCancelRes)) && iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforErrorRes))
                                 {
                                     if (iRow["crsRoomStayIndexNumber"].ToString() == Convert.ToString(innConstantsV2.DefaultIDMinusOne))
                                     {
@@ -972,7 +972,7 @@ namespace CRSAdapter
             {
                 strErrorText = !string.IsNullOrEmpty(strErrorText) ? strErrorText : ex.Message;
 
-                strResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+                strResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
                 log.Info("System.Execption occured in BookingCRSReservationRequest WebMethod : Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw new Exception("Exception occured in While Reservation", ex);
             }
@@ -1085,7 +1085,7 @@ namespace CRSAdapter
                         log.Info("Booking.Com Eachreservation Room Stay Index :" + strcrsRoomStayIndNum);
                         strReservationsList = strReservationsList + strcrsRoomStayIndNum + ",";
                         objGetConfirmationNumber.ResID_Type = "CrsConfirmationNumber";
-                        objGetConfirmationNumber.ResID_Source = "CRS";
+                        objGetConfirmationNumber.ResID_Source = "Client";
                         objGetConfirmationNumber.ResID_SourceContext = ((innOTA_Constants.CRSConextTypes)innConstantsV2.DEFAULTIDZERO).ToString();
                         objTmpHotelReservation.ResGlobalInfo.HotelReservationIDs.Add(objGetConfirmationNumber);
 
@@ -1491,7 +1491,7 @@ namespace CRSAdapter
                                 InserBookingdata = objAdapterHelper.UpdateBookingData(intCrsIdBooking, StrcrsConfNum, Convert.ToInt32(strcrsRoomStayIndNum), zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO, IntDefValueforErrorRes, strsendBookingUpdateConfNumber); //Updating to error status
                             if (!isAnyonePass)
                             {
-                                ResResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+                                ResResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
                             }
 
                         }
@@ -1510,7 +1510,7 @@ namespace CRSAdapter
                 if (!string.IsNullOrEmpty(StrcrsConfNum))
                     InserBookingdata = objAdapterHelper.UpdateBookingData(intCrsIdBooking, StrcrsConfNum, Convert.ToInt32(strcrsRoomStayIndNum), zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO, IntDefValueforErrorRes, strsendBookingUpdateConfNumber); //Updating to error status
                 strErrorText = !string.IsNullOrEmpty(strErrorText) ? strErrorText : ex.Message;
-                ResResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+                ResResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
 
                 strCancelBCResponse = string.Empty;
                 log.Info("System.Execption occured in ReservationRequest WebMethod : Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
@@ -1642,7 +1642,7 @@ namespace CRSAdapter
 
                                 if (string.IsNullOrEmpty(strCancelBCResponse))
                                 {
-                                    strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"2.001\" ResResponseType=\"Committed\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Success/><HotelReservations><HotelReservation><UniqueID Type=\"14\" ID=\"" + strUniqueId + "\"/><ResGlobalInfo><HotelReservationIDs><HotelReservationID ResID_Type=\"8\" ResID_Value=\"" + strUniqueId + "\"/><HotelReservationID ResID_Type=\"3\" ResID_Value=\"" + StrSendBookingConfirmationNo + "\"/></HotelReservationIDs></ResGlobalInfo></HotelReservation></HotelReservations></" + strBookingResstatus + ">";
+                                    strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"2.001\" ResResponseType=\"Committed\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Success/><HotelReservations><HotelReservation><UniqueID Type=\"14\" ID=\"" + strUniqueId + "\"/><ResGlobalInfo><HotelReservationIDs><HotelReservationID ResID_Type=\"8\" ResID_Value=\"" + strUniqueId + "\"/><HotelReservationID ResID_Type=\"3\" ResID_Value=\"" + StrSendBookingConfirmationNo + "\"/></HotelReservationIDs></ResGlobalInfo></HotelReservation></HotelReservations></" + strBookingResstatus + ">";
                                     strSendSucessBooking = strCancelBCResponse;
                                 }
                             }
@@ -1654,7 +1654,7 @@ namespace CRSAdapter
                                 InserBookingdata = objAdapterHelper.UpdateBookingData(intCrsIdBooking, StrcrsConfNum, Convert.ToInt32(strcrsRoomStayIndNum), zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO, IntDefValueforErrorRes, BookingConfNumberForMail); //Updating to error status
                             if (!isAnyonePass)
                             {
-                                strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+                                strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
                             }
                             log.Info("Cancel Response Send to Biztalk :" + strCancelBCResponse);
                         }
@@ -1666,7 +1666,7 @@ namespace CRSAdapter
                 log.Info("Exception Occured While Cancelation Mapping Response Send to Biztalk :");
                 InserBookingdata = objAdapterHelper.UpdateBookingData(intCrsIdBooking, StrcrsConfNum, Convert.ToInt32(strcrsRoomStayIndNum), zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO, IntDefValueforErrorRes, BookingConfNumberForMail); //Updating to error status
                 strErrorText = !string.IsNullOrEmpty(strErrorText) ? strErrorText : ex.Message;
-                strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+                strCancelBCResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
                 log.Info("System.Execption occured in BookingMultiCancel WebMethod : Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
 
                 throw new Exception("Exception occured in While Cancel Reservation", ex);
@@ -1693,7 +1693,7 @@ namespace CRSAdapter
         {
             strErrorText = !string.IsNullOrEmpty(strErrorText) ? strErrorText : "InnCenter has multiple reservations. But, could not find those reservation records in multi-Room reservation table";
             string pResErrorResponse = string.Empty;
-            return pResErrorResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:MM:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
+            return pResErrorResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strBookingResstatus + " ResResponseType = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strBookingEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strBookingResstatus + ">";
         }
         private string TravelocityCRSReservationRequest(string ResBookingRQXml)
         {
@@ -2411,7 +2411,7 @@ namespace CRSAdapter
                     if (dtCountryinfo.Length > innConstantsV2.DEFAULTIDZERO)
                     {
                         maxdigit = Convert.ToInt32(!string.IsNullOrEmpty(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["maxdigits"].ToString()) ? int.Parse(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["maxdigits"].ToString()) : innConstantsV2.DEFAULTIDZERO);
-                        strCountryCodeFormat = (!string.IsNullOrEmpty(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["countrycode"].ToString()) ? dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["countrycode"].ToString() : null);
+                        strCountryCodeFormat = (!string.IsNullOrEmpty(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["countrycode"].ToString()) ? dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["countrycode"].ToString() : string.Empty);
                         minDigit = Convert.ToInt32(!string.IsNullOrEmpty(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["mindigits"].ToString()) ? int.Parse(dtCountryinfo[innConstantsV2.DEFAULTIDZERO]["mindigits"].ToString()) : innConstantsV2.DEFAULTIDZERO);
                     }
                 }

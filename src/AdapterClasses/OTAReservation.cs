@@ -494,7 +494,7 @@ namespace CRSAdapter.AdapterClasses
                                         }
                                     }
 
-                                    if (CRSProviderID == Booking_CrsId && !string.IsNullOrEmpty(objHotelResNotifRQ.HotelReservations.HotelReservationCollection[0].CreatorID))
+                                    if ((CRSProviderID == Booking_CrsId || CRSProviderID == TA_CrsId) && !string.IsNullOrEmpty(objHotelResNotifRQ.HotelReservations.HotelReservationCollection[0].CreatorID))
                                     {
                                         intReservationID = Convert.ToInt32(objHotelResNotifRQ.HotelReservations.HotelReservationCollection[0].CreatorID);
                                     }

@@ -65,9 +65,9 @@ namespace innOTAServiceBus
 
     public class OTACustomer
     {
-        public string Address_AddressLine, Address_CityName, Address_CountryName, Address_CountryName_Code, Address_PostalCode,
-            Address_StateProv, Address_StateProv_StateCode, Email, NamePrefix, PersonName_GivenName, PersonName_Surname,
-            Telephone_PhoneCode, Telephone_PhoneExt, Telephone_PhoneNumber, Telephone_PhoneTechType, Telephone_PhoneUseType;
+        public string Address_AddressLine, Address_CityName, Address_CountryName, Address_CountryName_Code = "", Address_PostalCode,
+            Address_StateProv, Address_StateProv_StateCode = "", Email, NamePrefix, PersonName_GivenName, PersonName_Surname,
+            Telephone_PhoneCode, Telephone_PhoneExt, Telephone_PhoneNumber = "", Telephone_PhoneTechType, Telephone_PhoneUseType;
         public bool Telephone_FormattedInd;
     }
 

@@ -39,7 +39,7 @@ namespace zenraLix.innUtilsV2
             "startDate:StartDate endDate:EndDate adults:Adults children:Childern accountID:AccountID# travelAgentID:TravelAgentID companyID:CompanyID " +
             "companyName:CompanyName frequentGuestID:FrequentGuestID guestSalutation:GuestSalutation guestFirstName:GuestFirstName guestLastName:GuestLastName " +
             "contactFirstName:ContactFirstName contactLastName:ContactLastName specialInstructions:SpecialInstructions billingTypeID:BillingTypeID# " +
-            "billingCreditCardExpDate:BillingCreditCardExpDate ccLast4Digits:CCLast4digits billingNotes:BillingNotes isRoomsSplit:IsRoomsSplit " +
+            "billingCreditCardExpDate:BillingCreditCardExpDate ccLast4Digits:CCLast4digits billingAccountNumber:BillingAccountNumber billingNotes:BillingNotes isRoomsSplit:IsRoomsSplit " +
             "isUseMailInfoChecked:IsUseMailInfoChecked townID:TownID userUpdate:UserUpdate dateUpdate:DateUpdate cancelledBy:CancelledBy cancelledDate:CancelledDate " +
             "mailingSalutation:MailingSalutation mailingAddress1:MailingAddress1 mailingAddress2:MailingAddress2 mailingAddress3:MailingAddress3 " +
             "mailingCity:MailingCity mailingTerritoryID:MailingTerritoryId# mailingTerritoryName:MailingTerritoryName mailingCountryID:MailingCountryID# " +
@@ -295,6 +295,8 @@ namespace zenraLix.innUtilsV2
                 RoomClassID = Db.Int(((RoomAssignment)RoomsAssignmentList[0]).roomClassID, RoomClassID);
                 RoomID = Db.Int(((RoomAssignment)RoomsAssignmentList[0]).roomID);
             }
+            if (!string.IsNullOrEmpty(CreditCardNumber))
+                BillingAccountNumber = new zenraLix.Payments.CreditCardToken.Api.Legacy.Sdk.CreditCardTokenDataMapperAdapter().IssueToken(InnClientID, PropertyID, CreditCardNumber, command);
             if (string.IsNullOrEmpty(ReservationStatusValue)) ReservationStatusValue = ((int)innConstants.ReservationStatus.Booked).ToString();
             var p = Db.Params(this, Array.ConvertAll(Map, m => m.TrimEnd('#')));
             for (int i = 0; i < Map.Length; i++)
