@@ -65,10 +65,10 @@ namespace innOTAServiceBus
 
     public class OTACustomer
     {
-        // The address codes start empty: the callers compare them with string.Empty unchecked.
+        // The address codes and phone number start empty: the callers compare them with string.Empty unchecked.
         public string Address_AddressLine, Address_CityName, Address_CountryName, Address_CountryName_Code = "", Address_PostalCode,
             Address_StateProv, Address_StateProv_StateCode = "", Email, NamePrefix, PersonName_GivenName, PersonName_Surname,
-            Telephone_PhoneCode, Telephone_PhoneExt, Telephone_PhoneNumber, Telephone_PhoneTechType, Telephone_PhoneUseType;
+            Telephone_PhoneCode, Telephone_PhoneExt, Telephone_PhoneNumber = "", Telephone_PhoneTechType, Telephone_PhoneUseType;
         public bool Telephone_FormattedInd;
     }
 
