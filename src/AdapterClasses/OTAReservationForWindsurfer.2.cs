@@ -70,7 +70,7 @@ namespace CRSAdapter.AdapterClasses
             { 
                 try
                 {
-                    setLetterBody = resReports.setDocumentContent(this.resObjGlobal.InnClientID, confirmationLetter);
+                    setLetterBody = resReports.setDocumentContent(this.resObjGlobal.InnClientID, confirmationLetter).Split(new[] { "#IsMultiReservation=" }, StringSplitOptions.None)[0];
                     this.log.Info(setLetterBody);
                 }
                 catch (Exception ex)
@@ -741,7 +741,7 @@ namespace CRSAdapter.AdapterClasses
 
                             // An empty phone number keeps the phone already stored on the
                             // reservation rather than clearing it.
-                            if (!objCustomer.Telephone_PhoneNumber.Equals(string.Empty))
+                            if (!string.IsNullOrEmpty(objCustomer.Telephone_PhoneNumber))
                             {
                                 objRes.Mailing_phoneNumber = objCustomer.Telephone_PhoneNumber;
                             }

@@ -131,7 +131,7 @@ namespace CRSAdapter.AdapterClasses
                         foreach (RatePlanType ratePlan_Elem in roomStay.RatePlans.RatePlanCollection)
                         {
                             innOTAServiceBus.OTARatePlan ratePlan = new innOTAServiceBus.OTARatePlan();
-                            if (ratePlan.RatePlanCode != null)
+                            if (ratePlan_Elem.RatePlanCode != null)
                             {
                                 ratePlan.RatePlanCode = ratePlan_Elem.RatePlanCode;
                             }
@@ -180,7 +180,7 @@ namespace CRSAdapter.AdapterClasses
                                     rate.EffectiveDate = dtOfRate.ToString();
                                 }
 
-                                if (rate.ExpireDate != null)
+                                if (rate_Elem.ExpireDate != null)
                                 {
                                     dtOfRate = rate_Elem.ExpireDate;
                                     rate.ExpireDate = dtOfRate.ToString();

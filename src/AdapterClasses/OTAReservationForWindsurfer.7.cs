@@ -506,7 +506,9 @@ namespace CRSAdapter.AdapterClasses
         private bool checkCRSReservation(string pResStatus, int pReservationID, string pExternalConfirmationNo) => Shared.checkCRSReservation(pResStatus, pReservationID, pExternalConfirmationNo);
         public DataSet getCRSPropertyMessageInfoBasedOnReservationID(int nReservationID, int nCrsID) => Shared.getCRSPropertyMessageInfoBasedOnReservationID(nReservationID, nCrsID);
         public DataSet getCRSPropertyMessageInfoBasedOnPropertyIDAndCRSID(int pCRSID, int pPropertyID) => Shared.getCRSPropertyMessageInfoBasedOnPropertyIDAndCRSID(pCRSID, pPropertyID);
-        private string generateLabelForCRSQueue(string pCRSProvider, string pResStatus, string pStatus, string pCRSRequestType, string pConfirmationNo) => Shared.generateLabelForCRSQueue(pCRSProvider, pResStatus, pStatus, pCRSRequestType, pConfirmationNo);
+        // The label carries this object's CRS and property (OTAReservation's rule), not those of the shared object.
+        private string generateLabelForCRSQueue(string pCRSProvider, string pResStatus, string pStatus, string pCRSRequestType, string pConfirmationNo) =>
+            string.Join(":", pCRSProvider, pResStatus, pStatus, pCRSRequestType) + (pCRSID == 0 ? "" : ":" + pCRSID + ":" + pPropertyID + ":" + pConfirmationNo);
         public string sendErrorMessageToQueue(OTAReservationsRequest objOTARequest, int code, string pStatus) => Shared.sendErrorMessageToQueue(objOTARequest, code, pStatus);
         public int getReservationIDFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo) => Shared.getReservationIDFromCRSConfirmationNo(pCRSProviderID, pExternalConfirmationNo);
         private int getPMSConfirmationNoFromCRSConfirmationNo(int pCRSProviderID, string pExternalConfirmationNo) => Shared.getPMSConfirmationNoFromCRSConfirmationNo(pCRSProviderID, pExternalConfirmationNo);

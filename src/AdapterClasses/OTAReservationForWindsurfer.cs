@@ -785,7 +785,7 @@ namespace CRSAdapter.AdapterClasses
                     {
                         try
                         {
-                            string str = reportGenerated.setDocumentContent(resObj.InnClientID, confirmationLetterAttachment);
+                            string str = reportGenerated.setDocumentContent(resObj.InnClientID, confirmationLetterAttachment).Split(new[] { "#IsMultiReservation=" }, StringSplitOptions.None)[0];
                             log.Info(str);
                             pdfFilePath = ConfigurationSettings.AppSettings["ReportFolder"] + "confirmationLetter_" + resObj.ConfirmationNumber + ".pdf";
                             reportGenerated.generateCustomReport(ConfigurationSettings.AppSettings["ReportFolder"], "confirmationLetter_" + resObj.ConfirmationNumber + ".pdf", str);

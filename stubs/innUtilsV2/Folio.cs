@@ -344,13 +344,17 @@ namespace zenraLix.innUtilsV2
         }
 
         public void CreateNewFolioItem(int itemID, DateTime dateEffective, string ledgerAccountChosen, int ledgerAccountID, string displayCaption, int roomID, string roomNumber,
-            int referenceID, int referenceTypeID, double amount, string transactionStatusImage, int folioEntityType, bool isTaxable, int ledgerType, int quantity) =>
+            int referenceID, int referenceTypeID, double amount, string transactionStatusImage, int folioEntityType, bool isTaxable, int ledgerType, int quantity)
+        {
             CreateFolioLineItem(new FolioItemDTO
             {
                 ItemID = itemID, DateEffective = dateEffective, LedgerAccountChoosen = ledgerAccountChosen, LedgerAccountID = ledgerAccountID, DisplayCaption = displayCaption,
                 RoomId = roomID, RoomNumber = roomNumber, ReferenceID = referenceID, ReferenceTypeId = referenceTypeID, Amount = amount, TransactionStatus = transactionStatusImage,
                 FolioEntityType = folioEntityType, IsTaxable = isTaxable, LedgerType = ledgerType, RtComponentQuantity = quantity
             });
+            // A taxable charge gets its tax lines when it is posted (the legacy Windsurfer import reads them right after).
+            if (isTaxable) CalculateTaxes(new[] { FolioItems[FolioItems.Count - 1] }, null, null);
+        }
 
         /// <summary>Payment line from the positional attributes: date, ledger account id, ledger name, amount, category, note, status, (tax), taxable, (reference), automatic.</summary>
         public void CreateNewPaymentItem(ArrayList a)

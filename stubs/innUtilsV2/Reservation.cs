@@ -212,7 +212,7 @@ namespace zenraLix.innUtilsV2
                 " ORDER BY clientID DESC, propertyID DESC", "@crs", crsID, "@t", mapType, "@code", code, "@client", clientID, "@prop", propertyID));
 
         public int getPropertyId(int crsID, string hotelCode) => MapId(crsID, "Property", hotelCode);
-        public int getinnCenterRoomClassIdByCRSRoomTypeCode(int crsID, string roomTypeCode, string propertyID) => MapId(crsID, "RoomClass", roomTypeCode, null, Db.IdStr(propertyID));
+        public int getinnCenterRoomClassIdByCRSRoomTypeCode(int crsID, string roomTypeCode, string propertyID) => MapId(crsID, "RoomClass", roomTypeCode, null, int.TryParse(propertyID, out int p) ? p : (object)DBNull.Value);
         public string getinnCenterRatePlanListValueByCRSRatePlanCode(int crsID, string ratePlanCode, int clientID) => MapId(crsID, "RatePlan", ratePlanCode, Db.Id(clientID)).ToString();
         public int getinnCenterResStatusIdByCRSResStatusId(int crsID, string crsStatus) => MapId(crsID, "ResStatus", crsStatus);
         public int getInnCenterCRSCCTypeId(int crsID, int clientID, string cardCode) => MapId(crsID, "CCType", cardCode, Db.Id(clientID));
