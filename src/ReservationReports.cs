@@ -2,6 +2,7 @@ namespace CRSAdapter
 {
     using System;
     using System.Collections;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.Data;
     using System.Data.SqlClient;
@@ -14,6 +15,7 @@ namespace CRSAdapter
     using System.Web.UI.HtmlControls;
     using System.Xml;
     using Amazon.Util;
+    using ReportingServiceClient;
     using zenraLix.innUtilsV2;
     using zenraLix.Infrastructure.Contracts;
 
@@ -188,6 +190,56 @@ namespace CRSAdapter
             }
 
             dsGrf.Tables["propLogo"].Rows.Add(dd);
+        }
+
+        /// <summary>
+        /// Called to build the guest registration form of ReservationObj as PDF
+        /// </summary>
+        /// <returns>path of the PDF file</returns>
+        public string populateGuestRegistrationReport()
+        {
+            return populateReservationReport("rptGuestRegistration.rpt");
+        }
+
+        /// <summary>
+        /// Called to build the guest statement of ReservationObj as PDF
+        /// </summary>
+        /// <returns>path of the PDF file</returns>
+        public string populateGuestStatementReport()
+        {
+            return populateReservationReport("rptGuestStatement.rpt");
+        }
+
+        /// <summary>
+        /// Fills the report data set with the reservation's tables and has the reporting server render it
+        /// </summary>
+        /// <param name="rptFileName">report template</param>
+        /// <returns>path of the PDF file; empty when the server gives none</returns>
+        private string populateReservationReport(string rptFileName)
+        {
+            reportTableName = ResRptOption;
+            srtReportName = ResRptOption + "_" + ReservationObj.ConfirmationNumber;
+            DataSet dsReservation = ReservationObj.getReservationInformation(ReservationObj.ReservationID);
+            for (int tCount = 0; tCount < dsReservation.Tables.Count; tCount++)
+            {
+                DataColumnCollection columns = dsReservation.Tables[tCount].Columns;
+                if (columns.Contains("noteStatusID") && columns.Contains("noteAction"))
+                {
+                    getActionStatus(dsReservation.Tables[tCount]);
+                }
+                if (columns.Contains("transactionStatusID") && columns.Contains("ledgerAccountTypeID") && columns.Contains("transactionStatusImage"))
+                {
+                    getItemStatusImage(dsReservation.Tables[tCount]);
+                }
+                getRptTable(dsReservation, tCount);
+            }
+            getPropImg();
+            Dictionary<string, string> keyValues = new Dictionary<string, string>();
+            for (int i = 0; i < ReportCheckBoxValues.Count; i++)
+            {
+                keyValues.Add("CheckBoxValue" + i, ReportCheckBoxValues[i].ToString());
+            }
+            return IRSClient.GetReportFile(dsGrf, rptFileName, ReservationObj.InnClientID.ToString(), srtReportName, keyValues, ReportingServiceReference.ReportType.Pdf);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ using System.Xml.Linq;
 
 string Arg(string n, string d) { int i = Array.IndexOf(args, n); return i >= 0 && i + 1 < args.Length ? args[i + 1] : d; }
 var data = Path.GetFullPath(Arg("--data", Path.Combine("run", "channels")));
+Directory.CreateDirectory(Path.Combine(data, "reporting", "data")); // the reporting server's data share, where the web program writes report data
 XNamespace OTA = "http://www.opentravel.org/OTA/2003/05", AR = "http://www.expediaconnect.com/EQC/AR/2007/02",
     BR = "http://www.expediaconnect.com/EQC/BR/2007/02", BC = "http://www.expediaconnect.com/EQC/BC/2007/09",
     SOAP = "http://schemas.xmlsoap.org/soap/envelope/", TEMPURI = "http://tempuri.org/";

@@ -201,32 +201,6 @@ namespace zenraLix.innUtilsV2
             string text = HttpUtility.HtmlDecode(Regex.Replace(Regex.Replace(content ?? "", "<br\\s*/?>|</p>|</tr>", "\n", RegexOptions.IgnoreCase), "<[^>]+>", ""));
             return Pdf.Write(Path.Combine(folder, fileName), text);
         }
-
-        public string populateGuestRegistrationReport() => ReservationReport("guestRegistration", false);
-        public string populateGuestStatementReport() => ReservationReport("guestStatement", true);
-
-        /// <summary>Registration card or statement of the derived report's ReservationObj, written as PDF to ReportFolder.</summary>
-        string ReservationReport(string kind, bool withFolio)
-        {
-            var res = GetType().GetProperty("ReservationObj")?.GetValue(this) as Reservation;
-            if (res == null) throw new InvalidOperationException("No reservation set for the report.");
-            var sb = new StringBuilder();
-            sb.AppendLine((withFolio ? "Guest Statement" : "Guest Registration") + " - " + res.PropertyName);
-            sb.AppendLine("Confirmation: " + res.ConfirmationNumber);
-            sb.AppendLine("Guest: " + res.GuestFirstName + " " + res.GuestLastName);
-            sb.AppendLine("Arrival: " + res.StartDate.ToString("yyyy-MM-dd") + "  Departure: " + res.EndDate.ToString("yyyy-MM-dd"));
-            sb.AppendLine("Adults: " + res.Adults + "  Children: " + res.Childern);
-            sb.AppendLine("Address: " + res.MailingAddress1 + ", " + res.MailingCity + " " + res.MailingPostalCode);
-            if (withFolio && res.ResMasterFolio != null)
-            {
-                foreach (var i in res.ResMasterFolio.FolioItems)
-                    if (i.transactionStatusID != (int)innConstants.FolioItemType.Void)
-                        sb.AppendLine(i.dateEffective.ToString("yyyy-MM-dd") + "  " + i.displayCaption + "  " + i.amount_aggregate.ToString("0.00"));
-                sb.AppendLine("Balance: " + res.ResMasterFolio.GetAmountSummary().Balance.ToString("0.00"));
-            }
-            string folder = System.Configuration.ConfigurationManager.AppSettings["ReportFolder"] ?? Path.GetTempPath();
-            return Pdf.Write(Path.Combine(folder, kind + "_" + res.ConfirmationNumber + ".pdf"), sb.ToString());
-        }
     }
 
     /// <summary>Minimal single-page text PDF writer (Helvetica, one line per text line).</summary>

@@ -71,7 +71,7 @@ INSERT INTO document (documentID, clientID, documentName, documentContent) VALUE
   (2, 1, 'Guest Registration', '<html><body><h1>Registration</h1><p>&lt;&lt; GuestFirstName &gt;&gt; &lt;&lt; GuestLastName &gt;&gt;</p>&lt;&lt; Address &gt;&gt;</body></html>'),
   (3, 1, 'Guest Statement', '<html><body><h1>Statement</h1><p>&lt;&lt; GuestFirstName &gt;&gt; &lt;&lt; GuestLastName &gt;&gt;</p><p>Balance &lt;&lt; FolioBalance &gt;&gt;</p></body></html>');
 INSERT INTO document_function (functionName, clientID, propertyID, sourceID, documentID) VALUES
-  ('fncConfirmationEmail', 1, NULL, NULL, 1), ('fncGuestRegForm', 1, NULL, NULL, 2), ('fncGuestStatement', 1, NULL, NULL, 3), ('fncPreArrivalEmail', 1, NULL, NULL, 1);
+  ('fncConfirmationEmail', 1, NULL, NULL, 1), ('fncGuestRegForm', 1, NULL, 9, 2), ('fncGuestStatement', 1, NULL, NULL, 3), ('fncPreArrivalEmail', 1, NULL, NULL, 1);
 INSERT INTO document_field_xml (fieldXmlID, fieldXml) VALUES (1, '<Entity>
 <EntityType value="1">
 <GuestFirstName returnType="scalar">&lt;&lt; GuestFirstName &gt;&gt;</GuestFirstName>
