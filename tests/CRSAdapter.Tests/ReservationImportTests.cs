@@ -100,6 +100,17 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
+        public void J01_NoRoomLeft_RollsTheBookingBack()
+        {
+            // The rooms are chosen inside the save's transaction; with none left it is rolled back.
+            var a = Day(); string c = Conf("S");
+            int rooms = Count("SELECT COUNT(*) FROM room WHERE roomClassID = @r", 3);
+            for (int i = 0; i < rooms; i++) Assert.Contains("<Success/>", J01(Msg("Book", c + i, a, a.AddDays(2), room: "STE")));
+            Assert.Contains("Code =\"450\">Unable To Process", J01(Msg("Book", c, a, a.AddDays(2), room: "STE")));
+            Assert.Empty(Web.Sql("SELECT reservationID FROM reservation WHERE extConfirmationNumber = @c", ("@c", c)).Rows);
+        }
+
+        [Fact]
         public void J01_UnmappedRoomAndRate_BookDefaultsWithWarning()
         {
             var a = Day(); string c = Conf("W");
