@@ -100,9 +100,9 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
-        public void J01_NoRoomLeft_RollsTheBookingBack()
+        public void J01_NoRoomLeft_IsRefusedAndNothingStored()
         {
-            // The rooms are chosen inside the save's transaction; with none left it is rolled back.
+            // The rooms are chosen inside the save's transaction; with none left the booking is refused.
             var a = Day(); string c = Conf("S");
             int rooms = Count("SELECT COUNT(*) FROM room WHERE roomClassID = @r", 3);
             for (int i = 0; i < rooms; i++) Assert.Contains("<Success/>", J01(Msg("Book", c + i, a, a.AddDays(2), room: "STE")));
