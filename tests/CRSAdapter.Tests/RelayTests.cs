@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text;
 using System.Xml.Linq;
 using Xunit;
@@ -12,7 +11,6 @@ namespace CRSAdapter.Tests
     [Collection("program")]
     public class RelayTests
     {
-        static readonly HttpClient Http = new HttpClient();
         static readonly Random Rnd = new Random();
         const string Ota = "http://www.opentravel.org/OTA/2003/05";
         static readonly XNamespace O = Ota, BC = "http://www.expediaconnect.com/EQC/BC/2007/09";
