@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Net;
 using Amazon;
+using log4net.Config;
 using zenraLix.innUtilsV2.Events;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -15,6 +16,7 @@ namespace CRSAdapter
 
         protected void Application_Start(object sender, EventArgs e)
         {
+            XmlConfigurator.Configure();
             // The container must exist before any request arrives, because
             // Application_BeginRequest creates a scope from it.
             ServiceProvider = ServiceExtensions.RegisterDependencies();
