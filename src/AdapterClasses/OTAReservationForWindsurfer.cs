@@ -639,6 +639,7 @@ namespace CRSAdapter.AdapterClasses
                         {
                             objCrsbase.rollBackInnTrans();
                         }
+                        throw;
                     }
                 }
                 else

@@ -18,10 +18,10 @@ namespace CRSAdapter.Tests
         static string Conf() => "WS" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // The channel names its booking by a PMS/RES_CONFIRM id (read by Modify and Cancel); no telephone.
-        static string Msg(string status, string conf, DateTime a, DateTime d, string hotel = "SAMPLE1") =>
+        static string Msg(string status, string conf, DateTime a, DateTime d, string hotel = "SAMPLE1", string room = "SK") =>
             $@"<OTA_HotelGetMsgRS xmlns=""http://www.opentravel.org/OTA/2003/05""><Messages><Message><OTA_HotelResNotifRQ EchoToken=""W1"" TimeStamp=""2025-01-01T10:00:00"" Target=""Production"" Version=""1.003"" ResStatus=""{status}""><HotelReservations><HotelReservation>
-<RoomStays><RoomStay SourceOfBusiness=""GDS"" MarketCode=""GDS""><RoomTypes><RoomType RoomTypeCode=""SK"" NumberOfUnits=""1""/></RoomTypes><RatePlans><RatePlan RatePlanCode=""BAR""/></RatePlans>
-<RoomRates><RoomRate RoomTypeCode=""SK"" RatePlanCode=""BAR"" NumberOfUnits=""1""><Rates><Rate EffectiveDate=""{a:yyyy-MM-dd}"" ExpireDate=""{d:yyyy-MM-dd}""><Base AmountBeforeTax=""100.00"" AmountAfterTax=""110.00"" CurrencyCode=""USD""/></Rate></Rates></RoomRate></RoomRates>
+<RoomStays><RoomStay SourceOfBusiness=""GDS"" MarketCode=""GDS""><RoomTypes><RoomType RoomTypeCode=""{room}"" NumberOfUnits=""1""/></RoomTypes><RatePlans><RatePlan RatePlanCode=""BAR""/></RatePlans>
+<RoomRates><RoomRate RoomTypeCode=""{room}"" RatePlanCode=""BAR"" NumberOfUnits=""1""><Rates><Rate EffectiveDate=""{a:yyyy-MM-dd}"" ExpireDate=""{d:yyyy-MM-dd}""><Base AmountBeforeTax=""100.00"" AmountAfterTax=""110.00"" CurrencyCode=""USD""/></Rate></Rates></RoomRate></RoomRates>
 <GuestCounts><GuestCount AgeQualifyingCode=""10"" Count=""2""/></GuestCounts><TimeSpan Start=""{a:yyyy-MM-dd}"" End=""{d:yyyy-MM-dd}""/><Total AmountBeforeTax=""200.00"" AmountAfterTax=""220.00"" CurrencyCode=""USD""/><BasicPropertyInfo HotelCode=""{hotel}""/></RoomStay></RoomStays>
 <ResGuests><ResGuest><Profiles><ProfileInfo><UniqueID Type=""14"" ID=""{conf}""/><Profile ProfileType=""1""><Customer><PersonName><GivenName>Ann</GivenName><Surname>Guest</Surname></PersonName><Email>ann@guest.example</Email>
 <Address><AddressLine>5 Elm St</AddressLine><CityName>Springfield</CityName><StateProv StateCode=""NY""/><CountryName Code=""US""/></Address></Customer></Profile></ProfileInfo></Profiles></ResGuest></ResGuests>
@@ -56,6 +56,18 @@ namespace CRSAdapter.Tests
             Assert.Equal(new object[] { a.AddDays(1), a.AddDays(4) }, new[] { r["startDate"], r["endDate"] });
             Assert.Equal($"ReservationID :{id}; ConfirmationNumber :{no} ;ResStatus :Cancel; QueueMessage Status :Success\n", J06(Msg("Cancel", c, a.AddDays(1), a.AddDays(4))));
             Assert.Equal(11, Row(c)["reservationStatusID"]);
+        }
+
+        [Fact]
+        public void NoRoomLeft_NoRoomsErrorNothingStoredNoConfirmation()
+        {
+            var a = Day(); string c = Conf();
+            int rooms = Convert.ToInt32(Web.Sql("SELECT COUNT(*) FROM room WHERE roomClassID = 3").Rows[0][0]);
+            for (int i = 0; i < rooms; i++) Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J06(Msg("Book", c + i, a, a.AddDays(2), room: "STE")));
+            var since = DateTime.UtcNow;
+            Assert.Equal("Error in this reservation : NO_ROOMS_AVAILABLE\n", J06(Msg("Book", c, a, a.AddDays(2), room: "STE")));
+            Assert.Empty(Web.Sql("SELECT reservationID FROM reservation WHERE extConfirmationNumber = @c", ("@c", c)).Rows);
+            Assert.DoesNotContain(Web.Written("outbox/mail", since), t => t.Contains("Subject: Reservation New"));
         }
 
         [Fact]
