@@ -42,11 +42,11 @@ namespace CRSAdapter.Tests
         {
             XElement Quote(DateTime start) => XElement.Parse(Export("GetBookingAvailabilityXMLMessage", ("adults", 2), ("childrens", 1),
                 ("dateStart", start), ("dateEnd", start.AddDays(2)), ("propertyID", 1), ("roomClassID", 1), ("sourceID", 4), ("ratePlanID", 1), ("clientID", 1),
-                ("promoCode", ""), ("roomCharge", 190.5), ("tax", 19.05)));
+                ("promoCode", "SPRING"), ("roomCharge", 190.5), ("tax", 19.05)));
             var start = DateTime.Today.AddDays(30);
             var x = Quote(start);
             Assert.Equal(new[] { start.ToString("yyyy-MM-dd"), start.AddDays(2).ToString("yyyy-MM-dd") }, new[] { Attr(x, "Rate", "EffectiveDate")[0], Attr(x, "Rate", "ExpireDate")[0] });
-            Assert.Equal(new[] { "SK", "BAR" }, new[] { Attr(x, "RoomType", "RoomTypeCode")[0], Attr(x, "RoomRate", "RatePlanCode")[0] });
+            Assert.Equal(new[] { "SK", "BAR", "SPRING" }, new[] { Attr(x, "RoomType", "RoomTypeCode")[0], Attr(x, "RoomRate", "RatePlanCode")[0], Attr(x, "RoomRate", "PromotionCode")[0] });
             Assert.Equal(new[] { "190.5" }, Revenue(x, "Room Charge"));
             Assert.Equal(new[] { "19.05" }, Revenue(x, "Tax"));
             Assert.Equal(new[] { "AmericanExpress", "Discover", "MasterCard", "Visa" }, x.Descendants().Where(e => e.Name.LocalName == "anyType").Select(e => e.Value));

@@ -731,6 +731,7 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
                 resData.SourceID = sourceID;
                 resData.Adults = adults;
                 resData.Childern = childrens;
+                resData.PromoCode = promoCode;
                 zenraLix.innUtilsV2.FolioItem mFolioItem;
                 // A single synthetic Room Charge folio line carries the quoted charge and tax. It
                 // produces exactly one Room Charge entry and one Tax entry in the loop below.
