@@ -557,7 +557,7 @@ namespace CRSAdapter.AdapterClasses
             log.Info("get_crs_multiReservationConf  started. ");
             try
             {
-                // A new connection is opened here and is never closed by this method. The
+                // A new connection is opened here and is closed when this method finishes. The
                 // SqlHelper overload that takes a connection leaves it open.
                 connInncenter = new System.Data.SqlClient.SqlConnection(this.connString);
                 SqlParameter[] objSqlParam = { 
@@ -584,6 +584,10 @@ namespace CRSAdapter.AdapterClasses
             {
                 log.Info("Exception occured get_crs_multiReservationConf :Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw ex;
+            }
+            finally
+            {
+                connInncenter.Close();
             }
         }
         /// <summary>
@@ -620,6 +624,10 @@ namespace CRSAdapter.AdapterClasses
                 log.Info("Exception occured update_confirmationNumber_multiReservation :Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw ex;
             }
+            finally
+            {
+                connInncenter.Close();
+            }
         }
         public DataSet GetPackageDetails(int ServiceID)
         {
@@ -649,6 +657,10 @@ namespace CRSAdapter.AdapterClasses
                 log.Info("Exception occured get_crs_PackageDisplayName :Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw ex;
             }
+            finally
+            {
+                connInncenter.Close();
+            }
         }
         /// <summary>
         /// Reads card data for a booking by its PMS confirmation number, passed as text.
@@ -677,6 +689,10 @@ namespace CRSAdapter.AdapterClasses
             {
                 log.Info("Exception occured get_Reservation_Credit_Card_Info :Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw ex;
+            }
+            finally
+            {
+                connInncenter.Close();
             }
         }
         public int GetConfNumber(int crsId, string crsconfirmation)
@@ -709,6 +725,10 @@ namespace CRSAdapter.AdapterClasses
             {
                 log.Info("Exception occured get_MultiReservationConfirmationNumber:Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
                 throw ex;
+            }
+            finally
+            {
+                connInncenter.Close();
             }
         }
         /// <summary>
