@@ -38,7 +38,7 @@ namespace CRSAdapter.AdapterClasses.Common
             {
                 var memoryStream = new MemoryStream();
                 var xs = new XmlSerializer(objectType);
-                var xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
+                var xmlTextWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false));
 
 				xs.Serialize(xmlTextWriter, pObject);
                 // ToArray copies every byte written whatever the stream position, and Trim drops
