@@ -334,7 +334,7 @@ namespace CRSAdapter
 
                 Byte[] ba = Encoding.UTF8.GetBytes(pInnResponseData);
                 string s = Encoding.ASCII.GetString(ba);
-                log.Info("ProcessEQCAvailRateUpdate Request = " + s);
+                log.Info("ProcessEQCAvailRateUpdate Request length = " + s.Length);
 
                 http_web_request.ContentLength = s.Length;
 

@@ -72,9 +72,9 @@ namespace CRSAdapter.AdapterClasses.ExpediaQC
                 sMessage = getRateXMLMessage(IsFirstTimeSync, nSourceID, nPropertyID, sRoomClassID, dtStartDate, dtEndDate, sHotelCode,
                                             sChainCode, sHotelName, sRatePromoCode, nRatePlanID, nCrsID);
             }
-            // The whole message is logged, and the requests in it include the agency username and
-            // password.
-            log.Info("XML created = " + sMessage);
+            // Only the message length is logged, because the requests in it include the agency
+            // username and password.
+            log.Info("XML created, length = " + sMessage.Length);
             return sMessage;
 
 
@@ -201,7 +201,7 @@ namespace CRSAdapter.AdapterClasses.ExpediaQC
                 }
 
 
-                log.Info("EQC XML Message = " + returnMessage);
+                log.Info("EQC XML Message length = " + returnMessage.Length);
                 log.Info("EQC getInventoryCountXMLMessage Ended");
 
                 return returnMessage;
@@ -442,7 +442,7 @@ namespace CRSAdapter.AdapterClasses.ExpediaQC
                     }
                 }
 
-                log.Info("XML Message = " + returnMessage);
+                log.Info("XML Message length = " + returnMessage.Length);
                 log.Info("getBusinessRuleXMLMessage Ended");
 
                 return returnMessage;
@@ -604,7 +604,7 @@ namespace CRSAdapter.AdapterClasses.ExpediaQC
                 }
 
 
-                log.Info("XML Message = " + returnMessage);
+                log.Info("XML Message length = " + returnMessage.Length);
                 log.Info("getRateXMLMessage Ended");
 
                 return returnMessage;
