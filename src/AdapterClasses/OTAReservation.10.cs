@@ -48,8 +48,7 @@ namespace CRSAdapter.AdapterClasses
 
         /// <summary>
         /// Returns the GDS rate plan code mapped to a CRS rate plan for one client. ExecuteScalar
-        /// yields null when no row matches, and the ToString call then throws a
-        /// NullReferenceException instead of returning an empty code.
+        /// yields null when no row matches, and Convert.ToString then returns an empty code.
         /// </summary>
         public string getGDSRatePlanCodeBasedOnCRSRatePlanId(int nCRSID, string sCRSRatePlanId, int pClientID)
         {
@@ -65,8 +64,8 @@ namespace CRSAdapter.AdapterClasses
                 sqlParams[2].Value = pClientID;
 
 
-                string strGDSRatePlanCode = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar
-                    (ConnInnUtils, CommandType.StoredProcedure, "get_GDSRatePlanCode_BasedOnCRSRatePlanId", sqlParams).ToString();
+                string strGDSRatePlanCode = Convert.ToString(Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteScalar
+                    (ConnInnUtils, CommandType.StoredProcedure, "get_GDSRatePlanCode_BasedOnCRSRatePlanId", sqlParams));
 
                 log.Info("getPMSConfirmationNoFromCRSConfirmationNo ended. ");
                 return strGDSRatePlanCode;
