@@ -413,11 +413,11 @@ namespace CRSAdapter.AdapterClasses
             {
                 DocumentQueries daDocumentDetails = new DocumentQueries(new System.Data.SqlClient.SqlConnection(connDBString));
                 DataSet dsDocumentDetails = daDocumentDetails.getDocumentIDForFunction("fncConfirmationEmail", resObjGlobal.InnClientID, resObjGlobal.PropertyID, resObjGlobal.SourceID);
-                // The document ID is read from row 0 before the table count is checked, so an
-                // empty result throws here and is rethrown.
-                log.Info(string.Format("Confirmation Letter ID for reservation {0} - {1}", resObjGlobal.ReservationID, dsDocumentDetails.Tables[0].Rows[0][0]));
-                if (dsDocumentDetails.Tables.Count == 1)
+                // The document ID is read from row 0 only after the table and row counts are
+                // checked, so an empty result leaves the letter empty.
+                if (dsDocumentDetails.Tables.Count == 1 && dsDocumentDetails.Tables[0].Rows.Count > 0)
                 {
+                    log.Info(string.Format("Confirmation Letter ID for reservation {0} - {1}", resObjGlobal.ReservationID, dsDocumentDetails.Tables[0].Rows[0][0]));
                     DocumentClass objDocuemntClassDetails;
                     objDocuemntClassDetails = daDocumentDetails.getDocumentContent(Convert.ToInt32(dsDocumentDetails.Tables[0].Rows[0][0]), resObjGlobal.InnClientID);
                     ConfirmationLetter = objDocuemntClassDetails.DocumentContent;
@@ -652,6 +652,10 @@ namespace CRSAdapter.AdapterClasses
                     }
                     else
                     {
+                        if (objCrsbase.TranInnCenter != null)
+                        {
+                            objCrsbase.rollBackInnTrans();
+                        }
                         pErrorCode = 402;
                         resObj = null;
                     }
@@ -661,10 +665,10 @@ namespace CRSAdapter.AdapterClasses
                         SendGDSEmailNotification("Modify", resObj);
                     }
 
-                    // Read before the null check, so this throws if resObj was set to null in the
-                    // branch above; the catch below then rolls back and rethrows.
-                    DateTime dtrevstart = resObj.StartDate;
-                    DateTime dtrevend = resObj.EndDate;
+                    // Read only when resObj is set; after the 402 branch above the dates are
+                    // unused and null is returned.
+                    DateTime dtrevstart = resObj != null ? resObj.StartDate : DateTime.MinValue;
+                    DateTime dtrevend = resObj != null ? resObj.EndDate : DateTime.MinValue;
 
                     if (resObj != null)
                     {
@@ -712,10 +716,9 @@ namespace CRSAdapter.AdapterClasses
                         {
                             foreach (RoomAssignment it in resObj.oldRoomsAssignmentList)
                             {
-                                // Contains is a substring test on the joined list, so a class ID
-                                // that is part of an earlier one (like "1" inside "12,") is not
-                                // added.
-                                if (!roomClassIdList.Contains(it.roomClassID))
+                                // The joined list is split and each class ID compared whole, so
+                                // every distinct class is added once.
+                                if (!roomClassIdList.Split(',').Contains(it.roomClassID))
                                 {
                                     roomClassIdList = roomClassIdList + it.roomClassID + ",";
                                 }
@@ -723,7 +726,7 @@ namespace CRSAdapter.AdapterClasses
                         }
                         foreach (RoomAssignment it in resObj.RoomsAssignmentList)
                         {
-                            if (!roomClassIdList.Contains(it.roomClassID))// to separate Room Class 
+                            if (!roomClassIdList.Split(',').Contains(it.roomClassID))// to separate Room Class 
                             {
                                 roomClassIdList = roomClassIdList + it.roomClassID + ",";
                             }

@@ -33,11 +33,11 @@ namespace CRSAdapter.AdapterClasses
                 DataSet dsDocs = new DataSet();
                 dsDocs = objDocsQueryCls.getDocumentIDForFunction("fncConfirmationEmail", this.resObjGlobal.InnClientID, this.resObjGlobal.PropertyID, this.resObjGlobal.SourceID);
 
-                // This line indexes the first row before the table count is checked, so an empty
-                // result throws here and the exception is rethrown from the catch below.
-                this.log.Info("Confirmation Letter ID for reservation " + this.resObjGlobal.ReservationID.ToString() + " - " + dsDocs.Tables[0].Rows[0][0].ToString());
-                if (dsDocs.Tables.Count == 1)
+                // The first row is read only after the table and row counts are checked, so an
+                // empty result leaves the letter empty.
+                if (dsDocs.Tables.Count == 1 && dsDocs.Tables[0].Rows.Count > 0)
                 { 
+                    this.log.Info("Confirmation Letter ID for reservation " + this.resObjGlobal.ReservationID.ToString() + " - " + dsDocs.Tables[0].Rows[0][0].ToString());
                     letterBody = ((DocumentClass)objDocsQueryCls.getDocumentContent(Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]), this.resObjGlobal.InnClientID)).DocumentContent;
                     letterBody = Utils.ToXHTML(letterBody);
                 }
