@@ -494,7 +494,7 @@ namespace CRSAdapter.AdapterClasses
 							string []strNotesText=objComment.Text.Split(new string[]{"::"}, StringSplitOptions.RemoveEmptyEntries);
 							if(strNotesText.Length>1)
 							{
-								notesType=strNotesText[0];
+								notesType=strNotesText[0].Trim();
 								noteTypeId=GetNoteTypeId(dtbNotesType,notesType);
 								if(notesType=="Transportation Information")
 								{
