@@ -213,7 +213,6 @@ namespace CRSAdapter.AdapterClasses
                     string timeUnit = string.Empty;
                     bool itemAdded = false;
                     double hotelTaxBeforeTax = 0;
-                    double hotelTaxAfterTax = 0;
                     double hotelTax = 0;
                     double Total_AmountAfterTax = 0;
                     double Total_AmountBeforeTax = 0;
@@ -263,7 +262,7 @@ namespace CRSAdapter.AdapterClasses
                                             }
                                             else if (objRate.Base_AmountBeforeTax == "0" && strBaseAmtafter != "0" && CRSProviderID == Booking_CrsId)
                                             {
-                                                objRate.Base_AmountBeforeTax = hotelTaxAfterTax.ToString();
+                                                objRate.Base_AmountBeforeTax = strBaseAmtafter;
                                             }
 
                                             dblAmount = Convert.ToDouble(objRate.Base_AmountBeforeTax);
@@ -365,10 +364,10 @@ namespace CRSAdapter.AdapterClasses
                                         drPackageCompCategoryDetails = objFolio.GetFolioCategories(-1, objRes.PropertyID, -1, "Package", -1).Tables[0].Rows[0];
                                     }
 
-                                    // This overwrites the room ledger account ID, so the room
-                                    // charge filter further down uses the package ledger account
-                                    // whenever a package was posted.
-                                    ledgerAccountId = Convert.ToInt32(drPackageCompCategoryDetails["ledgerAccountID"]);
+                                    // The package ledger account ID is held apart from the room
+                                    // ledger account ID, which the room charge filter further
+                                    // down still uses.
+                                    int packageLedgerAccountId = Convert.ToInt32(drPackageCompCategoryDetails["ledgerAccountID"]);
 
                                     packLedgerId = Convert.ToString(drPackageCompCategoryDetails["ledgerAccountID"]);
                                     packageName = dtRowPackage["packageName"].ToString();
@@ -377,7 +376,7 @@ namespace CRSAdapter.AdapterClasses
                                         dblPackAmt = Convert.ToDouble(Servicestype.ServiceDetails.Fees[0].Amount);
                                         // Only the first fee amount of a service is charged. A
                                         // service with no fees adds nothing.
-                                        objRes.CurrentFolio.CreateNewFolioItem(innConstants.DefaultIDMinusOne, Convert.ToDateTime(dtResStartDate), strPkg, ledgerAccountId, packageName + innConstants.RateComponantString, Convert.ToInt32(strRoomId), strRoomNumber, innConstants.DefaultIDMinusOne, innConstants.DefaultIDMinusOne, Utils.getRoundValue(dblPackAmt), "1.gif", innConstants.DEFAULTIDONE, pIsTaxable, Convert.ToInt32(packLedgerId), innConstants.DEFAULTIDONE);
+                                        objRes.CurrentFolio.CreateNewFolioItem(innConstants.DefaultIDMinusOne, Convert.ToDateTime(dtResStartDate), strPkg, packageLedgerAccountId, packageName + innConstants.RateComponantString, Convert.ToInt32(strRoomId), strRoomNumber, innConstants.DefaultIDMinusOne, innConstants.DefaultIDMinusOne, Utils.getRoundValue(dblPackAmt), "1.gif", innConstants.DEFAULTIDONE, pIsTaxable, Convert.ToInt32(packLedgerId), innConstants.DEFAULTIDONE);
                                     }
                                 }
                             }
@@ -503,7 +502,7 @@ namespace CRSAdapter.AdapterClasses
             }
             if (hotelTaxBeforeTax == 0 && strBaseAmtafter != "0" && percentTaxTotal != 0)
             {
-                percentTaxTotal = percentTaxTotal + (Convert.ToDouble(strBaseAmtafter) / percentTaxTotal);
+                percentTaxTotal = Convert.ToDouble(strBaseAmtafter) / percentTaxTotal;
             }
             if (percentTaxTotal != 0)
             {
