@@ -480,11 +480,11 @@ namespace CRSAdapter.AdapterClasses {
                             // channels skip guest profiles entirely.
                             if(pCRSID == Booking_CrsId || pCRSID == TA_CrsId) {
                                 // This inner loop walks every profile in the same ResGlobalInfo.
-                                // The type check inside uses the outer profile's type, so it has
-                                // the same result for each inner profile.
+                                // The type check inside uses each inner profile's own type, so
+                                // only guest profiles are saved.
                                 foreach(OTAProfileInfo customerProfileObj in globalInfoObj.Profiles) {
                                     Account objAccount = new Account(_dependencyResolver);
-                                    if(sAccountType != string.Empty && int.Parse(sAccountType) == (int)innConstants.AccountOTATypes.Guest) {
+                                    if(!string.IsNullOrEmpty(customerProfileObj.Profile_ProfileType) && int.Parse(customerProfileObj.Profile_ProfileType) == (int)innConstants.AccountOTATypes.Guest) {
                                         objAccount.AccClientID = objRes.InnClientID;
                                         objAccount.AccountID = 0;
                                         objAccount.AccountPaymentTypeID = innConstants.DEFAULTIDZERO;
