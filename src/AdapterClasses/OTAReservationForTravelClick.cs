@@ -114,9 +114,8 @@ namespace CRSAdapter.AdapterClasses {
                 sqlParams[3] = new SqlParameter("@propertyID", SqlDbType.Int);
                 sqlParams[3].Value = nPropertyID;
 
-                // The promo code is a string but sent as Int, so any text that is not a number
-                // fails when the command runs.
-                sqlParams[4] = new SqlParameter("@ratePromoCode", SqlDbType.Int);
+                // The promo code is passed as text, so codes that are not numbers are accepted.
+                sqlParams[4] = new SqlParameter("@ratePromoCode", SqlDbType.NVarChar);
                 sqlParams[4].Value = sRatePromoCode;
 
                 sqlParams[5] = new SqlParameter("@ratePlanID", SqlDbType.Int);
