@@ -228,9 +228,9 @@ namespace CRSAdapter.AdapterClasses
                 // A null result skips the update entirely and returns the loaded reservation
                 // unsaved.
                 Hashtable getVals = this.CalculateResDetails(objResRequest, pResStatus);
-                objCrsbase.StartInnTran();
                 if (getVals != null)
                 {
+                    objCrsbase.StartInnTran();
                     // This call sets the changed-detail and changed-amount flags that choose which
                     // rebuild path runs below.
                     this.checkReservationUpdateTypeStatus(int.Parse(getVals["Adults"].ToString()), int.Parse(getVals["Childern"].ToString()), getVals["RoomClassID"].ToString(), Convert.ToDateTime(getVals["StartDate"].ToString()).Date, Convert.ToDateTime(getVals["EndDate"].ToString()).Date, objRes, objResRequest, out this.ChangedReservationDetails, out this.ChangedReservationAmountDetails);
@@ -238,7 +238,7 @@ namespace CRSAdapter.AdapterClasses
                     
                     // A room class of DefaultIDMinusOne means none could be resolved. The
                     // reservation is then rejected with error code 402 and nothing is saved,
-                    // although the transaction started above is left open.
+                    // and the transaction started above is rolled back.
                     if (objRes.RoomClassID != innConstants.DefaultIDMinusOne)
                     {
                         this.SetNotes(objResRequest, objRes.InnClientID, objRes.StartDate, objRes);
@@ -279,6 +279,7 @@ namespace CRSAdapter.AdapterClasses
                     }
                     else
                     {
+                        objCrsbase.rollBackInnTrans();
                         this.pErrorCode = 402;
                         objRes = null;
                     }
