@@ -248,7 +248,7 @@ namespace CRSAdapter.AdapterClasses
         /// <summary>
         /// Links travel-agent (4) and commercial (6) profiles to the reservation. An account is
         /// looked up by its company code, and only a missing travel-agent account is created. Each
-        /// company then gets an account master folio and a reservation sub-folio.
+        /// company with an account then gets an account master folio and a reservation sub-folio.
         /// </summary>
         [MethodImpl(MethodImplOptions.Synchronized)]
         private void bindAccountInfo(OTAHotelReservationRequest objHotelRequest, Reservation objRes, int pUserID, SqlCommand commandObj)
@@ -456,6 +456,12 @@ namespace CRSAdapter.AdapterClasses
                                     // The saved account's ID replaces the not-found value. It is
                                     // used from here on for the reservation and the folios.
                                     id = accQry.saveAccountDetails(accObj, commandObj);
+                                }
+                                else
+                                {
+                                    // No account exists for this company and none is created, so
+                                    // nothing is bound for it.
+                                    continue;
                                 }
 
                                 // This applies to both profile types, so a commercial account also
