@@ -463,7 +463,7 @@ namespace CRSAdapter.AdapterClasses {
                                 // surcharge times the extra guests. For example, amount 100,
                                 // MaxAdults 2, surcharge 15 gives guest 4 a price of 100 + 15 * 2
                                 // = 130.
-                                if (a > MaxAdults && BaseGuestType.AmountBeforeTax == 0) {
+                                if (a > MaxAdults && BaseGuestType.AmountBeforeTax == 0 && AdditionalDetailsRow["amount"] != DBNull.Value && AdditionalDetailsRow["amount"].ToString() != string.Empty) {
                                     BaseGuestType.AmountBeforeTax = decimal.Round(Convert.ToDecimal(AdditionalDetailsRow["amount"].ToString()), 2) + decimal.Round(AddAdults * (a - MaxAdults), 2);
                                 }
                                 rate.BaseByGuestAmts.BaseByGuestAmtCollection.Add(BaseGuestType);
