@@ -510,7 +510,7 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
                 // of the others are folded into the single Room Charge, Tax and fee entries
                 // already built from the first reservation, so the receiver gets one combined
                 // total.
-                if (dt.Rows.Count > 1)
+                if (dt.Rows.Count > 1 && (sReservationStatus == "Book" || sReservationStatus == "Modify"))
                 {
                     HotelReservationID roomcharge = null;
                     HotelReservationID tax = null;
@@ -535,15 +535,17 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
                     }
                     double reservationCharge = Convert.ToDouble(roomcharge.RevenueAmount);
                     double reservationTax = Convert.ToDouble(tax.RevenueAmount);
-                    double reservationFee = 0;
+                    double reservationFee = fee != null ? Convert.ToDouble(fee.RevenueAmount) : 0;
                     // Starts at 1 because row 0 is the reservation already loaded as resData.
                     for (int i = 1; i < dt.Rows.Count; i++)
                     {
                         int reservationId = Convert.ToInt32(dt.Rows[i]["reservationID"].ToString());
                         zenraLix.innUtilsV2.Reservation resDatas = null;
-                        resDatas = new zenraLix.innUtilsV2.Reservation(reservationId, reservationId, -1, -1, false, false, false, false, new SqlConnection(connString), true, _dependencyResolver);
+                        resDatas = new zenraLix.innUtilsV2.Reservation(reservationId, reservationId, -1, -1, false, true, true, false, new SqlConnection(connString), true, _dependencyResolver);
                         if (resDatas.ResMasterFolio.FolioItems != null)
                         {
+                            resDatas.ResMasterFolio.resetFolioItemsToInclude(resDatas.ResMasterFolio.FolioItems, true);
+                            resDatas.ResMasterFolio.GetAmountSummary();
                             // The branch is chosen by the first reservation's status, not by each
                             // linked reservation's own status. All the linked reservations are
                             // therefore summed the same way.
@@ -584,10 +586,10 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
                                         {
                                             // Cancellation and no-show fees are summed together
                                             // with their own tax into the single fee entry. The
-                                            // summing starts from zero, not from the first
-                                            // reservation's fee amount.
+                                            // summing starts from the first reservation's fee
+                                            // amount.
                                             reservationFee = reservationFee + folioitem.amount + ((Convert.ToDouble(folioitem.TheAmountSummary.TaxesSurcharges.ToString("N2")) <= 0 ? 0 : Convert.ToDouble(folioitem.TheAmountSummary.TaxesSurcharges.ToString("N2"))));
-                                            fee.RevenueAmount = Convert.ToString(reservationFee);
+                                            if (fee != null) fee.RevenueAmount = Convert.ToString(reservationFee);
                                         }
                                     }
                                 }
