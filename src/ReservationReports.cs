@@ -336,8 +336,12 @@ namespace CRSAdapter
                     // document looks the same; other types go through ToString.
                     if (checkDataColumn.DataType == Type.GetType("System.DateTime"))
                     {
-                        DateTime tempDate = Convert.ToDateTime(getColumnValueFromDatatable(dsReservationDetails, innConstants.ZERO, innConstants.ZERO, nodeName));
-                        columnValue = tempDate.ToString(Global.strDateFormat);
+                        string dateText = getColumnValueFromDatatable(dsReservationDetails, innConstants.ZERO, innConstants.ZERO, nodeName);
+                        if (dateText != string.Empty)
+                        {
+                            DateTime tempDate = Convert.ToDateTime(dateText);
+                            columnValue = tempDate.ToString(Global.strDateFormat);
+                        }
                     }
                     else
                     {
@@ -814,10 +818,11 @@ namespace CRSAdapter
             // filter syntax stays valid.
             foreach (DataRow dr in dt.Rows)
             {
-                DataRow[] drFound = dt.Select(strFieldName + "='" + dr[strFieldName].ToString().Replace("'", "''") + "'");
+                string strFilter = dr[strFieldName] == DBNull.Value ? strFieldName + " IS NULL" : strFieldName + "='" + dr[strFieldName].ToString().Replace("'", "''") + "'";
+                DataRow[] drFound = dt.Select(strFilter);
                 if (drFound.Length > innConstants.ONE)
                 {
-                    if (dtDistinct.Select(strFieldName + "='" + dr[strFieldName].ToString().Replace("'", "''") + "'").Length == innConstants.ZERO)
+                    if (dtDistinct.Select(strFilter).Length == innConstants.ZERO)
                     {
                         drDistinct = createNewRow(dtDistinct);
                         for (int i = 0; i < drFound[innConstants.ZERO].ItemArray.Length; i++)
