@@ -335,19 +335,18 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// A UTC view of the stored date. The getter converts with ToUniversalTime and the setter
-        /// stores the result of ToLocalTime, so Kind decides the shift: an Unspecified value is
-        /// read as local by ToUniversalTime and as UTC by ToLocalTime. For example, at UTC+2,
-        /// assigning 23:00 UTC stores 01:00 local on the next day. Because the attribute uses the
-        /// xsd date type and drops the time of day, that next day is the one that gets written.
+        /// A UTC view of the stored date. The getter takes an Unspecified value as UTC as it stands
+        /// and converts others with ToUniversalTime; the setter stores the result of
+        /// ToUniversalTime. Because the attribute uses the xsd date type and drops the time of day,
+        /// the UTC day is the one that gets written.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -364,16 +363,16 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// Like EffectiveDateUtc, this converts on both get and set, so a value near midnight can
-        /// land on a different calendar day once it is written as an xsd date.
+        /// Like EffectiveDateUtc, this stores UTC, so a value near midnight keeps its UTC calendar
+        /// day once it is written as an xsd date.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }
@@ -609,18 +608,16 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// A UTC view of the stored date, converting with ToUniversalTime on read and ToLocalTime
-        /// on write. For example, at UTC+2, setting 10:00 UTC stores 12:00 local. Near midnight the
-        /// conversion can move the calendar day, and only the day survives the xsd date
-        /// serialization.
+        /// A UTC view of the stored date, stored as UTC on write; an Unspecified value is taken as
+        /// UTC on read. Only the UTC day survives the xsd date serialization.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -637,16 +634,16 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// Conversions follow DateTime.Kind. An Unspecified input is taken as UTC here and stored
-        /// as local time, and it is the local calendar day that gets serialized.
+        /// Conversions follow DateTime.Kind. An Unspecified input to the setter is taken as local
+        /// time and stored as UTC, and it is the UTC calendar day that gets serialized.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -149,21 +149,21 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// Converts on the way in and out, but stores local time. Because only the date is
-        /// serialized, an instant near midnight UTC can end up on a different calendar day.
+        /// Stores UTC. Because only the date is serialized, an instant near midnight UTC keeps its
+        /// UTC calendar day.
         /// </summary>
         [XmlIgnore]
         public System.DateTime EffectiveDateUtc
         {
             get
             {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set
             {
-                // ToLocalTime treats a value of Unspecified kind as UTC. Pass UTC or a value of
-                // Unspecified kind to get the intended result.
-                this.__EffectiveDate = value.ToLocalTime();
+                // ToUniversalTime treats a value of Unspecified kind as local time. Pass a value
+                // with its Kind set to get the intended result.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -183,18 +183,18 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         /// <summary>
-        /// Same local-storage rule and possible day shift as EffectiveDateUtc.
+        /// Same UTC-storage rule as EffectiveDateUtc.
         /// </summary>
         [XmlIgnore]
         public System.DateTime ExpireDateUtc
         {
             get
             {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set
             {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

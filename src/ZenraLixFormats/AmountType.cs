@@ -186,15 +186,14 @@ namespace CRSAdapter.ZenraLixFormats
         public System.DateTime EffectiveDateUtc
         {
             get {
-                // The date is stored as local time; converting to UTC and back can shift it by the
-                // offset, so a date near midnight can change day when it is written as a date.
-                return this.__EffectiveDate.ToUniversalTime();
+                // An Unspecified date, as read from the "date" attribute, is taken as UTC as it
+                // stands, so it keeps its day; other values are converted.
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             
             set {
-                // Stores the local-time form, so the "date" serializer writes the local calendar
-                // day. For example, 23:30 UTC at an offset of +02:00 is written as the next day.
-                this.__EffectiveDate = value.ToLocalTime();
+                // Stores the UTC form, so the "date" serializer writes the UTC calendar day.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -216,13 +215,12 @@ namespace CRSAdapter.ZenraLixFormats
         public System.DateTime ExpireDateUtc
         {
             get {
-                // Same conversion as EffectiveDateUtc, with the same day-shift risk when the date
-                // is written.
-                return this.__ExpireDate.ToUniversalTime();
+                // Same conversion as EffectiveDateUtc.
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

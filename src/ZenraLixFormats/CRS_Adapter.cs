@@ -538,20 +538,19 @@ namespace CRSAdapter.ZenraLixFormats
             }
         }
         /// <summary>
-        /// The conversion can move the date across midnight. For example, local 00:30 on a UTC+2
-        /// machine is 22:30 UTC on the previous day. Because PurgeDate is serialized as a date
-        /// only, the written day can differ from the local one.
+        /// The value is stored as UTC. Because PurgeDate is serialized as a date only, the written
+        /// day is the UTC day.
         /// </summary>
         [XmlIgnore]
         public System.DateTime PurgeDateUtc
         {
             get
             {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set
             {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

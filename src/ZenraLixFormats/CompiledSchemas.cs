@@ -399,20 +399,19 @@ namespace CRSAdapter.ZenraLixFormats {
         }
         
         /// <summary>
-        /// The Utc view converts on the way in and out: setting 2024-01-01T12:00Z on a UTC+2
-        /// machine stores 14:00 local. The attribute is xs:date, so only the calendar day reaches
-        /// the XML, and a conversion near midnight can move that day.
+        /// The Utc view stores UTC: setting 2024-01-01T12:00Z stores it unchanged. The attribute
+        /// is xs:date, so only the calendar day reaches the XML, and that is the UTC day.
         /// </summary>
         [XmlIgnore()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                // ToLocalTime treats a Kind of Unspecified as UTC, so pass a value with Kind set
+                // ToUniversalTime treats a Kind of Unspecified as local, so pass a value with Kind set
                 // to Utc or the stored time shifts by the local offset. The setter also marks the
                 // attribute as specified.
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -429,16 +428,16 @@ namespace CRSAdapter.ZenraLixFormats {
         }
         
         /// <summary>
-        /// Same local/UTC round trip as EffectiveDateUtc. The xs:date format drops the time, so the
-        /// written day depends on the machine's time zone.
+        /// Same conversion as EffectiveDateUtc. The xs:date format drops the time, so the written
+        /// day is the UTC day.
         /// </summary>
         [XmlIgnore()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }
@@ -832,15 +831,15 @@ namespace CRSAdapter.ZenraLixFormats {
         
         /// <summary>
         /// Converts like Voucher.EffectiveDateUtc. Because the attribute is xs:date, a UTC instant
-        /// close to midnight can be written as the neighbouring local day.
+        /// close to midnight is written as its UTC day.
         /// </summary>
         [XmlIgnore()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -857,16 +856,15 @@ namespace CRSAdapter.ZenraLixFormats {
         }
         
         /// <summary>
-        /// Same conversion as EffectiveDateUtc, and the same day-shift risk when the xs:date
-        /// attribute is written.
+        /// Same conversion as EffectiveDateUtc.
         /// </summary>
         [XmlIgnore()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -389,17 +389,14 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                // Reading converts the stored value with ToUniversalTime, so a value of
-                // Unspecified kind is treated as local time. For example, a stored 10:00 on a host
-                // at UTC+2 comes back as 08:00 UTC.
-                return this.__EffectiveDate.ToUniversalTime();
+                // A value of Unspecified kind is taken as UTC as it stands; other values are
+                // converted with ToUniversalTime.
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                // The value is stored in local time. Because the attribute has DataType date, only
-                // the calendar day is serialized, so the shift can move the written day. For
-                // example, 23:00 UTC on a host at UTC+2 is stored as 01:00 local and written as
-                // the next day.
-                this.__EffectiveDate = value.ToLocalTime();
+                // The value is stored in UTC. Because the attribute has DataType date, only the
+                // calendar day is serialized, and that is the UTC day.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -418,14 +415,13 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                // This is the same local-to-UTC conversion as EffectiveDateUtc, applied to the
-                // expiry date.
-                return this.__ExpireDate.ToUniversalTime();
+                // This is the same conversion as EffectiveDateUtc, applied to the expiry date.
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                // This is stored in local time, so the written date-only value can differ by one
-                // day from the UTC calendar date passed in.
-                this.__ExpireDate = value.ToLocalTime();
+                // This is stored in UTC, so the written date-only value is the UTC calendar date
+                // passed in.
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -232,17 +232,15 @@ namespace CRSAdapter.ZenraLixFormats
         {
             get
             {
-                // ToUniversalTime treats a value of Kind Unspecified as local. A date read from
-                // XML as 2000-05-10 at midnight can then come back as the previous day in UTC when
-                // the local zone is ahead of UTC.
-                return this.__BirthDate.ToUniversalTime(); ;
+                // A value of Kind Unspecified, such as a date read from XML as 2000-05-10 at
+                // midnight, is taken as UTC as it stands, so it keeps its day.
+                return this.__BirthDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__BirthDate, System.DateTimeKind.Utc) : this.__BirthDate.ToUniversalTime(); ;
             }
             set
             {
-                // The value is stored in local time, so the date written out is the local calendar
-                // day. For example, 23:30 UTC on the 9th becomes the 10th in a zone at UTC+2, and
+                // The value is stored in UTC, so the date written out is the UTC calendar day, and
                 // only the date part reaches the attribute.
-                this.__BirthDate = value.ToLocalTime();
+                this.__BirthDate = value.ToUniversalTime();
                 this.__BirthDateSpecified = true;
             }
         }
@@ -755,15 +753,13 @@ namespace CRSAdapter.ZenraLixFormats
             get
             {
                 // A value of Kind Unspecified, which is how a date from XML usually arrives, is
-                // converted as if it were local. The UTC result can therefore fall on a different
-                // calendar day.
-                return this.__EffectiveDate.ToUniversalTime(); ;
+                // taken as UTC as it stands, so it keeps its calendar day.
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime(); ;
             }
             set
             {
-                // Stored as local time, so the date attribute carries the local day of the given
-                // instant.
-                this.__EffectiveDate = value.ToLocalTime();
+                // Stored as UTC, so the date attribute carries the UTC day of the given instant.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -791,14 +787,13 @@ namespace CRSAdapter.ZenraLixFormats
         {
             get
             {
-                // Same local-to-UTC conversion as the EffectiveDateUtc getter. Near midnight the
-                // calendar day can shift.
-                return this.__ExpireDate.ToUniversalTime(); ;
+                // Same conversion as the EffectiveDateUtc getter.
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime(); ;
             }
             set
             {
-                // Stored as local time. The serialized date is the local day of the given instant.
-                this.__ExpireDate = value.ToLocalTime();
+                // Stored as UTC. The serialized date is the UTC day of the given instant.
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -167,16 +167,16 @@ namespace CRSAdapter.ZenraLixFormats
 
 
         /// <summary>
-        /// A time of day added by the local/UTC shift is dropped on output because the attribute is
-        /// "date". Near midnight the shift can move the written day by one.
+        /// The value is stored as UTC, and the time of day is dropped on output because the
+        /// attribute is "date", so the written day is the UTC day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime PurgeDateUtc {
             get {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

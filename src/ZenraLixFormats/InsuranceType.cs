@@ -159,16 +159,15 @@ namespace CRSAdapter.ZenraLixFormats
         public DateTime EffectiveDateUtc {
             get
             {
-                // ToUniversalTime treats an Unspecified-kind value as local time, so a date read
-                // from the xs:date attribute gets shifted by the machine's offset.
-                return __EffectiveDate.ToUniversalTime();
+                // A date read from the xs:date attribute has Unspecified kind and is taken as UTC
+                // as it stands; other values are converted.
+                return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime();
             }
             set
             {
-                // Turned back to local time before storing, so a UTC midnight can land on the
-                // previous or next calendar day after conversion, and that day is what gets
-                // written.
-                __EffectiveDate = value.ToLocalTime();
+                // Stored as UTC, so a UTC midnight keeps its calendar day, and that day is what
+                // gets written.
+                __EffectiveDate = value.ToUniversalTime();
                 // Setting through the UTC view also marks the date as present.
                 __EffectiveDateSpecified = true;
             }
@@ -193,15 +192,14 @@ namespace CRSAdapter.ZenraLixFormats
         public DateTime ExpireDateUtc {
             get
             {
-                // Same conversion as EffectiveDateUtc, with the same dependence on the machine's
-                // time zone.
-                return __ExpireDate.ToUniversalTime();
+                // Same conversion as EffectiveDateUtc.
+                return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime();
             }
             set
             {
-                // The stored value is local time, so a round trip through this property can move
-                // the written date by one day.
-                __ExpireDate = value.ToLocalTime();
+                // The stored value is UTC, so a round trip through this property keeps the
+                // written date.
+                __ExpireDate = value.ToUniversalTime();
                 __ExpireDateSpecified = true;
             }
         }

@@ -40,10 +40,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -62,10 +62,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }
@@ -296,10 +296,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime SignupDateUtc {
             get {
-                return this.__SignupDate.ToUniversalTime();
+                return this.__SignupDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__SignupDate, System.DateTimeKind.Utc) : this.__SignupDate.ToUniversalTime();
             }
             set {
-                this.__SignupDate = value.ToLocalTime();
+                this.__SignupDate = value.ToUniversalTime();
                 this.__SignupDateSpecified = true;
             }
         }
@@ -318,10 +318,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -340,10 +340,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

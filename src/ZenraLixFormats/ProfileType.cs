@@ -249,10 +249,10 @@ namespace CRSAdapter.ZenraLixFormats
         [System.Xml.Serialization.XmlIgnore()]
         public System.DateTime PurgeDateUtc {
             get {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__PurgeDate, System.DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

@@ -836,8 +836,6 @@ namespace CRSAdapter.ZenraLixFormats
         
         /// <summary>
         /// With DataType "date", a stored 23:30 local time is written as that local calendar day.
-        /// Converting through EffectiveDateUtc can move the value across midnight and change the
-        /// written day.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="EffectiveDate", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date", Namespace="http://localhost/Schemas/")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -897,16 +895,15 @@ namespace CRSAdapter.ZenraLixFormats
         }
         
         /// <summary>
-        /// The setter stores local time. For example, 2:00 UTC set on a UTC-5 host stores 21:00 on
-        /// the previous day, and that earlier day is what gets serialized.
+        /// The setter stores UTC, so the UTC day is what gets serialized.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -923,15 +920,15 @@ namespace CRSAdapter.ZenraLixFormats
         }
         
         /// <summary>
-        /// Same conversion and day-shift behaviour as EffectiveDateUtc, applied to the expiry date.
+        /// Same conversion as EffectiveDateUtc, applied to the expiry date.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -151,16 +151,16 @@ namespace CRSAdapter.ZenraLixFormats {
         }
         
         /// <summary>
-        /// The local conversion on set can move the calendar date. 23:00 UTC on one day becomes the
-        /// next day in a zone ahead of UTC, and only that date is serialized.
+        /// The setter stores UTC, so a UTC value keeps its calendar date, and only that date is
+        /// serialized.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime PurgeDateUtc {
             get {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

@@ -462,20 +462,17 @@ namespace CRSAdapter.ZenraLixFormats {
         }
 
         /// <summary>
-        /// ToUniversalTime on a value of Unspecified kind assumes local time. Only the date
-        /// survives serialization, so the conversion can move the written date by a day near
-        /// midnight.
+        /// A value of Unspecified kind is taken as UTC as it stands. Only the date survives
+        /// serialization, and it is the UTC date.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
-            // Storing through ToLocalTime can change the date. At a +02:00 offset, a UTC value of
-            // 23:00 on one day is stored as 01:00 on the next, and that next date is what gets
-            // written.
+            // Stored as UTC, so the UTC date is what gets written.
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 __EffectiveDateSpecified = true;
             }
         }
@@ -494,10 +491,10 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnore]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 __ExpireDateSpecified = true;
             }
         }

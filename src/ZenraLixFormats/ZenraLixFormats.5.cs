@@ -80,9 +80,7 @@ public class OrganizationType {
     
     /// <summary>
     /// The attribute is declared with XML type "date", so only the day is written and any time of
-    /// day held here, including the one seeded by the constructor, is dropped on output. A UTC
-    /// value set through EffectiveDateUtc can land on a different calendar day once it is converted
-    /// to local time.
+    /// day held here, including the one seeded by the constructor, is dropped on output.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="EffectiveDate", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date", Namespace="http://localhost/Schemas/")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -100,17 +98,17 @@ public class OrganizationType {
     }
     
     /// <summary>
-    /// EffectiveDateUtc is a view over the same local field as EffectiveDate. The setter converts
-    /// to local time before storing and the getter converts back. Both paths set the Specified
-    /// flag, so assigning either property makes the attribute appear.
+    /// EffectiveDateUtc is a view over the same field as EffectiveDate. The setter converts to
+    /// UTC before storing and the getter takes an Unspecified value as UTC. Both paths set the
+    /// Specified flag, so assigning either property makes the attribute appear.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime EffectiveDateUtc {
         get {
-            return this.__EffectiveDate.ToUniversalTime();
+            return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
         }
         set {
-            this.__EffectiveDate = value.ToLocalTime();
+            this.__EffectiveDate = value.ToUniversalTime();
             this.__EffectiveDateSpecified = true;
         }
     }
@@ -137,10 +135,10 @@ public class OrganizationType {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime ExpireDateUtc {
         get {
-            return this.__ExpireDate.ToUniversalTime();
+            return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
         }
         set {
-            this.__ExpireDate = value.ToLocalTime();
+            this.__ExpireDate = value.ToUniversalTime();
             this.__ExpireDateSpecified = true;
         }
     }
@@ -673,10 +671,10 @@ public class ParagraphType {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime PurgeDateUtc {
         get {
-            return this.__PurgeDate.ToUniversalTime();
+            return this.__PurgeDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__PurgeDate, System.DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
         }
         set {
-            this.__PurgeDate = value.ToLocalTime();
+            this.__PurgeDate = value.ToUniversalTime();
             this.__PurgeDateSpecified = true;
         }
     }

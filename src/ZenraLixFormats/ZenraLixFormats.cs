@@ -593,13 +593,11 @@ namespace CRSAdapter.ZenraLixFormats {
 		[XmlIgnore]
 		public DateTime EffectiveDateUtc {
 			// The conversion treats the stored value by its Kind; a value read from XML as
-			// Unspecified is taken as local time, so the result shifts by the machine offset.
-			get { return __EffectiveDate.ToUniversalTime(); }
+			// Unspecified is taken as UTC as it stands, so it does not shift.
+			get { return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime(); }
 			set {
-				// Stored as local time; with the date-only XML type, an offset that crosses
-				// midnight changes the written day, for example 23:00 UTC at UTC+2 is written as
-				// the next day.
-				__EffectiveDate = value.ToLocalTime();
+				// Stored as UTC; with the date-only XML type, the UTC day is the written day.
+				__EffectiveDate = value.ToUniversalTime();
 				__EffectiveDateSpecified = true;
 			}
 		}
@@ -615,10 +613,10 @@ namespace CRSAdapter.ZenraLixFormats {
 
 		[XmlIgnore]
 		public DateTime ExpireDateUtc {
-			// Same Kind rule as EffectiveDateUtc: unspecified values are converted as local time.
-			get { return __ExpireDate.ToUniversalTime(); }
+			// Same Kind rule as EffectiveDateUtc: unspecified values are taken as UTC.
+			get { return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime(); }
 			set {
-				__ExpireDate = value.ToLocalTime();
+				__ExpireDate = value.ToUniversalTime();
 				__ExpireDateSpecified = true;
 			}
 		}

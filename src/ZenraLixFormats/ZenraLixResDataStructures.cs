@@ -561,20 +561,19 @@ namespace CRSAdapter.ZenraLixFormats
         public bool __PurgeDateSpecified;
 
         /// <summary>
-        /// The value is converted by time zone before the time is dropped on serialization. Near
-        /// midnight this can change the calendar day. For example, at UTC+2, 23:00 UTC becomes
-        /// 01:00 local on the next day.
+        /// The value is stored as UTC before the time is dropped on serialization, so the calendar
+        /// day written is the UTC day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime PurgeDateUtc
         {
             get
             {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set
             {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

@@ -96,17 +96,15 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                // The stored field holds the local form set in the constructor or by the setters,
-                // and this converts it back. ToUniversalTime treats an Unspecified kind as local,
-                // which matters for values read back from a date-only attribute.
-                return this.__EffectiveDate.ToUniversalTime();
+                // The stored field holds the local form set in the constructor, or the UTC form set
+                // by this setter, and this converts it to UTC. An Unspecified kind, as read back
+                // from a date-only attribute, is taken as UTC as it stands.
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                // The value is converted to local time before storage, so the serialized date is
-                // the local calendar day. For example, 23:30 UTC on the first of a month is
-                // already the second in a zone ahead of UTC, and that second day is what gets
-                // written.
-                this.__EffectiveDate = value.ToLocalTime();
+                // The value is converted to UTC before storage, so the serialized date is the UTC
+                // calendar day.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -127,13 +125,12 @@ namespace CRSAdapter.ZenraLixFormats {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                // This mirrors EffectiveDateUtc: the value is stored in local time and the date is
-                // marked as specified, so a UTC midnight can land on the previous or next day once
-                // serialized as a date.
-                this.__ExpireDate = value.ToLocalTime();
+                // This mirrors EffectiveDateUtc: the value is stored in UTC and the date is marked
+                // as specified, so a UTC midnight keeps its day once serialized as a date.
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

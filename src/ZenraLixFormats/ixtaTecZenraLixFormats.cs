@@ -223,18 +223,16 @@ namespace CRSAdapter.ZenraLixFormats
         [XmlIgnore]
         public System.DateTime BirthDateUtc
         {
-            // Converts the stored local value back to UTC on every read. If the field came from
-            // XML as a date with no time zone, its Kind may be Unspecified, and ToUniversalTime
-            // then treats it as local. At UTC+2, a stored local midnight reads back as 22:00 on
-            // the previous day.
-            get { return __BirthDate.ToUniversalTime(); }
+            // Converts the stored value to UTC on every read. If the field came from XML as a
+            // date with no time zone, its Kind is Unspecified, and it is then taken as UTC as
+            // it stands.
+            get { return __BirthDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__BirthDate, DateTimeKind.Utc) : __BirthDate.ToUniversalTime(); }
             set
             {
-                // The value is converted to local time before it is stored, so the field always
-                // holds local time. A UTC midnight read at UTC+2 is stored as 02:00 local. Setting
-                // through this property marks the attribute as specified, the same as BirthDate
-                // does.
-                __BirthDate = value.ToLocalTime();
+                // The value is converted to UTC before it is stored, so a UTC midnight is stored
+                // unchanged. Setting through this property marks the attribute as specified, the
+                // same as BirthDate does.
+                __BirthDate = value.ToUniversalTime();
                 __BirthDateSpecified = true;
             }
         }
@@ -275,13 +273,12 @@ namespace CRSAdapter.ZenraLixFormats
         [XmlIgnore]
         public System.DateTime EffectiveDateUtc
         {
-            get { return __EffectiveDate.ToUniversalTime(); }
+            get { return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime(); }
             set
             {
-                // Stored as local time, like EffectiveDate. Because the attribute is written with
-                // DataType "date", only the local calendar day reaches the XML. A UTC value close
-                // to midnight can therefore move to a different day.
-                __EffectiveDate = value.ToLocalTime();
+                // Stored as UTC. Because the attribute is written with DataType "date", only the
+                // UTC calendar day reaches the XML.
+                __EffectiveDate = value.ToUniversalTime();
                 __EffectiveDateSpecified = true;
             }
         }
@@ -322,12 +319,12 @@ namespace CRSAdapter.ZenraLixFormats
         [XmlIgnore]
         public System.DateTime ExpireDateUtc
         {
-            get { return __ExpireDate.ToUniversalTime(); }
+            get { return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime(); }
             set
             {
-                // Stored as local time, like ExpireDate. Only the local calendar day is written,
-                // so a UTC value near midnight can be serialized as the next or previous day.
-                __ExpireDate = value.ToLocalTime();
+                // Stored as UTC. Only the UTC calendar day is written, so a UTC value near
+                // midnight keeps its day.
+                __ExpireDate = value.ToUniversalTime();
                 __ExpireDateSpecified = true;
             }
         }

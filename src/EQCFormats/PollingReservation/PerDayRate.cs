@@ -55,15 +55,15 @@ namespace CRSAdapter.EQCFormats.PollingReservation {
 		}
 
 		/// <summary>
-		/// UTC view of the local stay date; shifting across midnight changes the written date.
+		/// UTC view of the stay date; the date is stored as UTC, so the written date keeps its UTC day.
 		/// </summary>
 		[XmlIgnore()]
 		public DateTime stayDateUtc {
 			get {
-				return __stayDate.ToUniversalTime();
+				return __stayDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__stayDate, DateTimeKind.Utc) : __stayDate.ToUniversalTime();
 			}
 			set {
-				__stayDate = value.ToLocalTime();
+				__stayDate = value.ToUniversalTime();
 				__stayDateSpecified = true;
 			}
 		}

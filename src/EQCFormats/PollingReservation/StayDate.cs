@@ -38,16 +38,16 @@ namespace CRSAdapter.EQCFormats.PollingReservation {
 		}
 
 		/// <summary>
-		/// UTC view of the local arrival value. Because only the date is written, a conversion that
-		/// crosses midnight changes the written day.
+		/// UTC view of the arrival value. Only the date is written; the value is stored as UTC, so
+		/// the written day is the UTC day.
 		/// </summary>
 		[XmlIgnore()]
 		public DateTime arrivalUtc {
 			get {
-				return __arrival.ToUniversalTime();
+				return __arrival.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__arrival, DateTimeKind.Utc) : __arrival.ToUniversalTime();
 			}
 			set {
-				__arrival = value.ToLocalTime();
+				__arrival = value.ToUniversalTime();
 				__arrivalSpecified = true;
 			}
 		}
@@ -65,10 +65,10 @@ namespace CRSAdapter.EQCFormats.PollingReservation {
 		[XmlIgnore()]
 		public DateTime departureUtc {
 			get {
-				return __departure.ToUniversalTime();
+				return __departure.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__departure, DateTimeKind.Utc) : __departure.ToUniversalTime();
 			}
 			set {
-				__departure = value.ToLocalTime();
+				__departure = value.ToUniversalTime();
 				__departureSpecified = true;
 			}
 		}

@@ -108,18 +108,17 @@ namespace CRSAdapter.EQCFormats.SendingAvailability {
         }
         
         /// <summary>
-        /// DataType="date" serializes only the calendar day of __from, so this setter's ToLocalTime
-        /// can move the sent day. For example, a UTC value at 23:00 becomes the next day in any
-        /// zone ahead of UTC. Likewise the getter converts the stored local value back and may land
-        /// on the previous day.
+        /// DataType="date" serializes only the calendar day of __from. This setter stores the value
+        /// as UTC, so the UTC day passed in is the day sent. The getter takes an Unspecified stored
+        /// date as UTC as it stands, so it keeps its day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime fromUtc {
             get {
-                return this.__from.ToUniversalTime();
+                return this.__from.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__from, DateTimeKind.Utc) : this.__from.ToUniversalTime();
             }
             set {
-                this.__from = value.ToLocalTime();
+                this.__from = value.ToUniversalTime();
                 this.__fromSpecified = true;
             }
         }
@@ -136,16 +135,16 @@ namespace CRSAdapter.EQCFormats.SendingAvailability {
         }
         
         /// <summary>
-        /// Same conversion as fromUtc. The day written to the "to" attribute is the local day after
-        /// ToLocalTime, not the UTC day that was passed in.
+        /// Same conversion as fromUtc. The day written to the "to" attribute is the UTC day that was
+        /// passed in.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime toUtc {
             get {
-                return this.__to.ToUniversalTime();
+                return this.__to.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__to, DateTimeKind.Utc) : this.__to.ToUniversalTime();
             }
             set {
-                this.__to = value.ToLocalTime();
+                this.__to = value.ToUniversalTime();
                 this.__toSpecified = true;
             }
         }

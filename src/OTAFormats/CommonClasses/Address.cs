@@ -56,11 +56,11 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime EffectiveDateUtc
         {
-            // The field holds local time. The Utc accessors convert on each get and set, so a UTC
-            // value set here reads back unchanged only while the machine's time zone stays the
-            // same.
-            get { return __EffectiveDate.ToUniversalTime(); }
-            set { this.__EffectiveDate = value.ToLocalTime(); __EffectiveDateSpecified=true; }
+            // The Utc setter stores UTC, and the getter takes an Unspecified value (a date read from
+            // XML) as UTC as it stands, so a UTC value set here reads back unchanged whatever the
+            // machine's time zone.
+            get { return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime(); }
+            set { this.__EffectiveDate = value.ToUniversalTime(); __EffectiveDateSpecified=true; }
         }
 
         /// <remarks/>
@@ -73,8 +73,8 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DateTime ExpireDateUtc
         {
-            get { return __ExpireDate.ToUniversalTime(); }
-            set { this.__ExpireDate = value.ToLocalTime(); __ExpireDateSpecified=true; }
+            get { return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime(); }
+            set { this.__ExpireDate = value.ToUniversalTime(); __ExpireDateSpecified=true; }
         }
 
 		/// <remarks/>

@@ -126,17 +126,14 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
-            // This converts the stored value from the local zone. A deserialized xs:date has no
-            // time zone and is treated as local here. For example, midnight in a UTC+2 zone reads
-            // back as 22:00 UTC on the previous day.
+            // A deserialized xs:date has no time zone (Unspecified kind) and is taken as UTC as it
+            // stands; other values are converted.
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                // A UTC input is stored as local time. After date-only serialization, the written
-                // day can differ from the UTC day. For example, 23:00 UTC in a UTC+2 zone is
-                // stored as 01:00 local time on the next day.
-                this.__EffectiveDate = value.ToLocalTime();
+                // Stored as UTC, so after date-only serialization the written day is the UTC day.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -158,15 +155,13 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
-            // This is the same local-to-UTC conversion as EffectiveDateUtc, and the day can shift
-            // in the same way.
+            // This is the same conversion as EffectiveDateUtc.
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                // Storing as local time means the date written may be one day away from the UTC
-                // date that was passed in.
-                this.__ExpireDate = value.ToLocalTime();
+                // Storing as UTC means the date written is the UTC date that was passed in.
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -92,15 +92,15 @@ namespace CRSAdapter.OTAFormats.CommonClasses
         {
             get
             {
-                // ToUniversalTime treats an Unspecified kind as local. A deserialized date-only
-                // value is therefore shifted by the local offset.
-                return __EffectiveDate.ToUniversalTime();
+                // A deserialized date-only value has Unspecified kind and is taken as UTC as it
+                // stands; other values are converted.
+                return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime();
             }
             set
             {
-                // Stored as local time. Because of the date-only format, a UTC value near midnight
-                // can serialize as a different calendar day.
-                __EffectiveDate = value.ToLocalTime();
+                // Stored as UTC, so with the date-only format a UTC value near midnight keeps its
+                // calendar day.
+                __EffectiveDate = value.ToUniversalTime();
                 __EffectiveDateSpecified = true;
             }
         }
@@ -124,11 +124,11 @@ namespace CRSAdapter.OTAFormats.CommonClasses
         {
             get
             {
-                return __ExpireDate.ToUniversalTime();
+                return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime();
             }
             set
             {
-                __ExpireDate = value.ToLocalTime();
+                __ExpireDate = value.ToUniversalTime();
                 __ExpireDateSpecified = true;
             }
         }

@@ -699,16 +699,14 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
          [System.Xml.Serialization.XmlIgnore()]
          public System.DateTime EffectiveDateUtc 
          {
-             // This returns the stored value converted to UTC. DateTime.ToUniversalTime treats a
-             // value whose Kind is Local or Unspecified as local time, so a date read from XML
-             // shifts by the machine's UTC offset. For example, midnight at UTC+2 becomes 22:00 on
-             // the previous day.
-             get { return this.__EffectiveDate.ToUniversalTime(); }
-             // The value is stored as local time, and the Specified flag is set so that it is
-             // written. DateTime.ToLocalTime treats an Unspecified Kind as UTC. After the "date"
-             // data type drops the time, a round trip through this pair can land on a different
-             // calendar day than the one passed in.
-             set { this.__EffectiveDate = value.ToLocalTime(); this.__EffectiveDateSpecified = true; }
+             // This returns the stored value in UTC. A date read from XML has Kind Unspecified and
+             // is taken as UTC as it stands, so it keeps its calendar day; other values are
+             // converted.
+             get { return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime(); }
+             // The value is stored as UTC, and the Specified flag is set so that it is written.
+             // After the "date" data type drops the time, a round trip through this pair keeps the
+             // UTC calendar day passed in.
+             set { this.__EffectiveDate = value.ToUniversalTime(); this.__EffectiveDateSpecified = true; }
          }      
         /// <summary>
         /// This attribute indicates when the fare or charge expires yet still applies to existing reservations.
@@ -728,13 +726,13 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
          [System.Xml.Serialization.XmlIgnore()]
          public System.DateTime ExpireDateUtc 
          {
-             // This uses the same conversion as EffectiveDateUtc. The stored value is taken as
-             // local unless its Kind is Utc, so the result depends on the server's time zone.
-             get { return this.__ExpireDate.ToUniversalTime(); }
-             // The value is converted to local time before storing, and the Specified flag is set
-             // so that ExpireDate is serialized. Only the day part survives XML output, so the
-             // hour offset can move the written date by one day.
-             set { this.__ExpireDate = value.ToLocalTime(); this.__ExpireDateSpecified = true; }
+             // This uses the same conversion as EffectiveDateUtc. An Unspecified stored value is
+             // taken as UTC, so a date read from XML does not depend on the server's time zone.
+             get { return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime(); }
+             // The value is converted to UTC before storing, and the Specified flag is set so that
+             // ExpireDate is serialized. Only the day part survives XML output, and it is the UTC
+             // day.
+             set { this.__ExpireDate = value.ToUniversalTime(); this.__ExpireDateSpecified = true; }
          }      
         /// <summary>
         /// This attribute indicates whether the stated fee is mandatory or not.  It may be a fee that is only mandatory in certain conditions.  No known applicability in the US, but in other countries such as Serbia, this is the applicable scenario.  An example may be additional fees for paying by cash. 

@@ -131,17 +131,16 @@ public class EmployerType {
     public System.DateTime EffectiveDateUtc
     {
         get {
-            // This returns the stored value shifted to UTC by its Kind. A value with Kind Local or
-            // Unspecified is treated as local time. Because the attribute is written with DataType
-            // "date", only the calendar day goes out. So the day read here can differ from the day
-            // sent: 00:30 local on the 5th at UTC+2 reads back as 22:30 on the 4th.
-            return this.__EffectiveDate.ToUniversalTime();
+            // This returns the stored value in UTC. A value with Kind Unspecified, such as a date
+            // read from the "date" attribute, is taken as UTC as it stands, so the day read here is
+            // the day sent; a Local value is converted.
+            return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
         }
         set {
-            // The incoming value is turned into local time before it is stored. A value with Kind
-            // Unspecified is taken to be UTC. Setting this marks the attribute as present, just as
+            // The incoming value is turned into UTC before it is stored. A value with Kind
+            // Unspecified is taken to be local. Setting this marks the attribute as present, just as
             // the plain EffectiveDate setter does.
-            this.__EffectiveDate = value.ToLocalTime();
+            this.__EffectiveDate = value.ToUniversalTime();
             this.__EffectiveDateSpecified = true;
         }
     }
@@ -164,15 +163,15 @@ public class EmployerType {
     public System.DateTime ExpireDateUtc
     {
         get {
-            // This behaves the same as EffectiveDateUtc. Because only the date part is serialized,
-            // the time-zone shift can move the expiry a day earlier or later than the one written.
-            return this.__ExpireDate.ToUniversalTime();
+            // This behaves the same as EffectiveDateUtc, so the expiry read here is the day
+            // written.
+            return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
         }
         set {
-            // The value is stored as local time and the attribute is marked as present. A caller
+            // The value is stored as UTC and the attribute is marked as present. A caller
             // who mixes this setter with the plain ExpireDate setter must keep track of which Kind
             // each value had.
-            this.__ExpireDate = value.ToLocalTime();
+            this.__ExpireDate = value.ToUniversalTime();
             this.__ExpireDateSpecified = true;
         }
     }

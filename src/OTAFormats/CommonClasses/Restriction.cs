@@ -169,15 +169,14 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         ///</summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
-            // ToUniversalTime treats an Unspecified kind as local, so the stored value is
-            // converted from local time either way.
+            // An Unspecified stored value (a deserialized date) is taken as UTC as it stands;
+            // other values are converted.
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
-            // With a date-only attribute, converting to local time can move the stored value
-            // across midnight. Example: 23:00 UTC at UTC+2 becomes 01:00 the next day.
+            // Stored as UTC, so the date-only attribute keeps the UTC calendar day.
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -202,11 +201,11 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                // As with EffectiveDateUtc, the offset shift can change the date that is written.
-                this.__ExpireDate = value.ToLocalTime();
+                // As with EffectiveDateUtc, the UTC day is the date that is written.
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

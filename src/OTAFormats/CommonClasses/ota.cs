@@ -512,19 +512,18 @@ namespace CRSAdapter.OTAFormats.CommonClasses
 		[XmlIgnore]
 		public System.DateTime EffectiveDateUtc 
 		{
-			// This reads the same stored field as EffectiveDate and converts it with
-			// ToUniversalTime, which treats a value of Kind Unspecified as local time.
+			// This reads the same stored field as EffectiveDate. A value of Kind Unspecified is
+			// taken as UTC as it stands; other values are converted with ToUniversalTime.
 			get 
 			{
-				return this.__EffectiveDate.ToUniversalTime();
+				return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
 			}
-			// The setter converts to local time before storing, because the field is what gets
-			// serialized and the getter converts back with ToUniversalTime. A value whose Kind is
-			// Local is stored unchanged, and one whose Kind is Unspecified is treated as UTC by
-			// ToLocalTime.
+			// The setter converts to UTC before storing, because the field is what gets
+			// serialized. A value whose Kind is Utc is stored unchanged, and one whose Kind is
+			// Unspecified is treated as local by ToUniversalTime.
 			set 
 			{
-				this.__EffectiveDate = value.ToLocalTime();
+				this.__EffectiveDate = value.ToUniversalTime();
 				this.__EffectiveDateSpecified = true;
 			}
 		}
@@ -548,13 +547,13 @@ namespace CRSAdapter.OTAFormats.CommonClasses
 			// as EffectiveDateUtc.
 			get 
 			{
-				return this.__ExpireDate.ToUniversalTime();
+				return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
 			}
 			// Setting through this property also marks ExpireDate as specified, so the converted
 			// value is written out.
 			set 
 			{
-				this.__ExpireDate = value.ToLocalTime();
+				this.__ExpireDate = value.ToUniversalTime();
 				this.__ExpireDateSpecified = true;
 			}
 		}

@@ -104,10 +104,9 @@ public class AllianceConsortiumType
         [XmlIgnore()]
         public DateTime EffectiveDateUtc
         {
-            get { return this.__EffectiveDate.ToUniversalTime();  }
-		    // The value is stored in local time, so a UTC input is shifted by the machine offset
-		    // before being saved.
-		    set { this.__EffectiveDate = value.ToLocalTime(); this.__EffectiveDateSpecified = true; }
+            get { return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();  }
+		    // The value is stored in UTC, so a UTC input is saved unchanged.
+		    set { this.__EffectiveDate = value.ToUniversalTime(); this.__EffectiveDateSpecified = true; }
         }
 
         [XmlIgnore()]
@@ -120,8 +119,8 @@ public class AllianceConsortiumType
         [XmlIgnore()]
         public DateTime ExpireDateUtc
         {
-            get { return this.__ExpireDate.ToUniversalTime();  }
-		    set { this.__ExpireDate = value.ToLocalTime(); this.__ExpireDateSpecified = true; }
+            get { return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();  }
+		    set { this.__ExpireDate = value.ToUniversalTime(); this.__ExpireDateSpecified = true; }
         }
 
 

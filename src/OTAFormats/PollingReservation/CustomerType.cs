@@ -209,17 +209,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		}
 		
 		/// <summary>
-		/// ToLocalTime treats a value of kind Unspecified as UTC, and ToUniversalTime treats one as
-		/// local. Because only the date is written, the shift can change the day. For example,
-		/// 00:30 UTC set from a UTC-5 zone is stored as 19:30 on the previous day, so the XML shows
-		/// the previous date.
+		/// A value of kind Unspecified (a date read from XML) is taken as UTC as it stands, and the
+		/// setter stores UTC. Only the date is written, so the XML shows the UTC day.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		
 		public System.DateTime BirthDateUtc {
 			// The getter converts each time it is read and does not change the stored value.
-			get { return this.__BirthDate.ToUniversalTime(); }
-			set { this.__BirthDate = value.ToLocalTime(); this.__BirthDateSpecified = true; }
+			get { return this.__BirthDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__BirthDate, DateTimeKind.Utc) : this.__BirthDate.ToUniversalTime(); }
+			set { this.__BirthDate = value.ToUniversalTime(); this.__BirthDateSpecified = true; }
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]

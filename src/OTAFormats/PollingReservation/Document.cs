@@ -255,17 +255,14 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
             // All three Utc properties share the backing field and the Specified flag with their
             // plain counterparts. Writing either form marks the date as present.
             get {
-                // The stored value has no fixed kind. ToUniversalTime treats an Unspecified or
-                // Local value as local time. A date-only value read from XML therefore moves by
-                // the local UTC offset, for example 2020-05-01 00:00 read at UTC+2 becomes
-                // 2020-04-30 22:00 UTC.
-                return this.__BirthDate.ToUniversalTime();
+                // The stored value has no fixed kind. An Unspecified value, such as a date-only
+                // value read from XML, is taken as UTC as it stands; a Local value is converted.
+                return this.__BirthDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__BirthDate, DateTimeKind.Utc) : this.__BirthDate.ToUniversalTime();
             }
             set {
-                // The UTC input is stored as local time, because the serializer's date form writes
-                // only the calendar day of the stored value. Near midnight the written day can
-                // differ from the UTC day passed in.
-                this.__BirthDate = value.ToLocalTime();
+                // The UTC input is stored as UTC, because the serializer's date form writes only
+                // the calendar day of the stored value, so the written day is the UTC day passed in.
+                this.__BirthDate = value.ToUniversalTime();
                 this.__BirthDateSpecified = true;
             }
         }
@@ -284,10 +281,10 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [XmlIgnore]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -306,10 +303,10 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [XmlIgnore]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

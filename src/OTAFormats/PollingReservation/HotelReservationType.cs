@@ -283,15 +283,13 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
     [System.Xml.Serialization.XmlIgnore]
     public System.DateTime PurgeDateUtc {
       // Because the date type drops the time, a value read back has midnight Unspecified kind, and
-      // converting it to UTC can move it to the previous or next day depending on the local
-      // offset.
+      // it is taken as UTC as it stands, so it keeps its day.
       get {
-        return this.__PurgeDate.ToUniversalTime();
+        return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
       }
-      // Converting to local time before storing can change the calendar day that gets written,
-      // e.g. 23:30 UTC becomes the next day in a zone east of UTC.
+      // Stored as UTC, so the calendar day that gets written is the UTC day.
       set {
-        this.__PurgeDate = value.ToLocalTime();
+        this.__PurgeDate = value.ToUniversalTime();
         this.__PurgeDateSpecified = true;
       }
     }

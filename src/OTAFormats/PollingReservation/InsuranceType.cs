@@ -187,15 +187,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             get
             {
-                // ToUniversalTime shifts by the local offset unless the stored Kind is already
-                // Utc, so a date-only value can move to the previous or next calendar day.
-                return this.__EffectiveDate.ToUniversalTime();
+                // A date-only value read from XML has Unspecified kind and is taken as UTC as it
+                // stands; other values are converted.
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set
             {
-                // The value is stored as local time; the "date" data type then drops the time
-                // part, so the written day follows the local clock, not the UTC one.
-                this.__EffectiveDate = value.ToLocalTime();
+                // The value is stored as UTC; the "date" data type then drops the time part, so
+                // the written day follows the UTC clock.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -222,13 +222,12 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             get
             {
-                // As with EffectiveDateUtc, the conversion can change the calendar day of the
-                // stored date.
-                return this.__ExpireDate.ToUniversalTime();
+                // Same conversion as EffectiveDateUtc.
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set
             {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -295,18 +295,16 @@ public class RatePlanType {
 	/// <remarks/>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public System.DateTime EffectiveDateUtc {
-        // ToUniversalTime treats a Kind of Local or Unspecified as local time, and a date read
-        // from XML comes back Unspecified. At UTC+2, local midnight becomes 22:00 UTC on the
-        // previous day, so the day can shift.
+        // A date read from XML comes back Unspecified and is taken as UTC as it stands, so the
+        // day does not shift; a Local value is converted.
         get {
-            return this.__EffectiveDate.ToUniversalTime();
+            return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
         }
-        // ToLocalTime treats an Unspecified value as UTC. At UTC+2, 23:00 given here is stored as
-        // 01:00 on the next day, and only that day is serialized.
+        // The value is stored as UTC, and only its UTC day is serialized.
         set {
             // Storing through the field and then setting the flag keeps the attribute written, the
             // same as the EffectiveDate setter does.
-            this.__EffectiveDate = value.ToLocalTime();
+            this.__EffectiveDate = value.ToUniversalTime();
             this.__EffectiveDateSpecified = true;
         }
     }
@@ -331,15 +329,14 @@ public class RatePlanType {
 	/// <remarks/>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public System.DateTime ExpireDateUtc {
-        // The same Kind rules apply as for EffectiveDateUtc. A date-only value can move to the
-        // neighbouring day when converted.
+        // The same Kind rules apply as for EffectiveDateUtc.
         get {
-            return this.__ExpireDate.ToUniversalTime();
+            return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
         }
-        // A value given in UTC is kept as local time and marked as specified, so ExpireDate
-        // returns the converted local value.
+        // A value given in UTC is kept as UTC and marked as specified, so ExpireDate returns
+        // the UTC value.
         set {
-            this.__ExpireDate = value.ToLocalTime();
+            this.__ExpireDate = value.ToUniversalTime();
             this.__ExpireDateSpecified = true;
         }
     }

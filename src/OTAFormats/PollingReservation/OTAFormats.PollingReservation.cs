@@ -417,17 +417,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
         
         /// <summary>
-        /// The setter converts UTC to local time before storing, so the written date can differ
-        /// from the UTC date. At UTC+2, setting 23:30 UTC on one day stores 01:30 local on the next
-        /// day, and that next date is what is written.
+        /// The setter stores the value as UTC, so the written date is the UTC date.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -446,10 +444,10 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -202,20 +202,19 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
 
     /// <summary>
-    /// A UTC view of the stored local date. Because only the day is serialized, the conversion can
-    /// move it by a day. For example, a value at 23:30 UTC becomes the next calendar day in a zone
-    /// two hours ahead.
+    /// A UTC view of the stored date. Only the day is serialized; the value is stored as UTC, so
+    /// that day is the UTC day.
     /// </summary>
     [System.Xml.Serialization.XmlIgnore()]
     public System.DateTime EffectiveDateUtc {
         get {
-            // ToUniversalTime treats a value of kind Unspecified as local time.
-            return this.__EffectiveDate.ToUniversalTime();
+            // A value of kind Unspecified is taken as UTC as it stands.
+            return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
         }
         set {
-            // ToLocalTime treats a value of kind Unspecified as UTC, so an unmarked input is
-            // shifted. Set Kind on the value before passing it in.
-            this.__EffectiveDate = value.ToLocalTime();
+            // ToUniversalTime treats a value of kind Unspecified as local time, so an unmarked
+            // input is shifted. Set Kind on the value before passing it in.
+            this.__EffectiveDate = value.ToUniversalTime();
             this.__EffectiveDateSpecified = true;
         }
     }
@@ -235,15 +234,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 
 
     /// <summary>
-    /// Same UTC view and day-shift rule as EffectiveDateUtc.
+    /// Same UTC view as EffectiveDateUtc.
     /// </summary>
     [System.Xml.Serialization.XmlIgnore()]
     public System.DateTime ExpireDateUtc {
         get {
-            return this.__ExpireDate.ToUniversalTime();
+            return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
         }
         set {
-            this.__ExpireDate = value.ToLocalTime();
+            this.__ExpireDate = value.ToUniversalTime();
             this.__ExpireDateSpecified = true;
         }
     }

@@ -963,17 +963,17 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         /// <summary>
-        /// This is the UTC view of PurgeDate. The conversion can move the date across midnight, and
-        /// only the date survives serialisation. For example, a stored 00:30 local at +02:00 reads
-        /// as 22:30 UTC on the previous day.
+        /// This is the UTC view of PurgeDate. The value is stored as UTC and an Unspecified date
+        /// read from XML is taken as UTC, so the date keeps its day; only the date survives
+        /// serialisation.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime PurgeDateUtc {
             get {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

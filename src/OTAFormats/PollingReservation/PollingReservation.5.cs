@@ -255,20 +255,18 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         /// <summary>
-        /// Reads and writes the same field as EffectiveDate, converting between local time and UTC.
-        /// Because only the date part is serialized, the conversion can move the written date. For
-        /// example, 00:00 UTC stored in a zone at UTC-5 becomes 19:00 on the previous day.
+        /// Reads and writes the same field as EffectiveDate, storing UTC. An Unspecified stored value
+        /// is taken as UTC as it stands, so the serialized date part keeps its day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                // The stored value is local time, so assigning through EffectiveDate and then
-                // reading EffectiveDateUtc gives back the shifted instant, not the same clock
-                // value.
-                this.__EffectiveDate = value.ToLocalTime();
+                // The stored value is UTC, so a value set here reads back unchanged through
+                // EffectiveDateUtc.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -285,16 +283,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
 
         /// <summary>
-        /// Same local/UTC conversion as EffectiveDateUtc, applied to ExpireDate, with the same
-        /// possible change of the serialized date.
+        /// Same conversion as EffectiveDateUtc, applied to ExpireDate.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }
@@ -532,10 +529,10 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -554,10 +551,10 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -571,18 +571,17 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
         
         /// <summary>
-        /// This wraps the local-time field and converts on each read and write. Setting
-        /// 2024-06-01T00:00Z on a host at UTC+2 stores 02:00 local time. The attribute is
-        /// serialized with DataType "date", so only the date part goes to XML, and the day written
-        /// can differ from the UTC day near midnight.
+        /// This wraps the field and stores UTC. Setting 2024-06-01T00:00Z stores it unchanged on
+        /// any host. The attribute is serialized with DataType "date", so only the date part goes
+        /// to XML, and that is the UTC day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
         public System.DateTime EffectiveDateUtc {
             get {
-                return this.__EffectiveDate.ToUniversalTime();
+                return this.__EffectiveDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__EffectiveDate, System.DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set {
-                this.__EffectiveDate = value.ToLocalTime();
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -599,17 +598,17 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
         }
         
         /// <summary>
-        /// This converts the same way as EffectiveDateUtc. The value is stored as local time, the
+        /// This converts the same way as EffectiveDateUtc. The value is stored as UTC, the
         /// time of day is dropped when the "date" attribute is written, and setting this property
         /// also marks ExpireDate as specified.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
         public System.DateTime ExpireDateUtc {
             get {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__ExpireDate, System.DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

@@ -130,25 +130,22 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         }
 
         /// <summary>
-        /// This is a UTC view over the same local-time field. The getter converts on every read and
-        /// the setter converts back before storing. For example, on a machine at UTC+2, setting
-        /// 23:30 UTC stores 01:30 local on the next day, so the written "date" is one day later
-        /// than the UTC day.
+        /// This is a UTC view over the same field. The getter takes an Unspecified value as UTC and
+        /// converts others; the setter stores UTC, so the written "date" is the UTC day.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime EffectiveDateUtc
         {
             get
             {
-                // ToUniversalTime treats a value of Unspecified kind as local time. This matters
-                // for values read from XML.
-                return this.__EffectiveDate.ToUniversalTime();
+                // A value of Unspecified kind, as read from XML, is taken as UTC as it stands.
+                return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
             }
             set
             {
-                // ToLocalTime treats a value of Unspecified kind as UTC, so an unlabelled input is
-                // shifted by the machine's offset.
-                this.__EffectiveDate = value.ToLocalTime();
+                // ToUniversalTime treats a value of Unspecified kind as local time, so an unlabelled
+                // input is shifted by the machine's offset.
+                this.__EffectiveDate = value.ToUniversalTime();
                 this.__EffectiveDateSpecified = true;
             }
         }
@@ -172,11 +169,11 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             get
             {
-                return this.__ExpireDate.ToUniversalTime();
+                return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
             }
             set
             {
-                this.__ExpireDate = value.ToLocalTime();
+                this.__ExpireDate = value.ToUniversalTime();
                 this.__ExpireDateSpecified = true;
             }
         }

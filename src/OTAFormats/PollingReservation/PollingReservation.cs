@@ -436,19 +436,18 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         }
 
         /// <summary>
-        /// The conversion here can move the value across midnight. For example, 23:30 UTC becomes
-        /// the next day at UTC+2, and that changes the date that is serialized.
+        /// The value is stored as UTC, so the date that is serialized is the UTC day.
         /// </summary>
         [XmlIgnoreAttribute()]
         public System.DateTime PurgeDateUtc
         {
             get
             {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set
             {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }
@@ -753,11 +752,11 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             get
             {
-                return this.__PurgeDate.ToUniversalTime();
+                return this.__PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__PurgeDate, DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
             }
             set
             {
-                this.__PurgeDate = value.ToLocalTime();
+                this.__PurgeDate = value.ToUniversalTime();
                 this.__PurgeDateSpecified = true;
             }
         }

@@ -261,23 +261,21 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 			}
 		}
 		/// <summary>
-		/// This is a UTC view over the same stored field as SignupDate. The getter converts the
-		/// stored value to UTC. The setter stores the local equivalent and marks the attribute for
-		/// writing. Because the attribute uses DataType "date", only the calendar day is written.
-		/// For example, midnight UTC set here in a zone at UTC-5 is stored as 19:00 on the previous
-		/// day, so the previous day is what gets written.
+		/// This is a UTC view over the same stored field as SignupDate. The getter takes an
+		/// Unspecified stored value as UTC and converts others. The setter stores the UTC equivalent
+		/// and marks the attribute for writing. Because the attribute uses DataType "date", only the
+		/// calendar day is written, and that is the UTC day.
 		/// </summary>
 		[XmlIgnore]
 		public DateTime SignupDateUtc
 		{
-			// A value read from XML with DataType "date" has no time of day. If the serializer
-			// leaves its Kind as Local or Unspecified, ToUniversalTime treats it as local
-			// midnight. In a zone east of UTC, the result then falls on the day before.
-			get { return __SignupDate.ToUniversalTime(); }
+			// A value read from XML with DataType "date" has no time of day and Kind
+			// Unspecified. It is taken as UTC midnight as it stands, so it keeps its day.
+			get { return __SignupDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__SignupDate, DateTimeKind.Utc) : __SignupDate.ToUniversalTime(); }
 			set {
-				// The setter converts to local time before storing, so SignupDate and
-				// SignupDateUtc always read the same instant through different clocks.
-				__SignupDate = value.ToLocalTime();
+				// The setter converts to UTC before storing, so SignupDate and SignupDateUtc
+				// then read the same value.
+				__SignupDate = value.ToUniversalTime();
 				__SignupDateSpecified = true;
 			}
 		}
@@ -298,14 +296,14 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		}
 		/// <summary>
 		/// This is a UTC view over the same field as EffectiveDate. It follows the same conversion
-		/// and day-shift rules as SignupDateUtc.
+		/// rules as SignupDateUtc.
 		/// </summary>
 		[XmlIgnore]
 		public DateTime EffectiveDateUtc
 		{
-			get { return __EffectiveDate.ToUniversalTime(); }
+			get { return __EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__EffectiveDate, DateTimeKind.Utc) : __EffectiveDate.ToUniversalTime(); }
 			set {
-				__EffectiveDate = value.ToLocalTime();
+				__EffectiveDate = value.ToUniversalTime();
 				__EffectiveDateSpecified = true;
 			}
 		}
@@ -323,15 +321,15 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 			}
 		}
 		/// <summary>
-		/// This is a UTC view over the same field as ExpireDate. It follows the same conversion and
-		/// day-shift rules as SignupDateUtc.
+		/// This is a UTC view over the same field as ExpireDate. It follows the same conversion
+		/// rules as SignupDateUtc.
 		/// </summary>
 		[XmlIgnore]
 		public DateTime ExpireDateUtc
 		{
-			get { return __ExpireDate.ToUniversalTime(); }
+			get { return __ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__ExpireDate, DateTimeKind.Utc) : __ExpireDate.ToUniversalTime(); }
 			set {
-				__ExpireDate = value.ToLocalTime();
+				__ExpireDate = value.ToUniversalTime();
 				__ExpireDateSpecified = true;
 			}
 		}

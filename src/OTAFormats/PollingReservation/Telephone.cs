@@ -132,14 +132,14 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		}
 		
 		/// <summary>
-		/// The UTC property converts in both directions. A UTC time near midnight can be stored as
-		/// a different local date, and only that date is written.
+		/// The UTC property stores UTC, so a UTC time near midnight keeps its date, and only that
+		/// date is written.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		
 		public System.DateTime EffectiveDateUtc {
-			get { return this.__EffectiveDate.ToUniversalTime(); }
-			set { this.__EffectiveDate = value.ToLocalTime(); this.__EffectiveDateSpecified = true; }
+			get { return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime(); }
+			set { this.__EffectiveDate = value.ToUniversalTime(); this.__EffectiveDateSpecified = true; }
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -150,14 +150,13 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		}
 		
 		/// <summary>
-		/// The same conversion applies as for EffectiveDateUtc, so effective and expire dates set
-		/// through the two different property kinds can end up one day apart.
+		/// The same conversion applies as for EffectiveDateUtc.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		
 		public System.DateTime ExpireDateUtc {
-			get { return this.__ExpireDate.ToUniversalTime(); }
-			set { this.__ExpireDate = value.ToLocalTime(); this.__ExpireDateSpecified = true; }
+			get { return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime(); }
+			set { this.__ExpireDate = value.ToUniversalTime(); this.__ExpireDateSpecified = true; }
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -516,14 +516,14 @@ public class CustLoyalty {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime SignupDateUtc {
         get {
-            // This converts the stored value, which the setters keep in local time, to UTC on each
-            // read.
-            return this.__SignupDate.ToUniversalTime();
+            // An Unspecified stored value, as read from xs:date, is taken as UTC as it stands;
+            // other values are converted to UTC on each read.
+            return this.__SignupDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__SignupDate, DateTimeKind.Utc) : this.__SignupDate.ToUniversalTime();
         }
         set {
-            // The UTC input is stored as local time. Because only the date is serialized, the
-            // written day is the local day, which can differ from the UTC day.
-            this.__SignupDate = value.ToLocalTime();
+            // The UTC input is stored as UTC. Because only the date is serialized, the written
+            // day is the UTC day.
+            this.__SignupDate = value.ToUniversalTime();
             this.__SignupDateSpecified = true;
         }
     }
@@ -545,12 +545,11 @@ public class CustLoyalty {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime EffectiveDateUtc {
         get {
-            return this.__EffectiveDate.ToUniversalTime();
+            return this.__EffectiveDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__EffectiveDate, DateTimeKind.Utc) : this.__EffectiveDate.ToUniversalTime();
         }
         set {
-            // The date is stored as local time and marked specified. The serialized day follows
-            // local time.
-            this.__EffectiveDate = value.ToLocalTime();
+            // The date is stored as UTC and marked specified. The serialized day follows UTC.
+            this.__EffectiveDate = value.ToUniversalTime();
             this.__EffectiveDateSpecified = true;
         }
     }
@@ -573,12 +572,11 @@ public class CustLoyalty {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public System.DateTime ExpireDateUtc {
         get {
-            return this.__ExpireDate.ToUniversalTime();
+            return this.__ExpireDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(this.__ExpireDate, DateTimeKind.Utc) : this.__ExpireDate.ToUniversalTime();
         }
         set {
-            // The date is kept in local time, so the written day can differ from the UTC day that
-            // was passed in.
-            this.__ExpireDate = value.ToLocalTime();
+            // The date is kept in UTC, so the written day is the UTC day that was passed in.
+            this.__ExpireDate = value.ToUniversalTime();
             this.__ExpireDateSpecified = true;
         }
     }

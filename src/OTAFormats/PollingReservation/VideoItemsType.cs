@@ -308,13 +308,12 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         [XmlIgnore]
         public DateTime PurgeDateUtc
         {
-            // The stored value may contain only a date after being read from xs:date. Its UTC form
-            // can then fall on the previous or next calendar day, depending on the machine's
-            // offset.
-            get => __PurgeDate.ToUniversalTime();
+            // The stored value may contain only a date after being read from xs:date. It then has
+            // Unspecified kind and is taken as UTC as it stands, so it keeps its calendar day.
+            get => __PurgeDate.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(__PurgeDate, DateTimeKind.Utc) : __PurgeDate.ToUniversalTime();
             set
             {
-                __PurgeDate = value.ToLocalTime();
+                __PurgeDate = value.ToUniversalTime();
                 __PurgeDateSpecified = true;
             }
         }

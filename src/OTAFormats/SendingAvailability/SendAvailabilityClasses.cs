@@ -497,17 +497,16 @@ namespace CRSAdapter.OTAFormats.SendingAvailability {
             
             /// <summary>
             /// This is a UTC view of PurgeDate. The attribute is serialized with DataType "date",
-            /// so only the calendar date is written. Converting to local time can move the stored
-            /// date across midnight; for example, 23:30 UTC becomes the next day in a zone ahead of
-            /// UTC.
+            /// so only the calendar date is written. The value is stored as UTC, so that is the UTC
+            /// date.
             /// </summary>
             [System.Xml.Serialization.XmlIgnoreAttribute()]
 		public System.DateTime PurgeDateUtc {
                 get {
-                    return this.__PurgeDate.ToUniversalTime();
+                    return this.__PurgeDate.Kind == System.DateTimeKind.Unspecified ? System.DateTime.SpecifyKind(this.__PurgeDate, System.DateTimeKind.Utc) : this.__PurgeDate.ToUniversalTime();
                 }
                 set {
-                    this.__PurgeDate = value.ToLocalTime();
+                    this.__PurgeDate = value.ToUniversalTime();
                     this.__PurgeDateSpecified = true;
                 }
             }
