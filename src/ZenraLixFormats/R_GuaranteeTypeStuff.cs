@@ -36,7 +36,6 @@ namespace CRSAdapter.ZenraLixFormats
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="HoldTime", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="time", Namespace="http://localhost/Schemas/")]
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __HoldTime;
         
