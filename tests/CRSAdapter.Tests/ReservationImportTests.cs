@@ -122,6 +122,16 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
+        public void J01_ModifyIntoAnotherRoomClass_NotifiesTheAvailabilityOfBoth()
+        {
+            // The default class House (3000) was booked; its id holds the digit of Suite (3).
+            var since = DateTime.UtcNow; var a = Day(); string c = Conf("R");
+            J01(Msg("Book", c, a, a.AddDays(1), room: "XX"));
+            Assert.Contains("<Success/>", J01(Msg("Modify", c, a, a.AddDays(1), room: "STE")));
+            Assert.Contains(Web.Written("channels/gateway/received", since), t => t.Contains("UpdateReservation " + Row(c)["reservationID"]) && t.Contains("\"RoomClassIds\":[3000,3]"));
+        }
+
+        [Fact]
         public void J01_GuaranteeCommentTravelAgentAndCorporateRate_AreStored()
         {
             var a = Day(); string c = Conf("G");
