@@ -35,6 +35,9 @@ namespace CRSAdapter.Tests
             Assert.All(Attr(ta, "HotelReservationID", "Currency").Where(c => c != null), c => Assert.Equal("USD", c));
             Assert.StartsWith("Cancellations within 2 days", ta.Descendants("CancellationPolicy").Single().Value);
             Assert.Equal("Sample Inn", ta.Descendants("PropertyAddress").Single().Value);
+            // A cancel message carries no charges to fold in, and is still built.
+            Assert.Equal("Cancel", (string)XElement.Parse(Export("GetTAReservationXMLMessage", ("propertyID", 1), ("extConfirmationNo", "TA5000"), ("reservationStatus", "Cancel"),
+                ("hotelCode", "SAMPLE1"), ("chainCode", "SC"), ("hotelName", "Sample Inn"), ("crsID", 10))).Attribute("ResStatus"));
         }
 
         [Fact]
