@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Security;
@@ -64,6 +65,8 @@ INSERT INTO room_rate (propertyID, roomClassID, ratePlanID, dateStart, dateEnd, 
         public void EqcMessagesCarryTheStandInRows()
         {
             Seed();
+            string log = Web.Run("logs/crsadapter.log");
+            long logged = new FileInfo(log).Length;
             XElement[] Eqc(int type, string rooms) => Msg("wsExpediaQCAdapter", "getXMLMessageEQC", type, rooms, 4).Split('~').Select(XElement.Parse).ToArray();
             var inv = Eqc(1, "1");
             Assert.Equal(new[] { "4", "2" }, inv.SelectMany(m => All(m, "Inventory", "totalInventoryAvailable")));
@@ -74,6 +77,20 @@ INSERT INTO room_rate (propertyID, roomClassID, ratePlanID, dateStart, dateEnd, 
             Assert.Equal(new[] { "ADV3", "ADVtrue", "BAR3", "BARtrue" }, Eqc(3, "1").Select(m =>
                 All(m, "RatePlan", "id")[0] + All(m, "Restrictions", "minLOS")[0] + All(m, "Restrictions", "closedToArrival")[0]));
             for (int type = 1; type <= 3; type++) Assert.Equal("", Msg("wsExpediaQCAdapter", "getXMLMessageEQC", type, "3", 4));
+            // The messages carry the agency password; the log must not.
+            using (var f = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                f.Seek(logged, SeekOrigin.Begin);
+                Assert.DoesNotContain("sample1-eqc-pass", new StreamReader(f).ReadToEnd());
+            }
+        }
+
+        [Fact]
+        public void WindsurferRateWithoutAmount_PricesEveryGuestAtZero()
+        {
+            Seed();
+            Web.Sql("INSERT INTO room_rate (propertyID, roomClassID, ratePlanID, dateStart, dateEnd, perAddAdult) VALUES (1, 2, 2, @d0, @d2, 10)", ("@d0", Day(0)), ("@d2", Day(2)));
+            Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, All(XDocument.Parse(Msg("wsWindsurferAdapter", "getXMLMessage", 2, "2", 5)), "BaseByGuestAmt", "AmountBeforeTax"));
         }
 
         static DataRow[] Rows(DataSet ds) => ds.Tables.Count == 0 ? new DataRow[0] : ds.Tables[0].Select();
