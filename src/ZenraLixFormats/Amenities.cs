@@ -35,7 +35,7 @@ namespace CRSAdapter.ZenraLixFormats {
         {
             get
             {
-                return (RoomAmenityPrefType)this.AmenityCollection[index];
+                return this.AmenityCollection[index];
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -57,7 +57,7 @@ namespace CRSAdapter.ZenraLixFormats {
         /// </summary>
         public RoomAmenityPrefType Remove(int index)
         {
-            RoomAmenityPrefType obj = (RoomAmenityPrefType)this.AmenityCollection[index];
+            RoomAmenityPrefType obj = this.AmenityCollection[index];
             this.AmenityCollection.Remove(obj);
             return obj;
         }
