@@ -39,7 +39,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public PaymentFormType this[int index] {
             get {
-                return (PaymentFormType)(this.AcceptedPaymentCollection[index]);
+                return this.AcceptedPaymentCollection[index];
             }
         }
         

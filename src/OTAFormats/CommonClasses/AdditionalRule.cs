@@ -107,7 +107,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public AcceptableGuarantee this[int index] {
             get {
-                return (AcceptableGuarantee)(this.AcceptableGuaranteeCollection[index]);
+                return this.AcceptableGuaranteeCollection[index];
             }
         }
         

@@ -85,7 +85,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public GuaranteeAccepted this[int index] {
             get {
-                return (GuaranteeAccepted)(this.GuaranteeAcceptedCollection[index]);
+                return this.GuaranteeAcceptedCollection[index];
             }
         }
         

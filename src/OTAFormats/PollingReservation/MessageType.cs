@@ -332,7 +332,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
                 if (__OriginalPayloadStdAttributes == null) { __OriginalPayloadStdAttributes = new OriginalPayloadStdAttributes(); }
                 return __OriginalPayloadStdAttributes;
             }
-            set { __OriginalPayloadStdAttributes = (OriginalPayloadStdAttributes)value; }
+            set { __OriginalPayloadStdAttributes = value; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]

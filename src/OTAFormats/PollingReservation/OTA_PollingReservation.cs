@@ -72,7 +72,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             // The item is fetched before removal so it can be returned; an invalid index fails
             // here before anything is removed.
-            SpecialRequest retObj = (SpecialRequest)this.SpecialRequestCollection[index];
+            SpecialRequest retObj = this.SpecialRequestCollection[index];
             // Removes by value, not by position; if the same object is listed twice the collection
             // decides which occurrence goes.
             this.SpecialRequestCollection.Remove(retObj);
@@ -273,7 +273,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             // Fetch before removal so the removed paragraph can be returned; a bad index throws
             // before the list changes.
-            SendingAvailability.ParagraphType retObj = (SendingAvailability.ParagraphType)this.ParagraphCollection[index];
+            SendingAvailability.ParagraphType retObj = this.ParagraphCollection[index];
             // Removal is by value, so a paragraph added twice goes one occurrence at a time.
             this.ParagraphCollection.Remove(retObj);
             return retObj;

@@ -426,7 +426,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		{
 			get 
 			{
-				return (Rate)this.RateCollection[index];
+				return this.RateCollection[index];
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 			// The item is looked up by index and then removed by value. If an equal item appears
 			// at an earlier position, that earlier entry is the one removed, while the item at the
 			// requested index is still the one returned.
-			Rate t = (Rate)this.RateCollection[index];
+			Rate t = this.RateCollection[index];
 			this.RateCollection.Remove(t);
 			return t;
 		}

@@ -50,7 +50,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
             {
                 // An element of another type, put in through the untyped ArrayList members, throws
                 // InvalidCastException here.
-                return (ServiceRPH) ((object) base[index]);
+                return (ServiceRPH) base[index];
             }
             set 
             {
@@ -90,7 +90,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
             {
                 // A null entry reads back as null, and a non-string entry throws
                 // InvalidCastException.
-                return (string) ((object) base[index]);
+                return (string) base[index];
             }
             set 
             {

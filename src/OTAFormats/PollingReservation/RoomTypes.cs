@@ -46,7 +46,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         /// </devdoc>
         public RoomTypeType Add(RoomTypeType obj)
         {
-            return ((RoomTypeType)(this.RoomTypeCollection.Add(((RoomTypeType)(obj))))); 
+            return this.RoomTypeCollection.Add(obj); 
         }
         
         /// <devdoc>
@@ -60,7 +60,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
         {
             get
             {
-                return ((RoomTypeType)(this.RoomTypeCollection[index]));
+                return this.RoomTypeCollection[index];
             }
         }
         /// <devdoc>

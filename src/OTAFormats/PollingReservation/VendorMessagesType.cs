@@ -34,7 +34,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		[XmlIgnore]
 		public VendorMessageType this[int index] {
 			get {
-				VendorMessageType ret = ((VendorMessageType)(this.VendorMessageCollection[index]));
+				VendorMessageType ret = this.VendorMessageCollection[index];
 				return ret;
 			}
 		}
@@ -55,7 +55,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		/// before anything is removed.
 		/// </summary>
 		public VendorMessageType Remove(int index) {
-			VendorMessageType c = ((VendorMessageType)(this.VendorMessageCollection[index]));
+			VendorMessageType c = this.VendorMessageCollection[index];
 			this.VendorMessageCollection.Remove(c);
 			return c;
 		}

@@ -65,7 +65,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation
             get
             {
                 // An index outside 0 to Count-1 throws from the underlying collection.
-                return ((CRSAdapter.OTAFormats.CommonClasses.VideoFormat)(this.VideoFormatCollection[index]));
+                return this.VideoFormatCollection[index];
             }
         }
         /// <devdoc>

@@ -1096,7 +1096,7 @@ public class EndLocation : CRSAdapter.OTAFormats.CommonClasses.LocationType {
 		{
 			get 
 			{
-				return (string) ((object) base[index]);
+				return (string) base[index];
 			}
 			set 
 			{

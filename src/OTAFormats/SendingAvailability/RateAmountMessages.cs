@@ -204,7 +204,7 @@ namespace CRSAdapter.OTAFormats.SendingAvailability
             }
             // Assigning null here is allowed. The next read then replaces it with a new empty
             // collection.
-            set { __RateAmountMessageCollection = (RateAmountMessageTypeCollection)value; }
+            set { __RateAmountMessageCollection = value; }
         }
 
         #endregion
