@@ -34,16 +34,14 @@ namespace CRSAdapter.OTAFormats.PollingReservation
 		[XmlIgnore]
 		public VendorMessageType this[int index] {
 			get {
-				VendorMessageType ret = this.VendorMessageCollection[index];
-				return ret;
+				return this.VendorMessageCollection[index];
 			}
 		}
 
 		[XmlIgnore]
 		public int Count {
 			get {
-				int c = this.VendorMessageCollection.Count;
-				return c;
+				return this.VendorMessageCollection.Count;
 			}
 		}
 
