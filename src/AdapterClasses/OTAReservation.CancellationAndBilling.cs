@@ -39,7 +39,6 @@ namespace CRSAdapter.AdapterClasses
             folioItem.CategoryID = ledgerAccountID;
             folioItem.displayCaption = displayCaption;
 
-            //CNETI-69280
             folioItem.GiftCertificateNo = giftCertificateNo;
             folioItem.IssuedBy = issuedBy;
             folioItem.IssuedTo = issuedTo;
@@ -95,7 +94,6 @@ namespace CRSAdapter.AdapterClasses
             fItem.ParentPaymentItemID = parent.ParentPaymentItemID;
         }
 
-        //CNETI-68195-Cancel-Status-Sending-Incorrect
         //This attribute synchronizes method calls, to avoid threading issues.
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -114,7 +112,7 @@ namespace CRSAdapter.AdapterClasses
 
             try
             {
-                //CNETI-52935: Getting In-Center Reservation for Cancel
+                //Getting In-Center Reservation for Cancel
                 objRes = new zenraLix.innUtilsV2.Reservation
                     (
                     OTA_Constants.entityId,
@@ -133,13 +131,11 @@ namespace CRSAdapter.AdapterClasses
                 objRes.UserUpdate = pUserID;
                 objRes.DateUpdate = DateTime.Now;
                 zenraLix.innUtilsV2.ReservationQueries reservationQueries = new zenraLix.innUtilsV2.ReservationQueries(this.ConnInnUtils);
-                ////*Changes made : CNETI-33579 START*////
                 objRes.dtPrevEndDate = objRes.EndDate;
                 objRes.dtPrevStartDate = objRes.StartDate;
                 objRes.prevRoomId = objRes.RoomClassID;
                 objRes.prevRatePlanId = objRes.RatePlanID;
                 objRes.PrevReservationStatus = objRes.ReservationStatusValue;
-                ////*Changes made : CNETI-33579 END*////
 
                 objRes.ReservationStatusValue = Convert.ToString(reservationQueries.getinnCenterResStatusIdByCrsResStatusId(this.CRSProviderID, pResStatus));
                 objRes.CancelledDate = DateTime.Now;
@@ -149,7 +145,7 @@ namespace CRSAdapter.AdapterClasses
                 objCrsBase.StartInnTran();
                 voidCancellationItems(objRes, objRes.PropertyID, objRes.InnClientID);
 
-                //CNETI-69262 void service fee
+                //void service fee
                 if (this.CRSProviderID == Expedia_CrsId)
                 {
                     DataTable dtHotelServiceFeeDetails = GetHotelServiceFeeDetails(objRes.InnClientID, objRes.PropertyID, this.CRSProviderID);
@@ -164,7 +160,7 @@ namespace CRSAdapter.AdapterClasses
                 // template items into their folios before the save.
                 if (folioitemsCountStatus !=  0.ToString())
                 {
-                    //CNETI-65930:Balance Due reflects even after Cancellation
+                    //Balance Due reflects even after Cancellation
                     objRes.ResMasterFolio.CopyTemplateItemsToRespectiveFolio
                         (
                         objRes.getAccountFolio(ConnInnUtils)
@@ -191,7 +187,7 @@ namespace CRSAdapter.AdapterClasses
 
                 objCrsBase.EndInnTran();
 
-                //CNETI-67734 -GDS-Cancel Rez transaction is showing under Next night
+                //GDS-Cancel Rez transaction is showing under Next night
                 //created a folio dataset which will have revenue categories, which
                 //are used for voiding advance payments
                 voidAdvancePayments(objRes.ResMasterFolio, 0, dtRevenueCategories, objRes, objCrsBase);
@@ -221,7 +217,7 @@ namespace CRSAdapter.AdapterClasses
                     SendGDSEmailNotification("Cancel", objRes);
                 }
 
-                /* CNETI-61227:Enabled Scheduling */
+                /* Enabled Scheduling */
                 if (objRes != null)
                 {
                     try
@@ -252,7 +248,6 @@ namespace CRSAdapter.AdapterClasses
                 }
                 if (objRes != null)
                 {
-                    //CNETI - 72139
                     string cancellationRoomId = string.Empty;
                     string cancellationRoomClassId = string.Empty;
                     // Cancelled room and room-class IDs are joined into comma lists. Example:
@@ -561,7 +556,6 @@ namespace CRSAdapter.AdapterClasses
             }
         }
         
-        //CNETI-68195-Cancel-Status-Sending-Incorrect
         //This attribute synchronizes method calls, to avoid threading issues.
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]

@@ -456,7 +456,7 @@ namespace CRSAdapter.AdapterClasses
         /// Returns the raw dataset of promo-code hiding settings for the rate plan. Callers read
         /// the tables themselves.
         /// </summary>
-        private DataSet GetHidePromoCode(int crsID, string ratePlanCode, int clientID, string crsrateplancode) // BUG NO:63368-To hide promocode start
+        private DataSet GetHidePromoCode(int crsID, string ratePlanCode, int clientID, string crsrateplancode) // To hide promocode
         {
             log.Info("GetHidePromoCode started. ");
             try
