@@ -512,7 +512,7 @@ namespace CRSAdapter.AdapterClasses
                                             objInnCRSBase, connDBString, intReservationID,
                                             objResRequests.OTA_HotelResRQ_ResStatus, pUserID);
 
-                                        Reservation oldReservation = objAdapterHelper.GetReservationInformation(intReservationID);
+                                        Reservation savedReservation = objAdapterHelper.GetReservationInformation(intReservationID);
 
                                         if (objReservation != null)
                                         {
@@ -544,7 +544,7 @@ namespace CRSAdapter.AdapterClasses
                                                 break;
 
                                             setEvent.SetReservationEvent(false);
-                                            setEvent.RaiseUpdatedEvent(objReservation, oldReservation.StartDate, oldReservation.EndDate, pCRSID);
+                                            setEvent.RaiseUpdatedEvent(objReservation, savedReservation.StartDate, savedReservation.EndDate, pCRSID);
                                         }
                                         else
                                             strResponse = sendErrorMessageToQueue(objResRequests, pErrorCode, "Modify");
