@@ -252,7 +252,7 @@ namespace CRSAdapter.AdapterClasses
                 HttpContext.Current.Session["entityCount"] = innConstants.DEFAULTIDZERO;
 
                 innOTAServiceBus.OTAReservationsRequest objResRequest = new innOTAServiceBus.OTAReservationsRequest();
-                string strTvlClkConfNoTempID = string.Empty;
+                string strResponse = string.Empty;
 
                 if (objHotelResNotifRQ != null)
                 {
@@ -304,14 +304,14 @@ namespace CRSAdapter.AdapterClasses
 
                     if (objResRequest.OTA_HotelResRQ_ResStatus == "Cancel")
                     {
-                        strTvlClkConfNoTempID += requestEachReservationNew(objHotelResNotifRQ, objResRequest, pUserID, pErrorID, true, index, publishEvent);
+                        strResponse += requestEachReservationNew(objHotelResNotifRQ, objResRequest, pUserID, pErrorID, true, index, publishEvent);
                     }
                     else
                     {
-                        strTvlClkConfNoTempID += requestEachReservationNew(objHotelResNotifRQ, objResRequest, pUserID, pErrorID, false, index, publishEvent);
+                        strResponse += requestEachReservationNew(objHotelResNotifRQ, objResRequest, pUserID, pErrorID, false, index, publishEvent);
                     }
                 }
-                return strTvlClkConfNoTempID;
+                return strResponse;
 
             }
             catch (Exception ex)
@@ -336,7 +336,7 @@ namespace CRSAdapter.AdapterClasses
         public string requestEachReservationNew(OTAFormats.PollingReservation.OTA_HotelResNotifRQ objHotelResNotifRQ, innOTAServiceBus.OTAReservationsRequest objResRequests, int pUserID, int pErrorcode, bool isCancel, int index = 0, bool publishEvent = true)
         {
             string strResponse = string.Empty;
-            string GetResponse = string.Empty;
+            string originalUniqueID = string.Empty;
             try
             {
                 using (EventPublisherScope scope = EventPublisherScope.BeginScope())
@@ -353,7 +353,7 @@ namespace CRSAdapter.AdapterClasses
                     {
                         if (CRSProviderID == Booking_CrsId)
                         {
-                            GetResponse = objOTAHotelReservationRequest.UniqueID_ID;
+                            originalUniqueID = objOTAHotelReservationRequest.UniqueID_ID;
                         }
                     }
 
@@ -369,7 +369,7 @@ namespace CRSAdapter.AdapterClasses
                                     if (CRSProviderID == Booking_CrsId || CRSProviderID == Travelocity_CrsId ||
                                         CRSProviderID == TA_CrsId)
                                     {
-                                        GetResponse = objOTAHotelReservationRequest.UniqueID_ID;
+                                        originalUniqueID = objOTAHotelReservationRequest.UniqueID_ID;
                                         objOTAHotelReservationRequest.UniqueID_ID = "-1";
                                     }
 
@@ -379,7 +379,7 @@ namespace CRSAdapter.AdapterClasses
                                         if (CRSProviderID == Booking_CrsId || CRSProviderID == Travelocity_CrsId ||
                                             CRSProviderID == TA_CrsId)
                                         {
-                                            objOTAHotelReservationRequest.UniqueID_ID = GetResponse;
+                                            objOTAHotelReservationRequest.UniqueID_ID = originalUniqueID;
                                         }
 
                                         Reservation objReservation = CreateReservation(

@@ -151,7 +151,7 @@ namespace CRSAdapter.AdapterClasses
 
                 innOTAServiceBus.OTAReservationsRequest objResRequests = new innOTAServiceBus.OTAReservationsRequest();
 
-                string resultExceptionToThrow = string.Empty;
+                string response = string.Empty;
 
                 if (objHotelResNotifRQ != null)
                 {
@@ -211,15 +211,15 @@ namespace CRSAdapter.AdapterClasses
                     // objResRequests.OTA_HotelResRQ_HotelReservationIDs.
                     if (objResRequests.OTA_HotelResRQ_ResStatus == "Cancel")
                     {
-                        resultExceptionToThrow += requestEachReservationNew(null, objResRequests, pUserID, pErrorID, true);
+                        response += requestEachReservationNew(null, objResRequests, pUserID, pErrorID, true);
                     }
                     else
                     {
-                        resultExceptionToThrow += requestEachReservationNew(objHotelResNotifRQ, objResRequests, pUserID, pErrorID, false);
+                        response += requestEachReservationNew(objHotelResNotifRQ, objResRequests, pUserID, pErrorID, false);
                     }
                 }
 
-                return resultExceptionToThrow;
+                return response;
 
             }
             catch (Exception ex)
