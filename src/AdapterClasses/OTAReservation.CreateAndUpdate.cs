@@ -453,14 +453,14 @@ namespace CRSAdapter.AdapterClasses
             // A missing document or a failed merge gives an empty string, which makes the caller
             // use its default body.
             string confirmationLetter = getConfirmationLetter();
-            string getReservationCONFMNOInv = string.Empty;
+            string mergedLetter = string.Empty;
             if (!confirmationLetter.Equals(string.Empty))
             {
                 try
                 {
 
-                    getReservationCONFMNOInv = resReports.setDocumentContent(resObjGlobal.InnClientID, confirmationLetter);
-                    log.Info(getReservationCONFMNOInv);
+                    mergedLetter = resReports.setDocumentContent(resObjGlobal.InnClientID, confirmationLetter);
+                    log.Info(mergedLetter);
                 }
                 catch (Exception e)
                 {
@@ -468,7 +468,7 @@ namespace CRSAdapter.AdapterClasses
                 }
             }
 
-            return getReservationCONFMNOInv;
+            return mergedLetter;
         }
 
         /// <summary>
@@ -568,9 +568,9 @@ namespace CRSAdapter.AdapterClasses
 
                 // Note status is reset only for the listed channels and only when both the
                 // reservation ID and its source are non-zero.
-                bool GDSCRSID = ((CRSProviderID == SynXis_CrsId) || (CRSProviderID == TravelClick_CrsId) || (CRSProviderID == Booking_CrsId) || (CRSProviderID == Travelocity_CrsId) || (CRSProviderID == Orbitz_CrsId));
-                bool WinningType = (pReservationID != innConstants.DEFAULTIDZERO) && (resObj.SourceID != innConstants.DEFAULTIDZERO);
-                if (GDSCRSID && WinningType)
+                bool isGdsChannel = ((CRSProviderID == SynXis_CrsId) || (CRSProviderID == TravelClick_CrsId) || (CRSProviderID == Booking_CrsId) || (CRSProviderID == Travelocity_CrsId) || (CRSProviderID == Orbitz_CrsId));
+                bool hasReservationAndSource = (pReservationID != innConstants.DEFAULTIDZERO) && (resObj.SourceID != innConstants.DEFAULTIDZERO);
+                if (isGdsChannel && hasReservationAndSource)
                 {
                     objNQ.updateNoteStatus(pReservationID, base.ConnInnUtils, Convert.ToInt32((int)innConstants.NoteStatus.Notification));
                 }

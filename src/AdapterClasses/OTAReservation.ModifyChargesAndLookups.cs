@@ -134,7 +134,7 @@ namespace CRSAdapter.AdapterClasses
         {
             try
             {
-                DataTable objrocNoDs = null;
+                DataTable dtAvailableRooms = null;
                 string pRoomSetID = string.Empty;
                 // This flag is reset on every call so that a fallback from an earlier reservation
                 // does not carry over. It is set again only when the requested room is unavailable
@@ -171,21 +171,21 @@ namespace CRSAdapter.AdapterClasses
                 // neither search returns a row, the method throws before any folio is touched.
                 if (objRes.PropertyOptions.IsBookByRoomClass)
                 {
-                    objrocNoDs = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
+                    dtAvailableRooms = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
                         objRes.EndDate.ToString(), nCRSSourceID.ToString(), objRes.TownID.ToString(), objRes.InnClientID.ToString(), objRes.PropertyID.ToString(),
                         objRes.RoomClassID.ToString(), innConstants.DefaultIDMinusOneString, innConstants.DefaultIDMinusOneString, pAssignRoom, objRes.ReservationID.ToString());
-                    if (objrocNoDs.Rows.Count > 0)
+                    if (dtAvailableRooms.Rows.Count > 0)
                     {
                         pRoomSetID = "1";
                         log.Info("SetRoomNoDataTotheModifyReservation : pRoomSetID = 1");
                     }
                     else
                     {
-                        objrocNoDs = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
+                        dtAvailableRooms = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
                             objRes.EndDate.ToString(), nCRSSourceID.ToString(), objRes.TownID.ToString(), objRes.InnClientID.ToString(), objRes.PropertyID.ToString(),
                             objRes.RoomClassID.ToString(), innConstants.DefaultIDMinusOneString, innConstants.DefaultIDMinusOneString, (0).ToString(), objRes.ReservationID.ToString());
 
-                        if (objrocNoDs.Rows.Count > 0)
+                        if (dtAvailableRooms.Rows.Count > 0)
                         {
                             pRoomSetID = "2";
                             log.Info("SetRoomNoDataTotheModifyReservation : pRoomSetID = 2");
@@ -205,10 +205,10 @@ namespace CRSAdapter.AdapterClasses
                 {
                     // Without book-by-room-class, only the any-room search (room "0") is made. A
                     // hit is always set id "2" and never raises the GDS flag.
-                    objrocNoDs = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
+                    dtAvailableRooms = OTAGetAvilableRoomNoDataTable(objRes.Adults.ToString(), objRes.Childern.ToString(), objRes.StartDate.ToString(),
                         objRes.EndDate.ToString(), nCRSSourceID.ToString(), objRes.TownID.ToString(), objRes.InnClientID.ToString(), objRes.PropertyID.ToString(),
                         objRes.RoomClassID.ToString(), innConstants.DefaultIDMinusOneString, innConstants.DefaultIDMinusOneString, (0).ToString(), objRes.ReservationID.ToString());
-                    if (objrocNoDs.Rows.Count > 0)
+                    if (dtAvailableRooms.Rows.Count > 0)
                     {
                         pRoomSetID = "2";
                         log.Info("SetRoomNoDataTotheModifyReservation : pRoomSetID = 2");
@@ -226,15 +226,15 @@ namespace CRSAdapter.AdapterClasses
                 // column indexes are positional and must follow the column order of the
                 // availability result. Column 9 is passed twice on purpose, in two argument
                 // positions.
-                if (objrocNoDs.Rows.Count != 0)
+                if (dtAvailableRooms.Rows.Count != 0)
                 {
                     objRes.RoomsAssignmentList = GetRoomAssignmentCollection(
-                    Convert.ToString(objrocNoDs.Rows[0][4]),
-                    Convert.ToString(objrocNoDs.Rows[0][5]),
-                    Convert.ToString(objrocNoDs.Rows[0][9]),
-                    Convert.ToString(objrocNoDs.Rows[0][8]),
-                    Convert.ToString(objrocNoDs.Rows[0][7]),
-                    Convert.ToString(objrocNoDs.Rows[0][9]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][4]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][5]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][9]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][8]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][7]),
+                    Convert.ToString(dtAvailableRooms.Rows[0][9]),
                     pRoomSetID,
                     objRes);
                 }
@@ -242,7 +242,7 @@ namespace CRSAdapter.AdapterClasses
                 // The room-charge ledger account of the property is resolved once, before the
                 // loops. If the property has none, Rows[0] throws and no folio change is made.
                 int iLedgerID = Convert.ToInt32(new TaxCalculation(base.ConnInnUtils).getLedgerAccountByProperty(objRes.PropertyID, innConstants.GetEnumDescription(innConstants.LedgerAccountName.RoomCharge)).Tables[0].Rows[0]["ledgeraccountId"]);
-                bool blnRvCntrlRate = false;
+                bool hasRates = false;
                 // Nightly charges are changed only when the request carries at least one explicit
                 // rate. Without rates, the room reassignment above is the only effect.
                 foreach (OTARoomStay objRoomStay in objResRequest.RoomStays)
@@ -251,13 +251,13 @@ namespace CRSAdapter.AdapterClasses
                     {
                         if (objRates.Rates.Count > innConstants.DEFAULTIDZERO)
                         {
-                            blnRvCntrlRate = true;
+                            hasRates = true;
                         }
                     }
                 }
 
 
-                if (blnRvCntrlRate)
+                if (hasRates)
                 {
                     objRes.CurrentFolio.PropertyID = objRes.PropertyID;
                     FolioClass oFolio = objRes.CurrentFolio;
@@ -497,11 +497,11 @@ namespace CRSAdapter.AdapterClasses
                 sqlParams[0] = new SqlParameter("@clientID", SqlDbType.Int);
                 sqlParams[0].Value = clientID;
 
-                DataSet dsHidePromocode = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset
+                DataSet dsAdhocRate = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset
                     (ConnDBString, "get_adhocRate", sqlParams);
 
                 log.Info("GetAdhocRate ended. ");
-                return dsHidePromocode;
+                return dsAdhocRate;
             }
             catch (Exception sqlEx)
             {
@@ -632,10 +632,10 @@ namespace CRSAdapter.AdapterClasses
                 sqlParams[2] = new SqlParameter("@accountType", SqlDbType.Int);
                 sqlParams[2].Value = accounttype;
 
-                DataSet dsHidePromocode = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset(ConnDBString, "get_GroupCorp_crsAccountID", sqlParams);
+                DataSet dsAccountID = Microsoft.ApplicationBlocks.Data.SqlHelper.ExecuteDataset(ConnDBString, "get_GroupCorp_crsAccountID", sqlParams);
 
                 log.Info("get_GroupCorp_crsAccountID ended. ");
-                return dsHidePromocode;
+                return dsAccountID;
             }
             catch (Exception sqlEx)
             {

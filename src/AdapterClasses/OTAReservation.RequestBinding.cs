@@ -90,9 +90,9 @@ namespace CRSAdapter.AdapterClasses
 
                     // Assumes ResGlobalInfo and at least one reservation ID are present. Without
                     // them this throws, and the catch block logs and rethrows.
-                    HotelReservationID objResIDCollection = objResGlobal.HotelReservationIDs.HotelReservationIDCollection[0];
+                    HotelReservationID firstReservationID = objResGlobal.HotelReservationIDs.HotelReservationIDCollection[0];
                     // The creation time is taken from the first reservation ID only.
-                    objResRequest.CreateDateTime = objResIDCollection.ResID_Date.ToString();
+                    objResRequest.CreateDateTime = firstReservationID.ResID_Date.ToString();
 
                     if (objRoomType != null)
                     {
@@ -270,8 +270,8 @@ namespace CRSAdapter.AdapterClasses
                             {
                                 // Stays -1 when no entry has yet supplied an age code. Once set, a
                                 // later entry without an age code reuses the previous entry's
-                                // value, because objQ is not reset inside the loop.
-                                int objQ = -1; //initializing with invalid value
+                                // value, because ageQualifyingCode is not reset inside the loop.
+                                int ageQualifyingCode = -1; //initializing with invalid value
 
 
                                 for (int i = 0; i < guestCount; i++)
@@ -281,7 +281,7 @@ namespace CRSAdapter.AdapterClasses
                                     {
                                         if (objGuestCount.AgeQualifyingCode != null)
                                         {
-                                            objQ = Int32.Parse(objGuestCount.AgeQualifyingCode);
+                                            ageQualifyingCode = Int32.Parse(objGuestCount.AgeQualifyingCode);
                                         }
 
                                         // In billing mode each guest count is expanded into
@@ -293,7 +293,7 @@ namespace CRSAdapter.AdapterClasses
                                         {
                                             otaGuestCount = new OTAGuestCount();
                                             otaGuestCount.Count = 1;
-                                            otaGuestCount.AgeQualifyingCode = objQ;
+                                            otaGuestCount.AgeQualifyingCode = ageQualifyingCode;
                                             otaRoomStay.GuestCounts.Add(otaGuestCount);
 
                                         }
@@ -762,20 +762,20 @@ namespace CRSAdapter.AdapterClasses
                     }
 
                     otaResGlobalInfo.HotelReservationIDs = new ArrayList();
-                    innOTAServiceBus.OTAHotelReservationID otaHotelResIDCollection;
+                    innOTAServiceBus.OTAHotelReservationID otaHotelResID;
 
                     // Every reservation ID is copied in order, including the first one already
                     // used for the creation time.
                     foreach (HotelReservationID objHotelReservationID in objResGlobal.HotelReservationIDs.HotelReservationIDCollection)
                     {
-                        otaHotelResIDCollection = new innOTAServiceBus.OTAHotelReservationID();
+                        otaHotelResID = new innOTAServiceBus.OTAHotelReservationID();
 
-                        otaHotelResIDCollection.ResID_Type = objHotelReservationID.ResID_Type;
-                        otaHotelResIDCollection.ResID_Value = objHotelReservationID.ResID_Value;
-                        otaHotelResIDCollection.ResID_Source = objHotelReservationID.ResID_Source;
-                        otaHotelResIDCollection.ResID_SourceContext = objHotelReservationID.ResID_SourceContext;
+                        otaHotelResID.ResID_Type = objHotelReservationID.ResID_Type;
+                        otaHotelResID.ResID_Value = objHotelReservationID.ResID_Value;
+                        otaHotelResID.ResID_Source = objHotelReservationID.ResID_Source;
+                        otaHotelResID.ResID_SourceContext = objHotelReservationID.ResID_SourceContext;
 
-                        otaResGlobalInfo.HotelReservationIDs.Add(otaHotelResIDCollection);
+                        otaResGlobalInfo.HotelReservationIDs.Add(otaHotelResID);
                     }
 
                     otaResGlobalInfo.Profiles = new ArrayList();

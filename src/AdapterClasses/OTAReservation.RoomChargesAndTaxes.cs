@@ -91,7 +91,7 @@ namespace CRSAdapter.AdapterClasses
                                         || int.Parse(profileType) == 3
                                         || int.Parse(profileType) == 4)
                                     {
-                                        foreach (OTACompanyInfo ct2 in profileItem.Profile_CompanyInfo)
+                                        foreach (OTACompanyInfo companyInfo in profileItem.Profile_CompanyInfo)
                                         {
                                             int intTypeId = innConstants.DefaultIDMinusOne;
                                             if (!string.IsNullOrEmpty(profileType) && int.Parse(profileType) == 4)
@@ -110,7 +110,7 @@ namespace CRSAdapter.AdapterClasses
                                             // Every profile triggers a lookup, but only a type 4
                                             // profile with a match (type ID 5) sets the folio
                                             // account. When several match, the last one wins.
-                                            int intAccount = getAccountIDBasedonIATACode(ct2.CompanyName_Code, intTypeId, objRes.InnClientID);
+                                            int intAccount = getAccountIDBasedonIATACode(companyInfo.CompanyName_Code, intTypeId, objRes.InnClientID);
                                             if (intTypeId == 5 && intAccount != innConstants.DefaultIDMinusOne && (int.Parse(profileType) == 4))
                                                 objRes.CurrentFolio.AccountID = intAccount;
                                         }
@@ -602,13 +602,13 @@ namespace CRSAdapter.AdapterClasses
                 string sActionItemToBeTaken = "NA";
                 string sSourceOfException = "NA";
                 string sDetailedMessage = "NA";
-                DataTable psgetErrorDesc = dsgetErrorDesc.Tables[0];
+                DataTable dtErrorDesc = dsgetErrorDesc.Tables[0];
                 // When no error row matches, the source, details and action all read "NA".
-                if (psgetErrorDesc != null && psgetErrorDesc.Rows != null && psgetErrorDesc.Rows.Count > 0)
+                if (dtErrorDesc != null && dtErrorDesc.Rows != null && dtErrorDesc.Rows.Count > 0)
                 {
-                    object oActionItemToBeTaken = psgetErrorDesc.Rows[0]["actionToBeTaken"];
-                    object oDetailedMessage = psgetErrorDesc.Rows[0]["errorDesc"];
-                    object oSourceOfException = psgetErrorDesc.Rows[0]["interfacename"];
+                    object oActionItemToBeTaken = dtErrorDesc.Rows[0]["actionToBeTaken"];
+                    object oDetailedMessage = dtErrorDesc.Rows[0]["errorDesc"];
+                    object oSourceOfException = dtErrorDesc.Rows[0]["interfacename"];
                     sActionItemToBeTaken = (oActionItemToBeTaken != DBNull.Value) && (!string.IsNullOrWhiteSpace(oActionItemToBeTaken.ToString())) ? oActionItemToBeTaken.ToString() : "NA";
                     sDetailedMessage = (oDetailedMessage != DBNull.Value) && (!string.IsNullOrWhiteSpace(oDetailedMessage.ToString())) ? oDetailedMessage.ToString() : "NA";
                     sSourceOfException = (oSourceOfException != DBNull.Value) && (!string.IsNullOrWhiteSpace(oSourceOfException.ToString())) ? oSourceOfException.ToString() : "NA";

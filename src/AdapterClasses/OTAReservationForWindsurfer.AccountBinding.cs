@@ -78,7 +78,7 @@ namespace CRSAdapter.AdapterClasses
                         double NewRate = 0.0;
 
                         DateTime ConvertedFromDate = Convert.ToDateTime(tempObj.dateEffective);
-                        DateTime FromDateInt = ConvertedFromDate.Date;
+                        DateTime nightDate = ConvertedFromDate.Date;
 
                         // A rate applies when EffectiveDate <= night <= ExpireDate, compared by
                         // date only. For example, a rate from the 3rd to the 5th covers the 3rd,
@@ -90,10 +90,10 @@ namespace CRSAdapter.AdapterClasses
                                 foreach (OTARate tempOTARate in tempOTARoomRate.Rates)
                                 {
                                     ConvertedFromDate = Convert.ToDateTime(tempOTARate.EffectiveDate);
-                                    if (ConvertedFromDate.Date <= (FromDateInt))
+                                    if (ConvertedFromDate.Date <= (nightDate))
                                     {
                                         ConvertedFromDate = Convert.ToDateTime(tempOTARate.ExpireDate);
-                                        if (ConvertedFromDate.Date >= (FromDateInt))
+                                        if (ConvertedFromDate.Date >= (nightDate))
                                         {
                                             NewRate = Convert.ToDouble(tempOTARate.Base_AmountBeforeTax);
                                             log.Info("Modify Reservation : Amount = " + NewRate.ToString());
@@ -112,7 +112,7 @@ namespace CRSAdapter.AdapterClasses
                         {
                             // Only folio items dated on this night whose transaction status equals
                             // DEFAULTIDONE are compared. Other charges on that date are ignored.
-                            if (FolioItemObj.dateEffective == FromDateInt)
+                            if (FolioItemObj.dateEffective == nightDate)
                             {
                                 if (FolioItemObj.transactionStatusID == innConstants.DEFAULTIDONE)
                                 {
@@ -298,7 +298,7 @@ namespace CRSAdapter.AdapterClasses
                                 }
                                 else if (accountTypeID == (int)innConstants.AccountTypes.TravelAgent)
                                 {
-                                    ReservationQueries resqxj = new ReservationQueries(base.ConnInnUtils);
+                                    ReservationQueries reservationQueries = new ReservationQueries(base.ConnInnUtils);
                                     accObj.AccClientID = objRes.InnClientID;
                                     accObj.AccountID = id;
                                     accObj.AccountNo = objCompanyInfo.CompanyName_Code;
@@ -328,13 +328,13 @@ namespace CRSAdapter.AdapterClasses
                                     // or the lookup returns the not-found value.
                                     if (!objCompanyInfo.AddressInfo_CountryName_Code.Equals(string.Empty))
                                     {
-                                        accObj.MailingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(objCompanyInfo.AddressInfo_CountryName_Code));
+                                        accObj.MailingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(objCompanyInfo.AddressInfo_CountryName_Code));
 
                                         if (accObj.MailingCountryID == innConstants.DefaultIDMinusOneString)
-                                            accObj.MailingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
+                                            accObj.MailingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
                                     }
                                     else
-                                        accObj.MailingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
+                                        accObj.MailingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
 
                                     // The state code is preferred and the state name is used as a
                                     // fallback. A territory that cannot be resolved is stored as
@@ -382,13 +382,13 @@ namespace CRSAdapter.AdapterClasses
 
                                     if (!objCompanyInfo.BusinessLocale_CountryName_Code.Equals(string.Empty))
                                     {
-                                        accObj.BillingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(objCompanyInfo.BusinessLocale_CountryName_Code));
+                                        accObj.BillingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(objCompanyInfo.BusinessLocale_CountryName_Code));
 
                                         if (accObj.BillingCountryID == innConstants.DefaultIDMinusOneString)
-                                            accObj.BillingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
+                                            accObj.BillingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
                                     }
                                     else
-                                        accObj.BillingCountryID = Convert.ToString(resqxj.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
+                                        accObj.BillingCountryID = Convert.ToString(reservationQueries.getCountryIdInfoBasedonCountry(innConstants.NoCountry));
 
                                     // Unlike the mailing address, the billing territory has no
                                     // state-name fallback.

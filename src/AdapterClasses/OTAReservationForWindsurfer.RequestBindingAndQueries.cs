@@ -884,10 +884,10 @@ namespace CRSAdapter.AdapterClasses
 
                 // This is the same stored-procedure call pattern as the inventory query. Any SQL
                 // error is logged and rethrown by the catch.
-                DataSet dsInvData = SqlHelper.ExecuteDataset(this.ConnDBString, "get_innLink_rates", dbParams);
+                DataSet dsRateData = SqlHelper.ExecuteDataset(this.ConnDBString, "get_innLink_rates", dbParams);
 
                 log.Info("getRateForInnLinkData ended. ");
-                return dsInvData;
+                return dsRateData;
             }
             catch (Exception ex)
             {

@@ -760,19 +760,19 @@ namespace CRSAdapter.AdapterClasses
                             // is changed. If there is no such sub-transaction, the gap is dropped
                             // without notice.
                             zenraLix.innUtilsV2.FolioItem folioItem = objRes.CurrentFolio.FolioItems[objRes.CurrentFolio.FolioItems.Count - 1];
-                            zenraLix.innUtilsV2.FolioItem subFolio = null;
+                            zenraLix.innUtilsV2.FolioItem subTransaction = null;
                             foreach (zenraLix.innUtilsV2.FolioItem item in folioItem.subTransactions)
                             {
                                 if (item.referenceTypeId == 1)
                                 {
-                                    subFolio = item;
+                                    subTransaction = item;
                                     break;
                                 }
                             }
 
-                            if (subFolio != null)
+                            if (subTransaction != null)
                             {
-                                subFolio.amount = subFolio.amount + dynamicTaxAmount;
+                                subTransaction.amount = subTransaction.amount + dynamicTaxAmount;
                             }
                         }
                     }

@@ -348,9 +348,9 @@ namespace CRSAdapter.AdapterClasses
                         // The root gets a fixed SequenceNmbr. The namespace declarations,
                         // TimeStamp and Version set above are removed, so the sent root carries
                         // only the remaining attributes.
-                        XmlAttribute sqaureNbr = doc.CreateAttribute("SequenceNmbr");
-                        sqaureNbr.Value = "43786";
-                        node.Attributes.Append(sqaureNbr);
+                        XmlAttribute sequenceNmbr = doc.CreateAttribute("SequenceNmbr");
+                        sequenceNmbr.Value = "43786";
+                        node.Attributes.Append(sequenceNmbr);
 
                         node.Attributes.RemoveNamedItem("xmlns:xsd");
                         node.Attributes.RemoveNamedItem("xmlns:xsi");

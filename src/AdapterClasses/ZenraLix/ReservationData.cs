@@ -284,11 +284,11 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
             {
                 log.Info("getTAReservationDataXML - started.");
 
-                OTAReservation reems = new OTAReservation(connString, log,_dependencyResolver);
+                OTAReservation otaReservation = new OTAReservation(connString, log,_dependencyResolver);
                 // Several reservations may be linked to one external confirmation number. The
                 // first row becomes the main reservation. When no row is found, ID 0 is used and
                 // the Reservation constructor decides what that means.
-                DataTable dt = reems.getALLReservationIDFromCRSConfirmationNo(nCrsID, extConfirmationNo);
+                DataTable dt = otaReservation.getALLReservationIDFromCRSConfirmationNo(nCrsID, extConfirmationNo);
                 int nReservationID = 0;
                 if (dt != null && dt.Rows.Count > 0)
                 {
@@ -364,7 +364,7 @@ namespace CRSAdapter.AdapterClasses.ZenraLix
                     resData.ResMasterFolio.GetAmountSummary();
                     if (resData.ResMasterFolio.FolioItems != null)
                     {
-                        DataSet propertyDetailsDs = reems.getCRSPropertyDetails(resData.PropertyID, -1, resData.SourceID);
+                        DataSet propertyDetailsDs = otaReservation.getCRSPropertyDetails(resData.PropertyID, -1, resData.SourceID);
                         // Currency comes from the first row of the property's CRS details for this
                         // source. It stays empty when there are none.
                         string currency = (propertyDetailsDs.Tables.Count > 0 && propertyDetailsDs.Tables[0].Rows.Count > 0) ? Convert.ToString(propertyDetailsDs.Tables[0].Rows[0]["currencyAbbr"]) : string.Empty;
