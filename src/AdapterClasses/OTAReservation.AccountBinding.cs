@@ -462,7 +462,7 @@ namespace CRSAdapter.AdapterClasses {
                                     // TransAccountRefID. It is added under a fresh entity count,
                                     // so repeated calls add further sub folios instead of
                                     // replacing one.
-                                    FolioClass objFolio = new FolioClass(iFolFolioID, (int)innConstants.DEFAULTIDONE, iFolFolioID, (int)innConstants.FolioTypes.Partner, iSubFolioStatus, ConnInnUtils, false, sPartFolioName, sPartFolioName, (int)innConstants.FolioStatus.Active, _dependencyResolver);
+                                    FolioClass objFolio = new FolioClass(iFolFolioID, innConstants.DEFAULTIDONE, iFolFolioID, (int)innConstants.FolioTypes.Partner, iSubFolioStatus, ConnInnUtils, false, sPartFolioName, sPartFolioName, (int)innConstants.FolioStatus.Active, _dependencyResolver);
 
                                     objFolio.TransAccountRoomID = null;
                                     objFolio.TransAccountRefID = objRes.TravelAgentID;
@@ -650,7 +650,7 @@ namespace CRSAdapter.AdapterClasses {
                 // Same name pattern as the travel agent folio, for example "Name(AB12)".
                 var sPartFolioName = objCompanyAccount.AccountName + "(" + objCompanyAccount.AccountNo + ")";
                 int iSubFolioCount = getNextEntityCount();
-                FolioClass objSubFolio = new FolioClass(iParentFolioID, (int)innConstants.DEFAULTIDONE, iParentFolioID, (int)innConstants.FolioTypes.Partner, iSubFolioStatus, ConnInnUtils, false, sPartFolioName, sPartFolioName, (int)innConstants.FolioStatus.Active, _dependencyResolver);
+                FolioClass objSubFolio = new FolioClass(iParentFolioID, innConstants.DEFAULTIDONE, iParentFolioID, (int)innConstants.FolioTypes.Partner, iSubFolioStatus, ConnInnUtils, false, sPartFolioName, sPartFolioName, (int)innConstants.FolioStatus.Active, _dependencyResolver);
                 objSubFolio.TransAccountRoomID = null;
                 objSubFolio.TransAccountRefID = int.Parse(objRes.AccountID);
                 objSubFolio.AccountType = ((int)innConstants.AccountTypes.Corp);

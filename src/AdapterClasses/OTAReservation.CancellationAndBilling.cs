@@ -526,8 +526,8 @@ namespace CRSAdapter.AdapterClasses
                                 // afterwards.
                                 objRes.resMasterFolio.SaveFolioItem(advfolioItem, objCrsBase.InnCenterCommand, this.SessionData.UserID, fClass.FolioID);
                                 objRes.resCommandObj = objCrsBase.InnCenterCommand;
-                                advFolioClass.SelectedItem((Guid)newid);
-                                zenraLix.innUtilsV2.FolioItem paymentTransferItem = advFolioClass.GetParentItemByItem((Guid)newid);
+                                advFolioClass.SelectedItem(newid);
+                                zenraLix.innUtilsV2.FolioItem paymentTransferItem = advFolioClass.GetParentItemByItem(newid);
                                 if (paymentTransferItem != null)
                                 {
                                     Guid parentItemId = objRes.resMasterFolio.getParentID(advfolioItem.transactionID, objCrsBase.InnCenterCommand);

@@ -38,7 +38,7 @@ namespace CRSAdapter.AdapterClasses
             try
             {                                                       
                 resObj = new innUtilsV2.Reservation(OTA_Constants.entityId, pReservationID, OTA_Constants.sourceId, OTA_Constants.townId, false, OTA_Constants.autoGenerateFolio,false, false,base.ConnInnUtils,_dependencyResolver);
-                resObj.ReservationID = (int)innConstants.DefaultIDMinusOne;
+                resObj.ReservationID = innConstants.DefaultIDMinusOne;
                 resObj.AutoGenerateFolio = true;
                 resObj.IsRoomsSplit = true;
                 resObj.SpecialInstructions = string.Empty;
@@ -93,7 +93,7 @@ namespace CRSAdapter.AdapterClasses
                         Int32.TryParse(oRoomStays.BasicPropertyInfo.HotelCode, out ClientID);
 
                         DataTable dtProperties = new ReservationQueries(base.ConnInnUtils).getPropertyInfoByPropertyID(ClientID);
-                        if (dtProperties.Rows.Count > (int)innConstants.DEFAULTIDZERO)
+                        if (dtProperties.Rows.Count > innConstants.DEFAULTIDZERO)
                         {
                             resObj.PropertyName = dtProperties.Rows[0][1].ToString();
                         }
@@ -238,7 +238,7 @@ namespace CRSAdapter.AdapterClasses
                         log.Info("Enabled Scheduling Check for Client ID..." + resObj.InnClientID.ToString());
                         if (resObj.InnClientID != innConstants.DefaultIDMinusOne)
                         {
-                            DataTable dtclient = Utils.get_ClientDetails(resObj.InnClientID, base.ConnInnUtils).Tables[(int)innConstants.DEFAULTIDZERO];
+                            DataTable dtclient = Utils.get_ClientDetails(resObj.InnClientID, base.ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
                             if (dtclient.Rows.Count > innConstants.DEFAULTIDZERO)
                             {
                                 // A null IsEnableScheduling counts as off. If the client lookup
@@ -677,7 +677,7 @@ namespace CRSAdapter.AdapterClasses
                             log.Info("Enabled Scheduling Check for Client ID..." + resObj.InnClientID.ToString());
                             if (resObj.InnClientID != innConstants.DefaultIDMinusOne)
                             {
-                                DataTable dtclient = Utils.get_ClientDetails(resObj.InnClientID, base.ConnInnUtils).Tables[(int)innConstants.DEFAULTIDZERO];
+                                DataTable dtclient = Utils.get_ClientDetails(resObj.InnClientID, base.ConnInnUtils).Tables[innConstants.DEFAULTIDZERO];
                                 if (dtclient.Rows.Count > innConstants.DEFAULTIDZERO)
                                 {
                                         IsEnabledscheduling = dtclient.Rows[innConstants.DEFAULTIDZERO]["IsEnableScheduling"] != DBNull.Value && Convert.ToBoolean(dtclient.Rows[innConstants.DEFAULTIDZERO]["IsEnableScheduling"]);

@@ -414,7 +414,7 @@ namespace CRSAdapter.AdapterClasses
               CRSAdapter.OTAFormats.PollingReservation.HotelReservationID hotelReservationID = new CRSAdapter.OTAFormats.PollingReservation.HotelReservationID();
               hotelReservationID.ResID_Type = resIds.ResID_Type;
               hotelReservationID.ResID_Value = resIds.ResID_Value;
-              hotelReservationID.ResID_Source = (string)resIds.ResID_Source;
+              hotelReservationID.ResID_Source = resIds.ResID_Source;
               hotelReservationID.ResID_SourceContext = resIds.ResID_SourceContext;
               oResGlobalInfo.HotelReservationIDs.HotelReservationIDCollection.Add(hotelReservationID);
 

@@ -158,7 +158,7 @@ namespace CRSAdapter.AdapterClasses
                 string sActionItemToBeTaken = "NA";
                 string sSourceOfException = "NA";
                 string sDetailedMessage = "NA";
-                DataTable dt = (DataTable)ds.Tables[0];
+                DataTable dt = ds.Tables[0];
                 if (dt != null && dt.Rows != null && dt.Rows.Count > 0)
                 {
                     sActionItemToBeTaken = dt.Rows[0]["actionToBeTaken"].ToString();

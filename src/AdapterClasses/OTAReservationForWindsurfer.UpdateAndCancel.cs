@@ -38,7 +38,7 @@ namespace CRSAdapter.AdapterClasses
                 if (dsDocs.Tables.Count == 1 && dsDocs.Tables[0].Rows.Count > 0)
                 { 
                     this.log.Info("Confirmation Letter ID for reservation " + this.resObjGlobal.ReservationID.ToString() + " - " + dsDocs.Tables[0].Rows[0][0].ToString());
-                    letterBody = ((DocumentClass)objDocsQueryCls.getDocumentContent(Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]), this.resObjGlobal.InnClientID)).DocumentContent;
+                    letterBody = objDocsQueryCls.getDocumentContent(Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]), this.resObjGlobal.InnClientID).DocumentContent;
                     letterBody = Utils.ToXHTML(letterBody);
                 }
             }
@@ -106,7 +106,7 @@ namespace CRSAdapter.AdapterClasses
                     this.log.Info("Confirmation Letter ID for reservation " + this.resObjGlobal.ReservationID.ToString() + " - " + dsDocs.Tables[0].Rows[0][0].ToString());
                     if (dsDocs.Tables.Count == 1 && Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]) != -1)
                     { 
-                        letterBody = ((DocumentClass)objDocsQueryCls.getDocumentContent(Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]), this.resObjGlobal.InnClientID)).DocumentContent;
+                        letterBody = objDocsQueryCls.getDocumentContent(Convert.ToInt32(dsDocs.Tables[0].Rows[0][0]), this.resObjGlobal.InnClientID).DocumentContent;
                         letterBody = Utils.ToXHTML(letterBody);
                     }
                 }
