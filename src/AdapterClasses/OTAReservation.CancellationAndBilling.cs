@@ -306,8 +306,7 @@ namespace CRSAdapter.AdapterClasses
             // the in-memory voiding below runs.
             if (dtClientDetails != null && dtClientDetails.Rows.Count > 0 && dtClientDetails.Rows[0].Field<int>("IsIncrementalRelization") > 0 &&fClass.FolioEntityType==1)
             {
-                int FolioId = fClass.FolioID;
-                string strFolioID = FolioId.ToString();
+                string strFolioID = fClass.FolioID.ToString();
                 SqlParameter[] prm2 = new SqlParameter[2];
                 prm2[0] = new SqlParameter("@FolioID", SqlDbType.NVarChar);
                 prm2[0].Value = strFolioID;

@@ -133,12 +133,10 @@ namespace CRSAdapter.AdapterClasses
 
                 // Dates are compared without time of day. The departure date is checked only when
                 // the arrival date is unchanged, and either difference sets the same field.
-                DateTime Date1 = ArrivalDate.Date;
-                if (Date1 != ReservationObj.StartDate.Date) changedArrivalDepartureDetails = true;
+                if (ArrivalDate.Date != ReservationObj.StartDate.Date) changedArrivalDepartureDetails = true;
                 else
                 {
-                    DateTime Date2 = DepartureDate.Date;
-                    if (Date2 != ReservationObj.EndDate.Date) changedArrivalDepartureDetails = true;
+                    if (DepartureDate.Date != ReservationObj.EndDate.Date) changedArrivalDepartureDetails = true;
                 }
 
             }

@@ -439,8 +439,7 @@ namespace CRSAdapter.AdapterClasses
                 setParametersToSqlCommand(sqlparam, pCommandObj);
                 // The inserted ID is only logged and not returned, so callers cannot get it from
                 // this method.
-                object objScalah = pCommandObj.ExecuteScalar();
-                int insertedID = Convert.ToInt32(objScalah);
+                int insertedID = Convert.ToInt32(pCommandObj.ExecuteScalar());
                 log.Info("createSendAvailabilityTable ended. Return Value = " + insertedID.ToString());
             }
             catch (Exception ex)

@@ -118,8 +118,7 @@ namespace CRSAdapter.AdapterClasses {
             try {
                 connInncenter = new SqlConnection(connString);
                 OTAReservationForWindsurfer objWindSurfer = new OTAReservationForWindsurfer(connInncenter, log);
-                string pMsg = objWindSurfer.getGDSRatePlanCodeBasedOnCRSRatePlanId(nCRSID, pRoomPlanID, pClientID);
-                return pMsg;
+                return objWindSurfer.getGDSRatePlanCodeBasedOnCRSRatePlanId(nCRSID, pRoomPlanID, pClientID);
             } catch (Exception e) {
                 // The log text names the rate plan list lookup rather than the GDS rate plan code
                 // lookup, so search the log for that text when tracing failures here.
@@ -262,8 +261,7 @@ namespace CRSAdapter.AdapterClasses {
 			try {
 				dsUserDetails = new DataSet();
 				OTAReservationForWindsurfer objOtaRes = new OTAReservationForWindsurfer(connString, log);
-				DataSet pMsg = objOtaRes.getCRSUserDetails(nClientID);
-				return pMsg;
+				return objOtaRes.getCRSUserDetails(nClientID);
 			} catch(Exception e) {
 				log.Info("Exception occured getCRSUserDetails :Message=" + e.Message.ToString() + ", StackTrace=" + e.StackTrace.ToString());
 				throw e;
