@@ -296,7 +296,7 @@ namespace CRSAdapter.AdapterClasses {
 
                         // Rule type 1 is sent as a length-of-stay element. Every other type is
                         // sent as a restriction status.
-                        if (int.Parse(AdditionalDetailsRow["ruleTypeID"].ToString()) == 1) {
+                        if (int.Parse(AdditionalDetailsRow["ruleTypeID"].ToString()) == (int)innCenterWindsurferBusinessRules.MinLOS) {
                             LengthOfStay LOS = new LengthOfStay();
                             if (AdditionalDetailsRow["ruleValue"] != null) {
                                 LOS.Time = AdditionalDetailsRow["ruleValue"].ToString();
