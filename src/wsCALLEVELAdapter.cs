@@ -440,7 +440,7 @@ public class wsCALLEVELAdapter : System.Web.Services.WebService
                             #region TriggerAvailability
                             innUtilBase objHotelInfo = new innUtilBase();
                             // Added the Command object to save the Trigger details as a part of this transaction
-                            objHotelInfo.createSendAvailabilityTable(2.ToString(), nSourceID.ToString(), nPropId.ToString(), sRoomClass, sStayDate, Convert.ToDateTime(sStayDate).AddDays(1).ToString(), sRatePlanCode, "CRSAdapter", Convert.ToInt32(sList), nCrsID.ToString(), objAdapterHelper.innCenterCommand);
+                            objHotelInfo.createSendAvailabilityTable(((int)innOTAServiceBus.OTA_Constants.CommunicationType.Rates).ToString(), nSourceID.ToString(), nPropId.ToString(), sRoomClass, sStayDate, Convert.ToDateTime(sStayDate).AddDays(1).ToString(), sRatePlanCode, "CRSAdapter", Convert.ToInt32(sList), nCrsID.ToString(), objAdapterHelper.innCenterCommand);
                             #endregion TriggerAvailability
                             objAdapterHelper.endInnTran();
                         }
