@@ -234,7 +234,7 @@ namespace CRSAdapter
             try
             {
                 string sUrl = ConfigurationSettings.AppSettings["expediaQCBRRQUrl"];
-                ServicePointManager.SecurityProtocol = (SecurityProtocolType)SecurityProtocolType.Tls12;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest http_web_request = (HttpWebRequest)HttpWebRequest.Create(sUrl);
                 http_web_request.Method = "POST";
                 http_web_request.ContentType = "text/xml; charset=utf-8";
@@ -408,7 +408,7 @@ namespace CRSAdapter
             try
             {
                 string sUrl = ConfigurationSettings.AppSettings["expediaQCBCRQUrl"]; 
-                ServicePointManager.SecurityProtocol = (SecurityProtocolType)SecurityProtocolType.Tls12;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest http_web_request = (HttpWebRequest)HttpWebRequest.Create(sUrl);
                 http_web_request.Method = "POST";
                 http_web_request.ContentType = "text/xml; charset=utf-8";
