@@ -2289,8 +2289,7 @@ namespace CRSAdapter
 
             XmlDocument modifiedXml = new XmlDocument();
             modifiedXml.LoadXml(builder.ToString());
-            string strResponse = modifiedXml.DocumentElement.OuterXml;
-            return strResponse;
+            return modifiedXml.DocumentElement.OuterXml;
         }
 
         [WebMethod]

@@ -123,11 +123,9 @@ namespace CRSAdapter
         [WebMethod(EnableSession = true)]
         public string sendEQCBookingRetrievalRequest(string pGetMessage)
         {
-            string strToCRSResult;
             try
             {
-                strToCRSResult = ProcessEQCBookingRetrieval(pGetMessage).RemoveBOM();
-                return strToCRSResult;
+                return ProcessEQCBookingRetrieval(pGetMessage).RemoveBOM();
             }
             catch (Exception ex)
             {

@@ -107,8 +107,7 @@ namespace CRSAdapter.WebHook
                 reservationEvent.ReservationStatus = (ReservationStatus)Convert.ToInt32(reservation.ReservationStatusValue);
                 reservationEvent.Segments = reservationSegments;
 
-                var task = Task.Run(() => PublishWebHookEvent(reservationEvent));
-                task.Wait();
+                Task.Run(() => PublishWebHookEvent(reservationEvent)).Wait();
             }
             catch (Exception ex)
             {
