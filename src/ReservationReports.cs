@@ -32,7 +32,7 @@ namespace CRSAdapter
 
         public DataSet ReportTypedDataSet
         {
-            set { dsGrf = value; }
+            set { dsReport = value; }
         }
         public ArrayList ReportCheckBoxValues { get; set; }
 
@@ -44,7 +44,7 @@ namespace CRSAdapter
         string fn;
         string tableName = string.Empty;
         string reportTableName = string.Empty;
-        DataSet dsGrf;
+        DataSet dsReport;
         Reservations reservations;
 
         public readonly ICreditCardTokenDataMapperAdapter _creditCardTokenDataMapperAdapter;
@@ -149,7 +149,7 @@ namespace CRSAdapter
                     break;
             }
             dtCopy.TableName = tableName;
-            dsGrf.Merge(dtCopy);
+            dsReport.Merge(dtCopy);
         }
 
         /// <summary>
@@ -160,36 +160,36 @@ namespace CRSAdapter
         {
             DataTable localPropImg = new DataTable();
             localPropImg.Columns.Add("imgProp");
-            DataRow dd = dsGrf.Tables["propLogo"].NewRow();
-            for (int i = 0; i < dd.Table.Columns.Count; i++)
+            DataRow propLogoRow = dsReport.Tables["propLogo"].NewRow();
+            for (int i = 0; i < propLogoRow.Table.Columns.Count; i++)
             {
-                columnName = dsGrf.Tables["propLogo"].Columns[i].ToString();
+                columnName = dsReport.Tables["propLogo"].Columns[i].ToString();
                 if (columnName == "poweredByInnCenter")
                 {
-                    dd[columnName] = GetImageData(Global.reportImgPath + "Assets/PoweredBy.jpg", true);
+                    propLogoRow[columnName] = GetImageData(Global.reportImgPath + "Assets/PoweredBy.jpg", true);
                 }
                 else if (columnName == "printDt")
                 {
-                    dd[columnName] = DateTime.Now.Date;
+                    propLogoRow[columnName] = DateTime.Now.Date;
                 }
                 else if (columnName == "Currency")
                 {
-                    dd[columnName] = setCurrencySymbol(ReservationObj.PropertyID.ToString());
+                    propLogoRow[columnName] = setCurrencySymbol(ReservationObj.PropertyID.ToString());
                 }
                 else if (columnName == "reportToOpen")
                 {
                     if (ResRptOption == "GuestStatement")
                     {
-                        dd[columnName] = 1;
+                        propLogoRow[columnName] = 1;
                     }
                     else if (ResRptOption == "GuestRegistration")
                     {
-                        dd[columnName] = 2;
+                        propLogoRow[columnName] = 2;
                     }
                 }
             }
 
-            dsGrf.Tables["propLogo"].Rows.Add(dd);
+            dsReport.Tables["propLogo"].Rows.Add(propLogoRow);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace CRSAdapter
             {
                 keyValues.Add("CheckBoxValue" + i, ReportCheckBoxValues[i].ToString());
             }
-            return IRSClient.GetReportFile(dsGrf, rptFileName, ReservationObj.InnClientID.ToString(), srtReportName, keyValues, ReportingServiceReference.ReportType.Pdf);
+            return IRSClient.GetReportFile(dsReport, rptFileName, ReservationObj.InnClientID.ToString(), srtReportName, keyValues, ReportingServiceReference.ReportType.Pdf);
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace CRSAdapter
                     string pCC = string.Empty;
                     // While this flag is "0", only the masked last four digits are shown and the
                     // token lookup is never called.
-                    string BE4697Check = "0";
+                    string showFullCardNumber = "0";
                     if (dsReservationDetails.Tables[innConstants.FOUR] != null && dsReservationDetails.Tables[innConstants.FOUR].Rows.Count > 0)
                     {
                         foreach (DataRow dr in dsReservationDetails.Tables[innConstants.FOUR].Rows)
@@ -546,7 +546,7 @@ namespace CRSAdapter
                             if (dr["creditcardNumber"] != DBNull.Value)
                             {
                                 pCC = dr["creditcardNumber"].ToString();
-                                if (BE4697Check == "0")
+                                if (showFullCardNumber == "0")
                                 {
                                     pCC = "XXXX" + dr["ccLast4Digits"].ToString();
                                 }
