@@ -646,16 +646,16 @@ namespace CRSAdapter
                 xmlSRAll = new XmlTextReader(new StringReader(SynXisRuleUpdateRequest));
                 objRuleUpdateAll = (ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQ)xmlSerializerObj.Deserialize(xmlSRAll);
 
-                ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessages AssRulemeaages = objRuleUpdate.RuleMessages;
+                ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessages ruleMessages = objRuleUpdate.RuleMessages;
                 ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessages Lastsavedruleresponses = objRuleUpdateAll.RuleMessages;
-                int Assignmentlen = AssRulemeaages.RuleMessage.Length;
+                int Assignmentlen = ruleMessages.RuleMessage.Length;
                 string SelectedArray = ",";
                 if (Assignmentlen > 0)
                 {
                     for (int i = 0; i < Assignmentlen; i++)
                     {
-                        string invtypecode = AssRulemeaages.RuleMessage[i].StatusApplicationControl.InvTypeCode;
-                        ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessagesRuleMessageBookingRule[] bookingrule = AssRulemeaages.RuleMessage[i].BookingRules;
+                        string invtypecode = ruleMessages.RuleMessage[i].StatusApplicationControl.InvTypeCode;
+                        ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessagesRuleMessageBookingRule[] bookingrule = ruleMessages.RuleMessage[i].BookingRules;
                         DateTime startdate = bookingrule[0].Start;
                         DateTime Enddate = bookingrule[0].End;
                         int allResponse = Lastsavedruleresponses.RuleMessage.Length;
@@ -673,13 +673,13 @@ namespace CRSAdapter
                                 bookingrule[bookingrule.Length - 1] = allbookingrule[0];
                             }
                         }
-                        AssRulemeaages.RuleMessage[i].BookingRules = bookingrule;
+                        ruleMessages.RuleMessage[i].BookingRules = bookingrule;
                     }
                 }
                 Lastsavedruleresponses = objRuleUpdateAll.RuleMessages;
                 int Allruleslen = Lastsavedruleresponses.RuleMessage.Length;
                 ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessages AllResponsevalues = new ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessages();
-                AllResponsevalues = AssRulemeaages;
+                AllResponsevalues = ruleMessages;
                 ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessagesRuleMessage[] ClassArray = AllResponsevalues.RuleMessage;
                 int k2 = 0;
                 if (Allruleslen > 0)
@@ -691,7 +691,7 @@ namespace CRSAdapter
                             if (AllResponsevalues.RuleMessage == null)
                                 AllResponsevalues.RuleMessage = new ZenraLix.B2B.HMS.SynXis.OTA_HotelBookingRuleNotifRQRuleMessagesRuleMessage[i + 1];
                             Array.Resize(ref ClassArray, i + 1);
-                            ClassArray[k2] = AssRulemeaages.RuleMessage[i];
+                            ClassArray[k2] = ruleMessages.RuleMessage[i];
                             k2 = k2 + 1;
                         }
                     }
@@ -721,7 +721,7 @@ namespace CRSAdapter
             }
             catch (Exception ex)
             {
-                string sex = ex.Message;
+                string errorMessage = ex.Message;
             }
             return SynXisRuleUpdateRequest;
         }
@@ -2298,38 +2298,38 @@ namespace CRSAdapter
             try
             {
                 log = LogHelper.GetLogger(0);
-                XmlDocument finalresponse = new XmlDocument();
-                finalresponse.LoadXml(UpdateRequest);
+                XmlDocument requestDoc = new XmlDocument();
+                requestDoc.LoadXml(UpdateRequest);
 
-                XmlDocument finalresponsefinaly = new XmlDocument();
-                finalresponsefinaly.LoadXml(UpdateRequest);
+                XmlDocument groupedDoc = new XmlDocument();
+                groupedDoc.LoadXml(UpdateRequest);
 
-                XmlNodeList assNode = finalresponse.GetElementsByTagName("HotelRooms");
-                XmlNodeList ISSNode = finalresponse.GetElementsByTagName("HotelRoom");
-                XmlNodeList classnode = finalresponsefinaly.GetElementsByTagName("HotelRooms");
-                if (classnode != null && classnode.Count > 0)
+                XmlNodeList requestRoomLists = requestDoc.GetElementsByTagName("HotelRooms");
+                XmlNodeList requestRooms = requestDoc.GetElementsByTagName("HotelRoom");
+                XmlNodeList groupedRoomLists = groupedDoc.GetElementsByTagName("HotelRooms");
+                if (groupedRoomLists != null && groupedRoomLists.Count > 0)
                 {
-                    classnode[0].InnerXml = "";
+                    groupedRoomLists[0].InnerXml = "";
                 }
-                if (ISSNode != null && ISSNode.Count > 0)
+                if (requestRooms != null && requestRooms.Count > 0)
                 {
-                    for (int i = 0; i < ISSNode.Count; i++)
+                    for (int i = 0; i < requestRooms.Count; i++)
                     {
-                        if (classnode[0].HasChildNodes)
+                        if (groupedRoomLists[0].HasChildNodes)
                         {
-                            XmlNodeList sysNode = finalresponsefinaly.GetElementsByTagName("HotelRoom");
-                            if (sysNode != null && sysNode.Count > 0)
+                            XmlNodeList groupedRooms = groupedDoc.GetElementsByTagName("HotelRoom");
+                            if (groupedRooms != null && groupedRooms.Count > 0)
                             {
                                 bool isroomExsits = false;
-                                for (int j = 0; j < sysNode.Count; j++)
+                                for (int j = 0; j < groupedRooms.Count; j++)
                                 {
-                                    if (sysNode[j].Attributes["RoomTypeCode"].Value == ISSNode[i].Attributes["RoomTypeCode"].Value)
+                                    if (groupedRooms[j].Attributes["RoomTypeCode"].Value == requestRooms[i].Attributes["RoomTypeCode"].Value)
                                     {
                                         isroomExsits = true;
-                                        XmlElement systemelement = (XmlElement)sysNode[j];
-                                        if (systemelement.GetElementsByTagName("Availabilities").Count > 0)
+                                        XmlElement groupedRoom = (XmlElement)groupedRooms[j];
+                                        if (groupedRoom.GetElementsByTagName("Availabilities").Count > 0)
                                         {
-                                            systemelement.GetElementsByTagName("Availabilities")[0].InnerXml += ISSNode[i].FirstChild.InnerXml;
+                                            groupedRoom.GetElementsByTagName("Availabilities")[0].InnerXml += requestRooms[i].FirstChild.InnerXml;
                                         }
                                         break;
                                     }
@@ -2337,7 +2337,7 @@ namespace CRSAdapter
                                 }
                                 if (!isroomExsits)
                                 {
-                                    classnode[0].InnerXml += ISSNode[i].OuterXml;
+                                    groupedRoomLists[0].InnerXml += requestRooms[i].OuterXml;
                                 }
                             }
                             else
@@ -2347,15 +2347,15 @@ namespace CRSAdapter
                         }
                         else
                         {
-                            classnode[0].InnerXml += ISSNode[i].OuterXml;
+                            groupedRoomLists[0].InnerXml += requestRooms[i].OuterXml;
                         }
                     }
                 }
-                return finalresponsefinaly.DocumentElement.OuterXml;
+                return groupedDoc.DocumentElement.OuterXml;
             }
             catch (Exception ex)
             {
-                string sex = ex.Message;
+                string errorMessage = ex.Message;
             }
             return UpdateRequest;
         }
