@@ -836,7 +836,7 @@ namespace CRSAdapter
                 ObjMultiHotelResNotiftRQ = (ZenraLix.B2B.HMS.Booking.OTA_HotelResNotifRQ)xmlSerializerObj.Deserialize(xmlSR);
 
                 {
-                    string Class = ",";
+                    string strExistingReservationsList = ",";
                     string newValue = string.Empty;
                     log.Info("CRSConfirmation No :" + strCrsConfirmationNum);
                     DataSet objGetBookingData = objAdapterHelper.getSelectDataForBooking(intCrsIdBooking, strCrsConfirmationNum, DefaultMinusone);
@@ -875,11 +875,11 @@ namespace CRSAdapter
                         foreach (DataRow iRow in objGetReservationDataTable.Rows)
                         {
                             newValue = iRow["crsRoomStayIndexNumber"].ToString();
-                            Class = Class + newValue + ",";
+                            strExistingReservationsList = strExistingReservationsList + newValue + ",";
                         }
                     }
 
-                    string dynamicClass = ",";
+                    string strReservationsList = ",";
                     DataTable insertReservation = null;
                     if (objGetReservationDataTable.Rows.Count > zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO)
                     {
@@ -902,7 +902,7 @@ namespace CRSAdapter
                                 log.Info("Reservation Came From Inncenter Reservation ID :" + strGlobalResIdBooking + " Process Start");
                                 isinncenterRes = true;
                                 strGlobalResIdBooking = insertReservation.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO]["reservationID"].ToString();
-                                strResponse = BookingMultipleResMapping(ObjMultiHotelResNotiftRQ, ref dynamicClass, objGetReservationDataTable);
+                                strResponse = BookingMultipleResMapping(ObjMultiHotelResNotiftRQ, ref strReservationsList, objGetReservationDataTable);
                                 if (!string.IsNullOrEmpty(strResponse))
                                 {
                                     objGetReservationDataTable.Rows[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO].SetField("crsRoomStayIndexNumber", ObjMultiHotelResNotiftRQ.HotelReservations.HotelReservation.RoomStays[zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO].IndexNumber.ToString());
@@ -919,7 +919,7 @@ namespace CRSAdapter
                     else
                     {
                         log.Info("Reservation Came From GDS Process Start :");
-                        strResponse = BookingMultipleResMapping(ObjMultiHotelResNotiftRQ, ref dynamicClass, objGetReservationDataTable);
+                        strResponse = BookingMultipleResMapping(ObjMultiHotelResNotiftRQ, ref strReservationsList, objGetReservationDataTable);
                         log.Info("Reservation Came From GDS Process END :");
                     }
 
@@ -931,7 +931,7 @@ namespace CRSAdapter
                         foreach (DataRow iRow in objGetReservationDataTable.Rows)
                         {
                             newValue = iRow["crsRoomStayIndexNumber"].ToString() + ",";
-                            if (!dynamicClass.Contains("," + newValue))
+                            if (!strReservationsList.Contains("," + newValue))
                             {
                                 if ((iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforCancelRes)) && iRow["crsResStatusID"].ToString() != Convert.ToString(IntDefValueforErrorRes))
                                 {
@@ -1732,7 +1732,7 @@ namespace CRSAdapter
             ObjMultiHotelResNotiftRQ = (ZenraLix.B2B.HMS.TraveloCity.HotelResRetrieveRS)xmlSerializerObj.Deserialize(xmlSR);
 
             log.Info("CRSConfirmation No :" + crsConfirmationNumber);
-            string ClacIndexNo = ",";
+            string strExistingReservationsList = ",";
             string valIndexNo = string.Empty;
             DataSet projGetBookingid = objAdapterHelper.getSelectDataForBooking(intCrsIdTravelocity, crsConfirmationNumber, DefaultMinusone);
             DataTable objGetBookingDataTable = null;
@@ -1745,11 +1745,11 @@ namespace CRSAdapter
                 foreach (DataRow iRow in objGetBookingDataTable.Rows)
                 {
                     valIndexNo = iRow["crsRoomStayIndexNumber"].ToString();
-                    ClacIndexNo = ClacIndexNo + valIndexNo + ",";
+                    strExistingReservationsList = strExistingReservationsList + valIndexNo + ",";
                 }
             }
 
-            string strClassArray = ",";
+            string strReservationsList = ",";
             if (objGetBookingDataTable.Rows.Count > zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO)
             {
                 var someRows = from myRow in objGetBookingDataTable.AsEnumerable().Cast<DataRow>()
@@ -1762,7 +1762,7 @@ namespace CRSAdapter
                 }
             }
             log.Info("Method TraveloCityMultipleResMapping Started");
-            strResponse = TraveloCityMultipleResMapping(ObjMultiHotelResNotiftRQ, ClacIndexNo, ref strClassArray, objGetBookingDataTable);
+            strResponse = TraveloCityMultipleResMapping(ObjMultiHotelResNotiftRQ, strExistingReservationsList, ref strReservationsList, objGetBookingDataTable);
             log.Info("Method TraveloCityMultipleResMapping END" + strResponse);
             return strResponse;
         }
