@@ -110,7 +110,7 @@ namespace CRSAdapter
         int intRoomStayCountInncenter = 1;
         string strRoomStayIDTravelocity = string.Empty;
         int strPegNoofUnits = zenraLix.innUtilsV2.innConstants.DEFAULTIDZERO;
-        string strResStatus = "ResResponseType";
+        string strStatusAttributeName = "ResResponseType";
 
         //Paymentgateway var
         public string strCRSPegConfirmationNumber = string.Empty;
@@ -165,9 +165,9 @@ namespace CRSAdapter
                     if (string.IsNullOrEmpty(strResstatus))
                         strResstatus = strBookingResstatus;
                     if (strResstatus.Contains("OTA_CancelRS"))
-                        strResStatus = "Status";
+                        strStatusAttributeName = "Status";
 
-                    sResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"450\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
+                    sResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"450\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
 
                     if ((pCRSProviderID == intCrsIdBooking || pCRSProviderID == intCrsIdTravelocity))
                     {
@@ -388,9 +388,9 @@ namespace CRSAdapter
                                     else
                                     {
                                         if (strResstatus.Contains("OTA_CancelRS"))
-                                            strResStatus = "Status";
+                                            strStatusAttributeName = "Status";
 
-                                        StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"1\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
+                                        StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"1\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
                                         goto SkipRespons;
                                     }
                                 }
@@ -398,16 +398,16 @@ namespace CRSAdapter
                             if (responseData.TrimEnd(Environment.NewLine.ToCharArray()).Equals("No Rooms avilable for the criteria"))
                             {
                                 if (strResstatus.Contains("OTA_CancelRS"))
-                                    strResStatus = "Status";
-                                StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
+                                    strStatusAttributeName = "Status";
+                                StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
                             }
                             else if (responseType[6].ToString() != null && responseType[0].ToString() == "Error")
                             {
                                 if (responseType[6].ToString().TrimEnd(Environment.NewLine.ToCharArray()) == "0")
                                     responseType[6] = responseData.Replace(": 0", string.Empty).RemoveBOM();
                                 if (strResstatus.Contains("OTA_CancelRS"))
-                                    strResStatus = "Status";
-                                StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"3\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
+                                    strStatusAttributeName = "Status";
+                                StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"3\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\"> " + strErrorText + " </Error></Errors></" + strResstatus + ">";
                             }
                             else if ((responseType[5].ToString() != null && (responseType[8].ToString() == "New\n" || responseType[8].ToString() == "New" || (responseType[5].ToString() != null && responseType[8].ToString() == "New;"))))
                                 StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"2.001\" ResResponseType=\"Committed\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Success/><HotelReservations><HotelReservation><UniqueID Type=\"14\" ID=\"" + strUniqueId + "\"/><ResGlobalInfo><HotelReservationIDs>" + (string.IsNullOrEmpty(ExpediaCrsID) ? "<HotelReservationID ResID_Type=\"8\" ResID_Value=\"" + strUniqueId + "\"/><HotelReservationID ResID_Type=\"3\" ResID_Value=\"" + StrSendConfirmationNo + "\"/>" : "<HotelReservationID ResID_Type=\"3\" ResID_Value=\"" + StrSendConfirmationNo + "\"/>") + "</HotelReservationIDs></ResGlobalInfo></HotelReservation></HotelReservations></" + strResstatus + ">";
@@ -425,8 +425,8 @@ namespace CRSAdapter
                         else
                         {
                             if (strResstatus.Contains("OTA_CancelRS"))
-                                strResStatus = "Status";
-                            StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
+                                strStatusAttributeName = "Status";
+                            StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + " = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
                         }
                     SkipRespons:
                         ;
@@ -438,8 +438,8 @@ namespace CRSAdapter
                         else
                         {
                             if (strResstatus.Contains("OTA_CancelRS"))
-                                strResStatus = "Status";
-                            StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
+                                strStatusAttributeName = "Status";
+                            StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
                         }
                         log.Info("Method NewFormatedXML Exception :" + StrTravelResponse);
                         return StrTravelResponse;
@@ -448,7 +448,7 @@ namespace CRSAdapter
                 else
                 {
                     if (strResstatus.Contains("OTA_CancelRS"))
-                        strResStatus = "Status";
+                        strStatusAttributeName = "Status";
                     log.Info("Response sent to Biztalk :" + StrTravelResponse);
                     strCode = "245";
                     strType = "3";
@@ -457,7 +457,7 @@ namespace CRSAdapter
                         strErrorText = "Invalid Property Id received";
 
 
-                    StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strResStatus + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
+                    StrTravelResponse = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><" + strResstatus + " " + strStatusAttributeName + "  = \"Ignored\" TimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "\" EchoToken=\"" + strEchotoken + "\" Target=\"Production\" Version=\"1.000\" xmlns=\"http://www.opentravel.org/OTA/2003/05\"><Errors><Error Type =\"" + strType + "\" ShortText =\"" + strErrorText + "\" Code =\"" + strCode + "\">" + strErrorText + "</Error></Errors></" + strResstatus + ">";
 
                 }
             }
