@@ -502,13 +502,13 @@ namespace CRSAdapter
 
 
                     //Modifying Message
-                    OTAFormats.PollingReservation.HotelReservationType xOj = objRequest.HotelReservations.HotelReservationCollection[0];
-                    if (xOj != null)
+                    OTAFormats.PollingReservation.HotelReservationType firstReservation = objRequest.HotelReservations.HotelReservationCollection[0];
+                    if (firstReservation != null)
                     {
                         CRSID = 3;
-                        if (xOj.RoomStays != null)
-                            if (xOj.RoomStays.RoomStayCollection[0].BasicPropertyInfo != null)
-                                stroTABasicPropertyinfoId = xOj.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
+                        if (firstReservation.RoomStays != null)
+                            if (firstReservation.RoomStays.RoomStayCollection[0].BasicPropertyInfo != null)
+                                stroTABasicPropertyinfoId = firstReservation.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
 
                         PropertyID = objAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, stroTABasicPropertyinfoId);
                         if (PropertyID != -1 && PropertyID != 0)//  not a valid property
@@ -717,23 +717,23 @@ namespace CRSAdapter
         [WebMethod(EnableSession = true)]
         public DataSet getCRSPropertySendAvailability(string pPropertyName, int nFirstTimeSyncStatus, int nCrsId)
         {
-            AdapterClasses.OTASendAvailability OTAReservation = new AdapterClasses.OTASendAvailability(log);
-            return OTAReservation.getCRSPropertySendAvailability(pPropertyName, nFirstTimeSyncStatus, nCrsId);
+            AdapterClasses.OTASendAvailability otaSendAvailability = new AdapterClasses.OTASendAvailability(log);
+            return otaSendAvailability.getCRSPropertySendAvailability(pPropertyName, nFirstTimeSyncStatus, nCrsId);
         }
 
 
         [WebMethod(EnableSession = true)]
         public string getXMLMessage(string sMessageType, int IsFirstTimeSync, int nSourceID, int nPropertyID, string sRoomClassID, DateTime dtStartDate, DateTime dtEndDate, string sRatePromoCode, int nRatePlanID, string sHotelCode, string sChainCode, string sHotelName, int nCrsID)
         {
-            AdapterClasses.OTASendAvailability OTAReservation = new AdapterClasses.OTASendAvailability(log);
-            return OTAReservation.getXMLMessage(sMessageType, IsFirstTimeSync, nSourceID, nPropertyID, sRoomClassID, dtStartDate, dtEndDate, sRatePromoCode, nRatePlanID, sHotelCode, sChainCode, sHotelName, nCrsID).RemoveBOM();
+            AdapterClasses.OTASendAvailability otaSendAvailability = new AdapterClasses.OTASendAvailability(log);
+            return otaSendAvailability.getXMLMessage(sMessageType, IsFirstTimeSync, nSourceID, nPropertyID, sRoomClassID, dtStartDate, dtEndDate, sRatePromoCode, nRatePlanID, sHotelCode, sChainCode, sHotelName, nCrsID).RemoveBOM();
         }
 
         [WebMethod(EnableSession = true)]
         public DataSet updateSendAvailabilityFirstTimeSyncStatus(string sPropertyID, int nFirstTimeSyncStatus)
         {
-            AdapterClasses.OTASendAvailability OTAReservation = new AdapterClasses.OTASendAvailability(log);
-            return OTAReservation.updateSendAvailabilityFirstTimeSyncStatus(sPropertyID, nFirstTimeSyncStatus);
+            AdapterClasses.OTASendAvailability otaSendAvailability = new AdapterClasses.OTASendAvailability(log);
+            return otaSendAvailability.updateSendAvailabilityFirstTimeSyncStatus(sPropertyID, nFirstTimeSyncStatus);
         }
         #endregion
 
