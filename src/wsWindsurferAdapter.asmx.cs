@@ -472,14 +472,14 @@ namespace CRSAdapter
                     xmlreader.XmlResolver = null;
                     objOTA_HotelResNotifRQ = (OTA_HotelResNotifRQ)contentSerializer.Deserialize(xmlreader);
 
-                    HotelReservationType rezNotifications = objOTA_HotelResNotifRQ.HotelReservations.HotelReservationCollection[0];
-                    if (rezNotifications != null)
+                    HotelReservationType firstReservation = objOTA_HotelResNotifRQ.HotelReservations.HotelReservationCollection[0];
+                    if (firstReservation != null)
                     {
                         CRSID = 5;
 
-                        if (rezNotifications.RoomStays != null && rezNotifications.RoomStays.RoomStayCollection[0].BasicPropertyInfo != null)
+                        if (firstReservation.RoomStays != null && firstReservation.RoomStays.RoomStayCollection[0].BasicPropertyInfo != null)
                         {
-                            linkedPropertyID = rezNotifications.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
+                            linkedPropertyID = firstReservation.RoomStays.RoomStayCollection[0].BasicPropertyInfo.HotelCode;
                         }
 
                         PropertyID = objWindSurferAdapterHelper.getZenraLixPropertyIDBasedoninnLinkPropertyID(CRSID, linkedPropertyID);
@@ -540,9 +540,9 @@ namespace CRSAdapter
                                     ratePlan.RatePlanCode = ratePlanDecode + "~" + ratePlanCode;
                                     log.Info("RatePlanCode :" + ratePlan.RatePlanCode);
                                 }
-                                foreach (RoomRateType rateDecode in roomStay.RoomRates.RoomRateCollection)
+                                foreach (RoomRateType roomRate in roomStay.RoomRates.RoomRateCollection)
                                 {
-                                    rateDecode.RatePlanCode = ratePlanDecode;
+                                    roomRate.RatePlanCode = ratePlanDecode;
                                 }
 
                                 string startdate = roomStay.TimeSpan.Start;
@@ -677,8 +677,8 @@ namespace CRSAdapter
         [WebMethod(EnableSession = true)]
         public DataSet getCRSPropertySendAvailability(string pPropertyName, int nFirstTimeSyncStatus, int nCrsId)
         {
-            OTASendAvailabilityForWindSurfer objCRSPropertyMessagesForWindSurfer = new OTASendAvailabilityForWindSurfer(log);
-            return objCRSPropertyMessagesForWindSurfer.getCRSPropertySendAvailability(pPropertyName, nFirstTimeSyncStatus, nCrsId);
+            OTASendAvailabilityForWindSurfer objCRSPropertySendAvailability = new OTASendAvailabilityForWindSurfer(log);
+            return objCRSPropertySendAvailability.getCRSPropertySendAvailability(pPropertyName, nFirstTimeSyncStatus, nCrsId);
         }
 
         [WebMethod(EnableSession = true)]
