@@ -11,7 +11,7 @@ namespace innOTAServiceBus
         public const int sourceId = -1;
         public const int townId = 1;
         public const bool autoGenerateFolio = false;
-        // Room charges are posted taxable (OTAReservation.5.cs looks the taxable room item up again).
+        // Room charges are posted taxable (OTAReservation.RoomChargesAndTaxes.cs looks the taxable room item up again).
         public const bool isTaxable = true;
         // Queue name handed to PBXReservation.Add2ErrorQueue.
         public const string OTAQueueName = "OTAQueue";
@@ -34,9 +34,9 @@ namespace innOTAServiceBus
         public enum RuleType { MinLOS = 1, CloseOnArrival = 2, CloseOnDeparture = 3, CTA_CTD = 4 }
     }
 
-    // Imported with "using static" in OTAReservation.2.cs; nothing of it is called.
+    // Imported with "using static" in OTAReservation.CreateAndUpdate.cs; nothing of it is called.
     public static class AccountBalanceandLoyaltyHelper { }
 
-    // Aliased as CloudEvent in OTAReservation.4.cs; nothing of it is used.
+    // Aliased as CloudEvent in OTAReservation.RequestToReservation.cs; nothing of it is used.
     public class CloudEvent { }
 }
