@@ -133,11 +133,10 @@ namespace CRSAdapter.AdapterClasses
                             otaRoomStay.MarketCode = objRoomStayMem.MarketCode;
                         }
 
-                        // Room types, rate plans and room rates are read from the first room stay
-                        // captured above, so every OTARoomStay receives the same copies of them.
+                        // Room types, rate plans and room rates are read from this room stay.
                         otaRoomStay.RoomTypes = new ArrayList();
 
-                        foreach (RoomTypeType objRoomTypeMem in objRoomStay.RoomTypes.RoomTypeCollection)
+                        foreach (RoomTypeType objRoomTypeMem in objRoomStayMem.RoomTypes.RoomTypeCollection)
                         {
                             otaRoomType = new innOTAServiceBus.OTARoomType();
 
@@ -154,7 +153,7 @@ namespace CRSAdapter.AdapterClasses
 
                         otaRoomStay.RatePlans = new ArrayList();
 
-                        foreach (RatePlanType objRatePlanTypeMem in objRoomStay.RatePlans.RatePlanCollection)
+                        foreach (RatePlanType objRatePlanTypeMem in objRoomStayMem.RatePlans.RatePlanCollection)
                         {
                             otaRatePlan = new innOTAServiceBus.OTARatePlan();
 
@@ -168,7 +167,7 @@ namespace CRSAdapter.AdapterClasses
                         }
 
                         otaRoomStay.RoomRates = new ArrayList();
-                        foreach (RoomRateType objRoomRate in objRoomStay.RoomRates.RoomRateCollection)
+                        foreach (RoomRateType objRoomRate in objRoomStayMem.RoomRates.RoomRateCollection)
                         {
                             otaRoomRate = new innOTAServiceBus.OTARoomRate();
                             otaRoomRate.NumberOfUnits = objRoomRate.NumberOfUnits;
@@ -237,15 +236,12 @@ namespace CRSAdapter.AdapterClasses
                             }
 
                             otaRoomStay.RoomRates.Add(otaRoomRate);
+                        }
 
 
                             GuestCount objGuestCount = null;
-                            // Guest counts are re-read for every room rate, so a stay with two
-                            // room rates adds its guests twice to the same list.
                             Int32 guestCount = objRoomStayMem.GuestCounts.GuestCountCollection.Count;
                           
-                            // Reassigning GuestCounts on each rate means only the guest entries
-                            // added during the last rate remain.
                             otaRoomStay.GuestCounts_IsPerRoom = objRoomStayMem.GuestCounts.IsPerRoom;
                             otaRoomStay.GuestCounts = new ArrayList();
                             // Without billing mode the guest counts are copied one-for-one, with
@@ -346,7 +342,6 @@ namespace CRSAdapter.AdapterClasses
 
 
                             objResRequest.RoomStays.Add(otaRoomStay);
-                        }
                     }
 
                     objResRequest.ResGuests = new ArrayList();

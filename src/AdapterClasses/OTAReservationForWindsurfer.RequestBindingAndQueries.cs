@@ -115,7 +115,7 @@ namespace CRSAdapter.AdapterClasses
                         // up holding the last code seen, and that code is later stamped onto every
                         // room rate. For example, room types "K" then "Q" give every rate the code
                         // "Q".
-                        foreach (RoomTypeType roomType_Elem in roomStay.RoomTypes.RoomTypeCollection)
+                        foreach (RoomTypeType roomType_Elem in pollingRoomStay_Elem.RoomTypes.RoomTypeCollection)
                         {
                             innOTAServiceBus.OTARoomType roomType2 = new innOTAServiceBus.OTARoomType();
                             roomType2.IsRoom = roomType_Elem.IsRoom;
@@ -128,7 +128,7 @@ namespace CRSAdapter.AdapterClasses
                         }
 
                         otaRoomStay.RatePlans = new System.Collections.ArrayList();
-                        foreach (RatePlanType ratePlan_Elem in roomStay.RatePlans.RatePlanCollection)
+                        foreach (RatePlanType ratePlan_Elem in pollingRoomStay_Elem.RatePlans.RatePlanCollection)
                         {
                             innOTAServiceBus.OTARatePlan ratePlan = new innOTAServiceBus.OTARatePlan();
                             if (ratePlan_Elem.RatePlanCode != null)
@@ -142,7 +142,7 @@ namespace CRSAdapter.AdapterClasses
                         otaRoomStay.RoomRates = new System.Collections.ArrayList();
                         // Each room rate carries its own list of nightly Rate entries, copied one
                         // for one.
-                        foreach (RoomRateType roomRate_Elem in roomStay.RoomRates.RoomRateCollection)
+                        foreach (RoomRateType roomRate_Elem in pollingRoomStay_Elem.RoomRates.RoomRateCollection)
                         {
                             innOTAServiceBus.OTARoomRate roomRate = new innOTAServiceBus.OTARoomRate();
 
@@ -206,6 +206,7 @@ namespace CRSAdapter.AdapterClasses
                             }
 
                             otaRoomStay.RoomRates.Add(roomRate);
+                        }
 
                             GuestCount guestCountTemp = null;
                             // Only the first GuestCount of the stay is read. Exactly one
@@ -274,7 +275,6 @@ namespace CRSAdapter.AdapterClasses
                             }
                            
                             temp_OTA_HotelReservationRequest.RoomStays.Add(otaRoomStay);
-                        }
                     }
 
                     // Every guest becomes one OTAResGuest, and each of its profiles becomes one

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Security;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
 
@@ -33,6 +34,7 @@ namespace CRSAdapter.Tests
         static string J05(string xml) => Web.Soap("wsInnLinkAdapter", "ReservationRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 3));
         static DataRow Row(string conf) => Web.Sql("SELECT * FROM reservation WHERE extConfirmationNumber = @c", ("@c", conf)).Rows.Cast<DataRow>().Single();
         static int Count(string sql, object id) => Convert.ToInt32(Web.Sql(sql, ("@r", id)).Rows[0][0]);
+        static string Part(string xml, string tag) => Regex.Match(xml, $"<{tag} .*?</{tag}>", RegexOptions.Singleline).Value;
 
         [Fact]
         public void J01_BookModifyCancel()
@@ -129,6 +131,23 @@ namespace CRSAdapter.Tests
             J01(Msg("Book", c, a, a.AddDays(1), room: "XX"));
             Assert.Contains("<Success/>", J01(Msg("Modify", c, a, a.AddDays(1), room: "STE")));
             Assert.Contains(Web.Written("channels/gateway/received", since), t => t.Contains("UpdateReservation " + Row(c)["reservationID"]) && t.Contains("\"RoomClassIds\":[3000,3]"));
+        }
+
+        [Fact]
+        public void J01_TwoRoomStays_KeepTheirOwnRoomTypeRatesAndGuests()
+        {
+            // Stay 1: SK/BAR for night a. Stay 2: DQ/ADV at 150 for two nights, in two room rates.
+            // The reservation takes the last stay's room class and rate plan; guests add up over the stays.
+            var a = Day(); string c = Conf("M");
+            string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ", rate: "ADV").Replace("100.00", "150.00");
+            string xml = Stay2(1, 3);
+            xml = xml.Replace(Part(xml, "RoomRate"), Part(Stay2(1, 2), "RoomRate") + Part(Stay2(2, 3), "RoomRate"))
+                .Replace("<RoomStays>", "<RoomStays>" + Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
+            Assert.Contains("<Success/>", J01(xml));
+            var r = Row(c);
+            Assert.Equal(new object[] { 2, 2, 4 }, new[] { r["roomClassID"], r["ratePlanID"], r["adults"] });
+            Assert.Equal(new[] { 150m, 150m }, Web.Sql("SELECT i.amount FROM folio_item i JOIN folio f ON f.folioID = i.folioID WHERE f.reservationID = @r AND i.ledgerAccountName = 'Room Charge'",
+                ("@r", r["reservationID"])).Rows.Cast<DataRow>().Select(x => Convert.ToDecimal(x[0])));
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace CRSAdapter.Tests
 </HotelReservation></HotelReservations></OTA_HotelResNotifRQ></Message></Messages></OTA_HotelGetMsgRS>";
 
         static string J06(string xml) => Web.Soap("wsWindsurferAdapter", "ReservationRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 5));
+        static string Part(string xml, string tag) => Regex.Match(xml, $"<{tag} .*?</{tag}>", RegexOptions.Singleline).Value;
         static DataRow Row(string conf) => Web.Sql("SELECT * FROM reservation WHERE extConfirmationNumber = @c", ("@c", conf)).Rows.Cast<DataRow>().Single();
 
         [Fact]
@@ -56,6 +57,23 @@ namespace CRSAdapter.Tests
             Assert.Equal(new object[] { a.AddDays(1), a.AddDays(4) }, new[] { r["startDate"], r["endDate"] });
             Assert.Equal($"ReservationID :{id}; ConfirmationNumber :{no} ;ResStatus :Cancel; QueueMessage Status :Success\n", J06(Msg("Cancel", c, a.AddDays(1), a.AddDays(4))));
             Assert.Equal(11, Row(c)["reservationStatusID"]);
+        }
+
+        [Fact]
+        public void TwoRoomStays_KeepTheirOwnRoomTypeRatesAndGuests()
+        {
+            // Stay 1: SK for night a. Stay 2: DQ at 150 for two nights, in two room rates.
+            // The reservation takes the last stay's room class; guests add up over the stays.
+            var a = Day(); string c = Conf();
+            string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ").Replace("100.00", "150.00");
+            string xml = Stay2(1, 3);
+            xml = xml.Replace(Part(xml, "RoomRate"), Part(Stay2(1, 2), "RoomRate") + Part(Stay2(2, 3), "RoomRate"))
+                .Replace("<RoomStays>", "<RoomStays>" + Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
+            Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J06(xml));
+            var r = Row(c);
+            Assert.Equal(new object[] { 2, 4 }, new[] { r["roomClassID"], r["adults"] });
+            Assert.Equal(new[] { 150m, 150m }, Web.Sql("SELECT i.amount FROM folio_item i JOIN folio f ON f.folioID = i.folioID WHERE f.reservationID = @r AND i.ledgerAccountName = 'Room Charge'",
+                ("@r", r["reservationID"])).Rows.Cast<DataRow>().Select(x => Convert.ToDecimal(x[0])));
         }
 
         [Fact]
