@@ -610,7 +610,7 @@ namespace CRSAdapter
                 catch (System.Exception ex)
                 {
                     log.Info("Error occured while creating XML = " + ex.Message);
-                    return null;
+                    throw;
 
                 }
                 finally

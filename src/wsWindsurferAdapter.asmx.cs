@@ -574,7 +574,7 @@ namespace CRSAdapter
                 catch (Exception ex)
                 {
                     log.Info("Error occured while creating XML = " + ex.Message);
-                    return null;
+                    throw;
                 }
                 finally
                 {
