@@ -557,7 +557,7 @@ namespace CRSAdapter
                                     string RatePlanCode = string.Empty; ;
                                     foreach (OTAFormats.PollingReservation.RatePlanType RatePlanItem in RoomStayItem.RatePlans.RatePlanCollection)
                                     {
-                                        RatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode.ToString(), ClientID));
+                                        RatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode, ClientID));
                                         string ParentRatePlan = string.Empty;
                                         if (RatePlanItem.RatePlanCode != null)
                                         {

@@ -531,7 +531,7 @@ namespace CRSAdapter
                                 string ratePlanDecode = string.Empty;
                                 foreach (RatePlanType ratePlan in roomStay.RatePlans.RatePlanCollection)
                                 {
-                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode.ToString(), ClientID));
+                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode, ClientID));
                                     string ratePlanCode = string.Empty;
                                     if (ratePlan.RatePlanCode != null)
                                     {
