@@ -35,7 +35,7 @@ namespace CRSAdapter
         private string CRSName = "INNLINK";
         private DateTime startDate;
         private DateTime endDate;
-        private bool checkValidatations;
+        private bool checkValidatations = true;
 
         public wsInnLinkAdapter()
         {

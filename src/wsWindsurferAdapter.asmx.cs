@@ -31,7 +31,7 @@ namespace CRSAdapter
         private int SourceID;
         private DateTime startDate;
         private DateTime endDate;
-        private bool checkValidatations;
+        private bool checkValidatations = true;
         private System.ComponentModel.IContainer components;
 
         private string crsCode = ConfigurationSettings.AppSettings["WindsurferClientCode"].ToString();

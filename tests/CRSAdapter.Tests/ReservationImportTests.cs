@@ -100,6 +100,18 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
+        public void J05_BadDatesUnknownHotelNoStayAndNoRateCode()
+        {
+            // Dates the wrong way round and an unknown hotel are refused by their codes; a message without a room stay fails the call.
+            var a = Day(); string c = Conf("V"), m = Msg("Book", c, a, a.AddDays(1));
+            Assert.Equal("Error in this reservation : 15\n", J05(Msg("Book", c, a.AddDays(2), a)));
+            Assert.Equal("Error in this reservation : 392\n", J05(Msg("Book", c, a, a.AddDays(1), hotel: "NOHOTEL")));
+            Assert.Throws<InvalidOperationException>(() => J05(m.Remove(m.IndexOf("<RoomStay "), m.IndexOf("</RoomStays>") - m.IndexOf("<RoomStay "))));
+            Assert.Empty(Web.Sql("SELECT reservationID FROM reservation WHERE extConfirmationNumber = @c", ("@c", c)).Rows);
+            Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J05(m.Replace("<RatePlan RatePlanCode=\"BAR\"/>", "<RatePlan/>")));
+        }
+
+        [Fact]
         public void J01_NoRoomLeft_IsRefusedAndNothingStored()
         {
             // The rooms are chosen inside the save's transaction; with none left the booking is refused.

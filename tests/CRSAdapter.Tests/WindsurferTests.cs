@@ -71,13 +71,25 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
-        public void UnknownHotel_InvalidRoomTypeAndExceptionMail()
+        public void UnknownRoomType_InvalidRoomTypeAndExceptionMail()
         {
             var since = DateTime.UtcNow; var a = Day(); string c = Conf();
-            Assert.Equal("Error in this reservation : INVALID_ROOM_TYPE\n", J06(Msg("Book", c, a, a.AddDays(1), "NOHOTEL")));
+            Assert.Equal("Error in this reservation : INVALID_ROOM_TYPE\n", J06(Msg("Book", c, a, a.AddDays(1), room: "XX")));
             Assert.Empty(Web.Sql("SELECT reservationID FROM reservation WHERE extConfirmationNumber = @c", ("@c", c)).Rows);
             Assert.Contains(Web.Written("outbox/mail", since), t => t.Contains("Subject: CRS reservation exception") && t.Contains("Source of Exception = </b> Windsurfer")
                 && t.Contains("External Confirmation # = </b> " + c));
+        }
+
+        [Fact]
+        public void BadDatesUnknownHotelNoStayAndNoRateCode()
+        {
+            // Dates the wrong way round and an unknown hotel are refused by their codes; a message without a room stay fails the call.
+            var a = Day(); string c = Conf(), m = Msg("Book", c, a, a.AddDays(1));
+            Assert.Equal("Error in this reservation : 15\n", J06(Msg("Book", c, a.AddDays(2), a)));
+            Assert.Equal("Error in this reservation : 392\n", J06(Msg("Book", c, a, a.AddDays(1), "NOHOTEL")));
+            Assert.Throws<InvalidOperationException>(() => J06(m.Remove(m.IndexOf("<RoomStay "), m.IndexOf("</RoomStays>") - m.IndexOf("<RoomStay "))));
+            Assert.Empty(Web.Sql("SELECT reservationID FROM reservation WHERE extConfirmationNumber = @c", ("@c", c)).Rows);
+            Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J06(m.Replace("<RatePlan RatePlanCode=\"BAR\"/>", "<RatePlan/>")));
         }
     }
 }
