@@ -187,11 +187,11 @@ namespace CRSAdapter
                 byte[] bytes;
 
                 bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.ASCII.GetString(bytes);
+                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
                 //Request Message length
-                objRequest.ContentLength = str.Length;
-                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), System.Text.Encoding.ASCII);
+                objRequest.ContentLength = bytes.Length;
+                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
                 myWriter.Write(str);
 
@@ -386,13 +386,13 @@ namespace CRSAdapter
                 objRequest.ContentType = "text/xml; charset=utf-8";
 
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.ASCII.GetString(bytes);
+                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
 
                 //Request Message length
-                objRequest.ContentLength = str.Length;
+                objRequest.ContentLength = bytes.Length;
 
-                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), System.Text.Encoding.ASCII);
+                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
 
                 myWriter.Write(str);

@@ -183,9 +183,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.ASCII.GetString(byteData);
-                request.ContentLength = postData.Length;
-                sw = new StreamWriter(request.GetRequestStream(), System.Text.Encoding.ASCII);
+                string postData = Encoding.UTF8.GetString(byteData);
+                request.ContentLength = byteData.Length;
+                sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
                 sw.Write(postData);
                 sw.Close();
 
@@ -364,9 +364,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.ASCII.GetString(byteData);
-                request.ContentLength = postData.Length;
-                sw = new StreamWriter(request.GetRequestStream(), System.Text.Encoding.ASCII);
+                string postData = Encoding.UTF8.GetString(byteData);
+                request.ContentLength = byteData.Length;
+                sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
                 sw.Write(postData);
                 sw.Close();
 

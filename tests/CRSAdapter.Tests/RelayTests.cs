@@ -50,7 +50,7 @@ namespace CRSAdapter.Tests
         public void AvailabilityUpdatesReachTheChannelsAndTheirErrorsComeBack()
         {
             var (since, h, hotel) = (DateTime.UtcNow, Id(), Rnd.Next(1000000, int.MaxValue));
-            string Inv(string count) => $"<OTA_HotelInvCountNotifRQ xmlns='{Ota}'><Inventories HotelCode='{h}'><Inventory><StatusApplicationControl Start='2030-05-01' End='2030-05-02' InvTypeCode='DBL'/>" +
+            string Inv(string count) => $"<OTA_HotelInvCountNotifRQ xmlns='{Ota}'><Inventories HotelCode='{h}' HotelName='Hôtel Café'><Inventory><StatusApplicationControl Start='2030-05-01' End='2030-05-02' InvTypeCode='DBL'/>" +
                 $"<InvCounts><InvCount Count='{count}'/></InvCounts></Inventory></Inventories></OTA_HotelInvCountNotifRQ>";
             Assert.NotNull(X(Web.Soap("wsInnLinkAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("4")), ("pCRSProviderID", 3))).Element(O + "Success"));
             var bad = X(Web.Soap("wsWindsurferAdapter", "sendOTAAvailabilityRequest", ("pInnLinkXmlData", Inv("four")), ("pCRSProviderID", 3)));
@@ -60,6 +60,7 @@ namespace CRSAdapter.Tests
             Assert.Equal("Success", ar.Elements().Single().Name.LocalName);
             Assert.Contains("Count='4'", Received("innlink", since, h));
             Assert.Contains("Count='four'", Received("windsurfer", since, h));
+            Assert.All(new[] { "innlink", "windsurfer" }, ch => Assert.Contains("HotelName='Hôtel Café'", Received(ch, since, h)));
             Received("expedia", since, $"<Hotel id='{hotel}'/>");
         }
 
@@ -85,13 +86,14 @@ namespace CRSAdapter.Tests
         public void ReservationResponsesAreSentInTheFormTheirStatusNames()
         {
             var (since, h) = (DateTime.UtcNow, Id());
-            var rq = $"<OTA_HotelResRQ xmlns='{Ota}'><HotelReservations><HotelReservation ResStatus='Book'><UniqueID Type='14' ID='{h}'/></HotelReservation></HotelReservations></OTA_HotelResRQ>";
+            var rq = $"<OTA_HotelResRQ xmlns='{Ota}'><HotelReservations><HotelReservation ResStatus='Book'><UniqueID Type='14' ID='{h}'/><ResGuests><ResGuest><Profiles><ProfileInfo><Profile><Customer><PersonName><Surname>Müller</Surname></PersonName></Customer></Profile></ProfileInfo></Profiles></ResGuest></ResGuests></HotelReservation></HotelReservations></OTA_HotelResRQ>";
             var mod = X(Web.Soap("wsInnLinkAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Modify")));
             var cxl = X(Web.Soap("wsWindsurferAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Cancel")));
             Assert.Equal(new[] { "OTA_HotelResModifyRS", h, "OTA_CancelRS", h }, new[] { mod, cxl }.SelectMany(r => new[] { r.Name.LocalName, r.Descendants("UniqueID").Single().Attribute("ID").Value }));
             Assert.All(new[] { mod, cxl }, r => Assert.NotNull(r.Element("Success")));
             Assert.StartsWith("<OTA_HotelResModifyRQ", Received("innlink", since, h));
             Assert.Contains("<HotelReservation ResStatus='Cancel'", Received("windsurfer", since, h));
+            Assert.All(new[] { "innlink", "windsurfer" }, ch => Assert.Contains("<Surname>Müller</Surname>", Received(ch, since, h)));
         }
 
         [Fact]
