@@ -35,7 +35,7 @@ namespace CRSAdapter
         private string CRSName = "INNLINK";
         private DateTime startDate;
         private DateTime endDate;
-        private bool checkValidatations;
+        private bool checkValidatations = true;
 
         public wsInnLinkAdapter()
         {
@@ -187,11 +187,11 @@ namespace CRSAdapter
                 byte[] bytes;
 
                 bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.ASCII.GetString(bytes);
+                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
                 //Request Message length
-                objRequest.ContentLength = str.Length;
-                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), System.Text.Encoding.ASCII);
+                objRequest.ContentLength = bytes.Length;
+                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
                 myWriter.Write(str);
 
@@ -386,13 +386,13 @@ namespace CRSAdapter
                 objRequest.ContentType = "text/xml; charset=utf-8";
 
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.ASCII.GetString(bytes);
+                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
 
                 //Request Message length
-                objRequest.ContentLength = str.Length;
+                objRequest.ContentLength = bytes.Length;
 
-                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), System.Text.Encoding.ASCII);
+                myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
 
                 myWriter.Write(str);
@@ -557,7 +557,7 @@ namespace CRSAdapter
                                     string RatePlanCode = string.Empty; ;
                                     foreach (OTAFormats.PollingReservation.RatePlanType RatePlanItem in RoomStayItem.RatePlans.RatePlanCollection)
                                     {
-                                        RatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode.ToString(), ClientID));
+                                        RatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, RatePlanItem.RatePlanCode, ClientID));
                                         string ParentRatePlan = string.Empty;
                                         if (RatePlanItem.RatePlanCode != null)
                                         {
@@ -610,7 +610,7 @@ namespace CRSAdapter
                 catch (System.Exception ex)
                 {
                     log.Info("Error occured while creating XML = " + ex.Message);
-                    return null;
+                    throw;
 
                 }
                 finally

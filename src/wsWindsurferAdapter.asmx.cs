@@ -31,7 +31,7 @@ namespace CRSAdapter
         private int SourceID;
         private DateTime startDate;
         private DateTime endDate;
-        private bool checkValidatations;
+        private bool checkValidatations = true;
         private System.ComponentModel.IContainer components;
 
         private string crsCode = ConfigurationSettings.AppSettings["WindsurferClientCode"].ToString();
@@ -183,9 +183,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.ASCII.GetString(byteData);
-                request.ContentLength = postData.Length;
-                sw = new StreamWriter(request.GetRequestStream(), System.Text.Encoding.ASCII);
+                string postData = Encoding.UTF8.GetString(byteData);
+                request.ContentLength = byteData.Length;
+                sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
                 sw.Write(postData);
                 sw.Close();
 
@@ -364,9 +364,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.ASCII.GetString(byteData);
-                request.ContentLength = postData.Length;
-                sw = new StreamWriter(request.GetRequestStream(), System.Text.Encoding.ASCII);
+                string postData = Encoding.UTF8.GetString(byteData);
+                request.ContentLength = byteData.Length;
+                sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
                 sw.Write(postData);
                 sw.Close();
 
@@ -531,7 +531,7 @@ namespace CRSAdapter
                                 string ratePlanDecode = string.Empty;
                                 foreach (RatePlanType ratePlan in roomStay.RatePlans.RatePlanCollection)
                                 {
-                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode.ToString(), ClientID));
+                                    ratePlanDecode = System.Convert.ToString(objWindSurferAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID, ratePlan.RatePlanCode, ClientID));
                                     string ratePlanCode = string.Empty;
                                     if (ratePlan.RatePlanCode != null)
                                     {
@@ -574,7 +574,7 @@ namespace CRSAdapter
                 catch (Exception ex)
                 {
                     log.Info("Error occured while creating XML = " + ex.Message);
-                    return null;
+                    throw;
                 }
                 finally
                 {
