@@ -141,7 +141,10 @@ namespace CRSAdapter
             {
                 string result = "No Response";
                 log.Info("Property Web Service URL = " + sPropertyWebServiceURL);
-                //Send data to the specified URI and return
+                //Send data to the specified URI and return, but only to a host named in PropertyWebServiceHosts
+                string sPropertyHost = new Uri(sPropertyWebServiceURL).GetLeftPart(UriPartial.Authority);
+                if (!Array.Exists(WebConfigurationManager.AppSettings["PropertyWebServiceHosts"].Split(','), h => string.Equals(h.Trim(), sPropertyHost, StringComparison.OrdinalIgnoreCase)))
+                    throw new ArgumentException("Property web service host " + sPropertyHost + " is not one of the PropertyWebServiceHosts");
                 HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(sPropertyWebServiceURL);
                 req.Method = "POST";
                 req.ContentType = "application/x-www-form-urlencoded";

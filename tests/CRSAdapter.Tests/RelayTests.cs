@@ -120,11 +120,16 @@ namespace CRSAdapter.Tests
             var (since, h) = (DateTime.UtcNow, Id());
             var setting = XDocument.Load(Path.Combine(Web.Root, "src", "Web.config")).Descendants("add").Single(e => (string)e.Attribute("key") == "innLinkResponseUrl").Attribute("value").Value;
             var url = new Uri(new Uri(setting), "/property/" + h).ToString();
-            string Send(string xml) => Web.Soap("wsZenraLixAdapter", "sendZenraLixReservationDataRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 1), ("sPropertyWebServiceURL", url));
-            var rs = X(Send($"<ZENRALIX_HotelResNotifRQ><HotelReservationID ResID_Type='14' ResID_Value='{h}'/></ZENRALIX_HotelResNotifRQ>"));
+            string Send(string xml, string to = null) => Web.Soap("wsZenraLixAdapter", "sendZenraLixReservationDataRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 1), ("sPropertyWebServiceURL", to ?? url));
+            string Data(string id) => $"<ZENRALIX_HotelResNotifRQ><HotelReservationID ResID_Type='14' ResID_Value='{id}'/></ZENRALIX_HotelResNotifRQ>";
+            var rs = X(Send(Data(h)));
             Assert.Equal(new[] { "ZENRALIX_HotelResNotifRS", h }, new[] { rs.Name.LocalName, rs.Descendants("HotelReservationID").Single().Attribute("ResID_Value").Value });
             Received("property", since, h);
             Assert.Contains("(400) Bad Request", Send("<ZENRALIX_HotelResNotifRQ>" + h));
+            // A host that PropertyWebServiceHosts does not name is not posted to.
+            var other = Id();
+            Assert.Contains("is not one of the PropertyWebServiceHosts", Send(Data(other), url.Replace("127.0.0.1", "localhost")));
+            Assert.DoesNotContain(Web.Written("channels/property/received", since), t => t.Contains(other));
         }
     }
 }
