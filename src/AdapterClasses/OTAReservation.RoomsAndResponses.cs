@@ -90,10 +90,11 @@ namespace CRSAdapter.AdapterClasses
         sEmailBody += "<br /><br /> <b>Details of Exception = </b> " + sDetailedMessage;
         sEmailBody += "<br /><br /> <b>Action to be Taken = </b> " + sActionItemToBeTaken;
 
-        sEmailBody += "<br /><br /> <b>Property Name = </b> " + sActionItemToBeTaken;
-        sEmailBody += "<br /><br /> <b>Confirmation # = </b> " + sActionItemToBeTaken;
-        sEmailBody += "<br /><br /> <b>External Confirmation # = </b> " + sActionItemToBeTaken;
-        sEmailBody += "<br /><br /> <b>Type of Message # = </b> " + sActionItemToBeTaken;
+        // No reservation is at hand here, so its property and numbers are shown as NA.
+        sEmailBody += "<br /><br /> <b>Property Name = </b> NA";
+        sEmailBody += "<br /><br /> <b>Confirmation # = </b> NA";
+        sEmailBody += "<br /><br /> <b>External Confirmation # = </b> NA";
+        sEmailBody += "<br /><br /> <b>Type of Message # = </b> Reservation Request";
         // The time is the server's local time, labelled with the standard zone name even during
         // daylight saving.
         sEmailBody += "<br /><br /> <b>Date/Time of Exceptiom # = </b> " + System.DateTime.Now.ToString("dd MMM, yyyy   hh:mm:ss") + " [" + System.TimeZone.CurrentTimeZone.StandardName.ToString() + "] ";

@@ -183,10 +183,11 @@ namespace CRSAdapter.AdapterClasses
                 sTriggerMailText += "<b>Source of Exception = </b> " + sSourceOfException;
                 sTriggerMailText += "<br /><br /> <b>Details of Exception = </b> " + sDetailedMessage;
                 sTriggerMailText += "<br /><br /> <b>Action to be Taken = </b> " + sActionItemToBeTaken;
-                sTriggerMailText += "<br /><br /> <b>Property Name = </b> " + sActionItemToBeTaken;
-                sTriggerMailText += "<br /><br /> <b>Confirmation # = </b> " + sActionItemToBeTaken;
-                sTriggerMailText += "<br /><br /> <b>External Confirmation # = </b> " + sActionItemToBeTaken;
-                sTriggerMailText += "<br /><br /> <b>Type of Message # = </b> " + sActionItemToBeTaken;
+                // No reservation is at hand here, so its property and numbers are shown as NA.
+                sTriggerMailText += "<br /><br /> <b>Property Name = </b> NA";
+                sTriggerMailText += "<br /><br /> <b>Confirmation # = </b> NA";
+                sTriggerMailText += "<br /><br /> <b>External Confirmation # = </b> NA";
+                sTriggerMailText += "<br /><br /> <b>Type of Message # = </b> Reservation Request";
                 sTriggerMailText += "<br /><br /> <b>Date/Time of Exceptiom # = </b> " + DateTime.Now.ToString("dd MMM, yyyy   hh:mm:ss") + " [" + TimeZone.CurrentTimeZone.StandardName.ToString() + "] ";
                 sTriggerMailText += "<br />========================================================================================";
                 sTriggerMailText += "<br /><br /> <br /><br /> ";
