@@ -264,7 +264,7 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         [XmlIgnore]
-        public string Value
+        public override string Value
         {
             get
             {

@@ -38,7 +38,7 @@ namespace CRSAdapter.ZenraLixFormats
             }
         }
         [XmlIgnore()]
-        public string Value
+        public override string Value
         {
             get
             {

@@ -45,7 +45,7 @@ namespace CRSAdapter.ZenraLixFormats {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public string Value {
+        public override string Value {
             get {
                 return this.__Value;
             }

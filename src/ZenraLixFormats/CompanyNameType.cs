@@ -92,7 +92,7 @@ namespace CRSAdapter.ZenraLixFormats
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public string Value
+        public virtual string Value
         {
             get { return __Value; }
             set { __Value = value; }

@@ -157,7 +157,7 @@ namespace CRSAdapter.OTAFormats.CommonClasses{
         }
 
         [System.Xml.Serialization.XmlIgnore()]
-        public string Value
+        public virtual string Value
         {
             get
             {

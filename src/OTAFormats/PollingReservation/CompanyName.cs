@@ -32,7 +32,7 @@ namespace CRSAdapter.OTAFormats.PollingReservation {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnore]
-    public string Value {
+    public override string Value {
       // This is the element's text content; null gives an element with no text.
       get {
         return this.__Value;
