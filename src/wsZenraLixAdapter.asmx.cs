@@ -150,12 +150,11 @@ namespace CRSAdapter
                 req.ContentType = "application/x-www-form-urlencoded";
 
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                string ansi = System.Text.Encoding.ASCII.GetString(bytes);
 
-                req.ContentLength = ansi.Length;
-                using (System.IO.StreamWriter writer = new System.IO.StreamWriter(req.GetRequestStream(), Encoding.ASCII))
+                req.ContentLength = bytes.Length;
+                using (System.IO.Stream writer = req.GetRequestStream())
                 {
-                    writer.Write(ansi);
+                    writer.Write(bytes, 0, bytes.Length);
                     writer.Close();
                 }
 

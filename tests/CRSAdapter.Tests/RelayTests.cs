@@ -123,10 +123,10 @@ namespace CRSAdapter.Tests
             var setting = XDocument.Load(Path.Combine(Web.Root, "src", "Web.config")).Descendants("add").Single(e => (string)e.Attribute("key") == "innLinkResponseUrl").Attribute("value").Value;
             var url = new Uri(new Uri(setting), "/property/" + h).ToString();
             string Send(string xml, string to = null) => Web.Soap("wsZenraLixAdapter", "sendZenraLixReservationDataRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 1), ("sPropertyWebServiceURL", to ?? url));
-            string Data(string id) => $"<ZENRALIX_HotelResNotifRQ><HotelReservationID ResID_Type='14' ResID_Value='{id}'/></ZENRALIX_HotelResNotifRQ>";
+            string Data(string id) => $"<ZENRALIX_HotelResNotifRQ><HotelReservationID ResID_Type='14' ResID_Value='{id}'/><GivenName>Zoë</GivenName></ZENRALIX_HotelResNotifRQ>";
             var rs = X(Send(Data(h)));
             Assert.Equal(new[] { "ZENRALIX_HotelResNotifRS", h }, new[] { rs.Name.LocalName, rs.Descendants("HotelReservationID").Single().Attribute("ResID_Value").Value });
-            Received("property", since, h);
+            Assert.Contains("<GivenName>Zoë</GivenName>", Received("property", since, h));
             Assert.Contains("(400) Bad Request", Send("<ZENRALIX_HotelResNotifRQ>" + h));
             // A host that PropertyWebServiceHosts does not name is not posted to.
             var other = Id();
