@@ -83,7 +83,7 @@ namespace CRSAdapter
         {
             try
             {
-                log.Info("Reservation Message :" + pInnLinkXmlData);
+                log.Info("Reservation Message length = " + pInnLinkXmlData.Length);
                 XmlDocument TmpXMLDoc = new XmlDocument();
                 StringReader objReader = new StringReader(pInnLinkXmlData);
                 TmpXMLDoc.Load(objReader);
@@ -250,7 +250,7 @@ namespace CRSAdapter
                 dataStreamFromSite = new StreamReader(http_web_request.GetResponse().GetResponseStream());
                 String TmpResponse = dataStreamFromSite.ReadToEnd();
                 dataStreamFromSite.Close();
-                log.Info("ProcessEQCBookingRetrieval Response = " + TmpResponse);
+                log.Info("ProcessEQCBookingRetrieval Response length = " + TmpResponse.Length);
                 return TmpResponse.RemoveBOM();
             }
             catch (XmlException XMLEX)
@@ -947,7 +947,7 @@ namespace CRSAdapter
                 }
 
                 string sBookingRetrieval = SerializeHelper.SerializeObject(objBookingRetrievalRQ, typeof(Booking), log);
-                log.Info("ProcessPollingReservationXML : Response modified for PMS : " + sBookingRetrieval);
+                log.Info("ProcessPollingReservationXML : Response modified for PMS, length = " + sBookingRetrieval.Length);
 
                 objOTAINRQ = ConvertEQCToOTAForHotelResRQ(objBookingRetrievalRQ);
 
@@ -995,7 +995,7 @@ namespace CRSAdapter
 
             try
             {
-                log.Info("Process XML Start :" + objNode);
+                log.Info("Process XML Start, length = " + objNode.Length);
                 StringReader objReader = null;
                 XmlTextReader objXMLReaders = null;
                 try
@@ -1065,7 +1065,7 @@ namespace CRSAdapter
                         }
 
                         String sBookingRetrieval = CRSAdapter.AdapterClasses.Common.SerializeHelper.SerializeObject(objBookingRetrievalRQ, typeof(Booking), log);
-                        log.Info("ProcessPollingReservationXML : Response modified for PMS : " + sBookingRetrieval);
+                        log.Info("ProcessPollingReservationXML : Response modified for PMS, length = " + sBookingRetrieval.Length);
 
                         objOTAINRQ = ConvertEQCToOTAForHotelResRQ(objBookingRetrievalRQ);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Xunit;
@@ -17,11 +18,11 @@ namespace CRSAdapter.Tests
         static string Id() => Rnd.Next(100000000, int.MaxValue).ToString();
 
         static string Bk(string id, string type, DateTime a, int n, string hotel = "7000", string room = "7001", string guests = "adult=\"2\"",
-            string phone = "countryCode=\"1\" cityAreaCode=\"212\" number=\"5550123\"", string requests = "") =>
+            string phone = "countryCode=\"1\" cityAreaCode=\"212\" number=\"5550123\"", string requests = "", string card = "") =>
             $@"<Booking id=""{id}"" type=""{type}"" createDateTime=""2030-01-01T10:00:00Z"" source=""Expedia""><Hotel id=""{hotel}""/><RoomStay roomTypeID=""{room}"" ratePlanID=""7101"">
 <StayDate arrival=""{a:yyyy-MM-dd}"" departure=""{a.AddDays(n):yyyy-MM-dd}""/><GuestCount {guests}/><PerDayRates currency=""USD"">{string.Concat(Enumerable.Range(0, n).Select(i =>
                 $@"<PerDayRate stayDate=""{a.AddDays(i):yyyy-MM-dd}"" baseRate=""100.00"" extraPersonFees=""0"" hotelServiceFees=""5.00""/>"))}</PerDayRates>
-<Total amountAfterTaxes=""{115 * n}"" amountOfTaxes=""{10 * n}"" currency=""USD""/></RoomStay><PrimaryGuest><Name givenName=""Ann"" surname=""Guest""/><Phone {phone}/><Email>ann@guest.example</Email></PrimaryGuest>{requests}</Booking>";
+<Total amountAfterTaxes=""{115 * n}"" amountOfTaxes=""{10 * n}"" currency=""USD""/>{card}</RoomStay><PrimaryGuest><Name givenName=""Ann"" surname=""Guest""/><Phone {phone}/><Email>ann@guest.example</Email></PrimaryGuest>{requests}</Booking>";
 
         static string J07(params string[] bookings) => Web.Soap("wsExpediaQCAdapter", "BookingRetrievalRequestEQC",
             ("pInnLinkXmlData", $"<BookingRetrievalRS xmlns=\"http://www.expediaconnect.com/EQC/BR/2007/02\"><Bookings>{string.Concat(bookings)}</Bookings></BookingRetrievalRS>"), ("pCRSProviderID", 4));
@@ -74,6 +75,25 @@ namespace CRSAdapter.Tests
             const string notes = "SELECT noteDetails FROM reservation_note WHERE reservationID = @r ORDER BY noteID";
             Assert.Equal(new[] { "Non-smoking", "High floor" }, Col(notes, r1["reservationID"]));
             Assert.Empty(Col(notes, r2["reservationID"]));
+        }
+
+        [Fact]
+        public void PolledBookingWithCard_IsImportedAndTheCardStaysOutOfTheLog()
+        {
+            string log = Web.Run("logs/crsadapter.log"), id = Id(), queued = Web.Run($"channels/expedia/queue/7000/{id}.xml");
+            long logged = new FileInfo(log).Length;
+            Directory.CreateDirectory(Path.GetDirectoryName(queued));
+            File.WriteAllText(queued, "<Bookings>" + Bk(id, "Book", Day(), 1, card: "<PaymentCard cardCode=\"VI\" cardNumber=\"4111111111111111\" expireDate=\"1230\"><CardHolder name=\"Ann Guest\"/></PaymentCard>") + "</Bookings>");
+            string rs = Web.Soap("wsExpediaQCAdapter", "sendEQCBookingRetrievalRequest", ("pGetMessage", "<BookingRetrievalRQ xmlns=\"http://www.expediaconnect.com/EQC/BR/2007/02\">" +
+                $"<Authentication username=\"u\" password=\"p\"/><Hotel id=\"7000\"/><ParamSet><Booking id=\"{id}\"/></ParamSet></BookingRetrievalRQ>"));
+            File.Delete(queued);
+            rs = Web.Soap("wsExpediaQCAdapter", "BookingRetrievalRequestEQC", ("pInnLinkXmlData", rs), ("pCRSProviderID", 4));
+            Assert.Equal(Line(id), rs);
+            using (var f = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                f.Seek(logged, SeekOrigin.Begin);
+                Assert.DoesNotContain("4111111111111111", new StreamReader(f).ReadToEnd());
+            }
         }
     }
 }
