@@ -929,7 +929,7 @@ namespace CRSAdapter
                     log.Info("RoomTypeCode :" + objRoomStay.roomTypeID);
 
                     string pRatePlanCode = string.Empty;
-                    pRatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID,objRoomStay.ratePlanID.ToString(), ClientID));
+                    pRatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID,objRoomStay.ratePlanID, ClientID));
                     string pRatePlanName = string.Empty;
                     if (objRoomStay.ratePlanID != null)
                     {
@@ -1046,7 +1046,7 @@ namespace CRSAdapter
                             log.Info("RoomTypeCode :" + objRoomStay.roomTypeID);
 
                             string pRatePlanCode = string.Empty;
-                            pRatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID,objRoomStay.ratePlanID.ToString(), ClientID));
+                            pRatePlanCode = Convert.ToString(objAdapterHelper.getZenraLixRatePlanIDBasedoninnLinkRoomplanID(CRSID,objRoomStay.ratePlanID, ClientID));
                             string pRatePlanName = string.Empty;
                             if (objRoomStay.ratePlanID != null)
                             {
@@ -1077,12 +1077,12 @@ namespace CRSAdapter
                 catch (DataException dataEx)
                 {
                     log.Info("System.Data.DataException occured while creating XML : Message=" + dataEx.Message.ToString() + ", StackTrace=" + dataEx.StackTrace.ToString());
-                    return null;
+                    return pReservationXML;
                 }
                 catch (Exception ex)
                 {
                     log.Info("Exception occured while creating XML : Message=" + ex.Message.ToString() + ", StackTrace=" + ex.StackTrace.ToString());
-                    return null;
+                    return pReservationXML;
                 }
                 finally
                 {

@@ -18,8 +18,8 @@ namespace CRSAdapter.Tests
         static string Id() => Rnd.Next(100000000, int.MaxValue).ToString();
 
         static string Bk(string id, string type, DateTime a, int n, string hotel = "7000", string room = "7001", string guests = "adult=\"2\"",
-            string phone = "countryCode=\"1\" cityAreaCode=\"212\" number=\"5550123\"", string requests = "", string card = "") =>
-            $@"<Booking id=""{id}"" type=""{type}"" createDateTime=""2030-01-01T10:00:00Z"" source=""Expedia""><Hotel id=""{hotel}""/><RoomStay roomTypeID=""{room}"" ratePlanID=""7101"">
+            string phone = "countryCode=\"1\" cityAreaCode=\"212\" number=\"5550123\"", string requests = "", string rate = "ratePlanID=\"7101\"", string card = "") =>
+            $@"<Booking id=""{id}"" type=""{type}"" createDateTime=""2030-01-01T10:00:00Z"" source=""Expedia""><Hotel id=""{hotel}""/><RoomStay roomTypeID=""{room}"" {rate}>
 <StayDate arrival=""{a:yyyy-MM-dd}"" departure=""{a.AddDays(n):yyyy-MM-dd}""/><GuestCount {guests}/><PerDayRates currency=""USD"">{string.Concat(Enumerable.Range(0, n).Select(i =>
                 $@"<PerDayRate stayDate=""{a.AddDays(i):yyyy-MM-dd}"" baseRate=""100.00"" extraPersonFees=""0"" hotelServiceFees=""5.00""/>"))}</PerDayRates>
 <Total amountAfterTaxes=""{115 * n}"" amountOfTaxes=""{10 * n}"" currency=""USD""/>{card}</RoomStay><PrimaryGuest><Name givenName=""Ann"" surname=""Guest""/><Phone {phone}/><Email>ann@guest.example</Email></PrimaryGuest>{requests}</Booking>";
@@ -53,11 +53,11 @@ namespace CRSAdapter.Tests
         }
 
         [Fact]
-        public void UnknownHotelAndTwoBookings_OneLineEach()
+        public void UnknownHotelNoRatePlanAndTwoBookings_OneLineEach()
         {
-            var a = Day(); string u = Id(), b1 = Id(), b2 = Id();
-            string rs = J07(Bk(u, "Book", a, 1, hotel: "7999"), Bk(b1, "Book", a, 1), Bk(b2, "Book", a, 2, room: "7002"));
-            Assert.Equal($" ; EQCBookingID :{u}~{Line(b1)}{Line(b2)}", rs);
+            var a = Day(); string u = Id(), b1 = Id(), n = Id(), b2 = Id();
+            string rs = J07(Bk(u, "Book", a, 1, hotel: "7999"), Bk(b1, "Book", a, 1), Bk(n, "Book", a, 1, rate: ""), Bk(b2, "Book", a, 2, room: "7002"));
+            Assert.Equal($" ; EQCBookingID :{u}~{Line(b1)}{Line(n)}{Line(b2)}", rs);
             Assert.Empty(Rows(u).Rows);
             Assert.Equal(new object[] { 2, 3 }, new[] { Row(b1)["roomClassID"], Row(b2)["roomClassID"] });
         }
