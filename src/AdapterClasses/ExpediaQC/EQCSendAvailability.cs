@@ -391,9 +391,8 @@ namespace CRSAdapter.AdapterClasses.ExpediaQC
                                         string str = dr["ruleValue"].ToString();
                                     }
                                     // Minimum stay is kept at 1 or more. For example, a ruleValue
-                                    // of 0 or -3 is sent as minLOS 1. A DBNull ruleValue makes
-                                    // int.Parse throw.
-                                    if (int.Parse(dr["ruleValue"].ToString()) <= 0)
+                                    // of 0 or -3, or a DBNull one, is sent as minLOS 1.
+                                    if (dr.IsNull("ruleValue") || int.Parse(dr["ruleValue"].ToString()) <= 0)
                                     {
                                         objRatePlan.Restrictions.minLOS = 1;
 
