@@ -302,10 +302,9 @@ namespace CRSAdapter.AdapterClasses {
                                 LOS.Time = AdditionalDetailsRow["ruleValue"].ToString();
                             }
                             LOS.TimeUnit = TimeUnitType.Day;
-                            // A ruleValue of 0 clears the minimum stay. Any other number sets it,
-                            // for example 3 gives a 3-day minimum. ruleValue must be numeric, or
-                            // int.Parse throws.
-                            if (int.Parse(AdditionalDetailsRow["ruleValue"].ToString()) == 0) {
+                            // A ruleValue of 0, or a DBNull one, clears the minimum stay. Any other
+                            // number sets it, for example 3 gives a 3-day minimum.
+                            if (AdditionalDetailsRow.IsNull("ruleValue") || int.Parse(AdditionalDetailsRow["ruleValue"].ToString()) == 0) {
                                 LOS.MinMaxMessageType = MinMaxMessageType.RemoveMinLOS;
                             } else {
                                 LOS.MinMaxMessageType = MinMaxMessageType.SetMinLOS; 
