@@ -440,11 +440,11 @@ namespace CRSAdapter.AdapterClasses
                 request.ContentType = "text/xml; charset=utf-8";
 
                 byte[] bytes = Encoding.UTF8.GetBytes(pTravelClickResponseData);
-                // The body is written through an ASCII writer, and ContentLength is set from the
-                // character count. This matches the byte count only when every character is ASCII.
-                string utf8EncodedString = Encoding.ASCII.GetString(bytes);
-                request.ContentLength = utf8EncodedString.Length;
-                reqStream = new StreamWriter(request.GetRequestStream(), Encoding.ASCII);
+                // The body is written as UTF-8 without a byte-order mark, and ContentLength is its
+                // byte count.
+                string utf8EncodedString = Encoding.UTF8.GetString(bytes);
+                request.ContentLength = bytes.Length;
+                reqStream = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
                 reqStream.Write(utf8EncodedString);
                 reqStream.Close();
 
