@@ -98,6 +98,9 @@ namespace CRSAdapter.Tests
             return ds;
         }
 
+        /// <summary>The first element named tag (with attributes) in xml, whole.</summary>
+        public static string Part(string xml, string tag) => System.Text.RegularExpressions.Regex.Match(xml, $"<{tag} .*?</{tag}>", System.Text.RegularExpressions.RegexOptions.Singleline).Value;
+
         /// <summary>Runs parameterised SQL on the database stand-in.</summary>
         public static DataTable Sql(string text, params (string Name, object Value)[] args)
         {

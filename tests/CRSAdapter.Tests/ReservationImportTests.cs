@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Security;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
 
@@ -34,7 +33,6 @@ namespace CRSAdapter.Tests
         static string J05(string xml) => Web.Soap("wsInnLinkAdapter", "ReservationRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 3));
         static DataRow Row(string conf) => Web.Sql("SELECT * FROM reservation WHERE extConfirmationNumber = @c", ("@c", conf)).Rows.Cast<DataRow>().Single();
         static int Count(string sql, object id) => Convert.ToInt32(Web.Sql(sql, ("@r", id)).Rows[0][0]);
-        static string Part(string xml, string tag) => Regex.Match(xml, $"<{tag} .*?</{tag}>", RegexOptions.Singleline).Value;
 
         [Fact]
         public void J01_BookModifyCancel()
@@ -153,8 +151,8 @@ namespace CRSAdapter.Tests
             var a = Day(); string c = Conf("M");
             string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ", rate: "ADV").Replace("100.00", "150.00");
             string xml = Stay2(1, 3);
-            xml = xml.Replace(Part(xml, "RoomRate"), Part(Stay2(1, 2), "RoomRate") + Part(Stay2(2, 3), "RoomRate"))
-                .Replace("<RoomStays>", "<RoomStays>" + Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
+            xml = xml.Replace(Web.Part(xml, "RoomRate"), Web.Part(Stay2(1, 2), "RoomRate") + Web.Part(Stay2(2, 3), "RoomRate"))
+                .Replace("<RoomStays>", "<RoomStays>" + Web.Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
             Assert.Contains("<Success/>", J01(xml));
             var r = Row(c);
             Assert.Equal(new object[] { 2, 2, 4 }, new[] { r["roomClassID"], r["ratePlanID"], r["adults"] });

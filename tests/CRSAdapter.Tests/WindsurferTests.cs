@@ -29,7 +29,6 @@ namespace CRSAdapter.Tests
 </HotelReservation></HotelReservations></OTA_HotelResNotifRQ></Message></Messages></OTA_HotelGetMsgRS>";
 
         static string J06(string xml) => Web.Soap("wsWindsurferAdapter", "ReservationRequest", ("pInnLinkXmlData", xml), ("pCRSProviderID", 5));
-        static string Part(string xml, string tag) => Regex.Match(xml, $"<{tag} .*?</{tag}>", RegexOptions.Singleline).Value;
         static DataRow Row(string conf) => Web.Sql("SELECT * FROM reservation WHERE extConfirmationNumber = @c", ("@c", conf)).Rows.Cast<DataRow>().Single();
 
         [Fact]
@@ -67,8 +66,8 @@ namespace CRSAdapter.Tests
             var a = Day(); string c = Conf();
             string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ").Replace("100.00", "150.00");
             string xml = Stay2(1, 3);
-            xml = xml.Replace(Part(xml, "RoomRate"), Part(Stay2(1, 2), "RoomRate") + Part(Stay2(2, 3), "RoomRate"))
-                .Replace("<RoomStays>", "<RoomStays>" + Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
+            xml = xml.Replace(Web.Part(xml, "RoomRate"), Web.Part(Stay2(1, 2), "RoomRate") + Web.Part(Stay2(2, 3), "RoomRate"))
+                .Replace("<RoomStays>", "<RoomStays>" + Web.Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
             Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J06(xml));
             var r = Row(c);
             Assert.Equal(new object[] { 2, 4 }, new[] { r["roomClassID"], r["adults"] });
