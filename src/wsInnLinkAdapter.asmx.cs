@@ -187,13 +187,12 @@ namespace CRSAdapter
                 byte[] bytes;
 
                 bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
                 //Request Message length
                 objRequest.ContentLength = bytes.Length;
                 myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
-                myWriter.Write(str);
+                myWriter.Write(pInnResponseData);
 
 
                 myWriter.Close();
@@ -386,7 +385,6 @@ namespace CRSAdapter
                 objRequest.ContentType = "text/xml; charset=utf-8";
 
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(pInnResponseData);
-                String str = System.Text.Encoding.UTF8.GetString(bytes);
 
 
                 //Request Message length
@@ -395,7 +393,7 @@ namespace CRSAdapter
                 myWriter = new System.IO.StreamWriter(objRequest.GetRequestStream(), new System.Text.UTF8Encoding(false));
                 //Sending Request Message
 
-                myWriter.Write(str);
+                myWriter.Write(pInnResponseData);
                 myWriter.Close();
 
                 // Recives Response Message

@@ -183,10 +183,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.UTF8.GetString(byteData);
                 request.ContentLength = byteData.Length;
                 sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
-                sw.Write(postData);
+                sw.Write(pInnResponseData);
                 sw.Close();
 
                 //Responce from External System for InnLink
@@ -364,10 +363,9 @@ namespace CRSAdapter
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 byte[] byteData = Encoding.UTF8.GetBytes(pInnResponseData);
-                string postData = Encoding.UTF8.GetString(byteData);
                 request.ContentLength = byteData.Length;
                 sw = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
-                sw.Write(postData);
+                sw.Write(pInnResponseData);
                 sw.Close();
 
                 //Responce from External System for InnLink

@@ -442,10 +442,9 @@ namespace CRSAdapter.AdapterClasses
                 byte[] bytes = Encoding.UTF8.GetBytes(pTravelClickResponseData);
                 // The body is written as UTF-8 without a byte-order mark, and ContentLength is its
                 // byte count.
-                string utf8EncodedString = Encoding.UTF8.GetString(bytes);
                 request.ContentLength = bytes.Length;
                 reqStream = new StreamWriter(request.GetRequestStream(), new UTF8Encoding(false));
-                reqStream.Write(utf8EncodedString);
+                reqStream.Write(pTravelClickResponseData);
                 reqStream.Close();
 
                 // GetResponse throws a WebException on non-success HTTP status codes, and that
