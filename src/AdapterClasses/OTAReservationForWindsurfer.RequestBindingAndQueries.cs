@@ -196,7 +196,7 @@ namespace CRSAdapter.AdapterClasses
                                     rate.Base_CurrencyCode = rate_Elem.Base.CurrencyCode.ToString();
                                     rate.Total_CurrencyCode = rate_Elem.Base.CurrencyCode.ToString();
                                 }
-                                rate.Total_AmountBeforeTax = rate_Elem.Base.AmountAfterTax.ToString();
+                                rate.Total_AmountBeforeTax = rate_Elem.Base.AmountBeforeTax.ToString();
                                 if (rate_Elem.Base.DecimalPlaces != null)
                                 {
                                     rate.Total_DecimalPlaces = rate_Elem.Base.DecimalPlaces.ToString();
@@ -470,7 +470,7 @@ namespace CRSAdapter.AdapterClasses
 
                     if (resglobalInfo_Info != null)
                     {
-                        otaResGlobalInfo.Total_AmountBeforeTax = resglobalInfo_Info.Total.AmountAfterTax.ToString();
+                        otaResGlobalInfo.Total_AmountBeforeTax = resglobalInfo_Info.Total.AmountBeforeTax.ToString();
                         // Currency code and decimal places are copied as given, and null values
                         // are passed through unchanged.
                         otaResGlobalInfo.Total_CurrencyCode = resglobalInfo_Info.Total.CurrencyCode;
