@@ -268,9 +268,9 @@ namespace CRSAdapter.AdapterClasses
                             if (pollingRoomStay_Elem.BasicPropertyInfo != null)
                             {
                                 otaRoomStay.BasicPropertyInfo = pollingRoomStay_Elem.BasicPropertyInfo.ToString();
-                                if (roomStay.BasicPropertyInfo.HotelCode != null)
+                                if (pollingRoomStay_Elem.BasicPropertyInfo.HotelCode != null)
                                 {
-                                    otaRoomStay.BasicPropertyInfo_HotelCode = roomStay.BasicPropertyInfo.HotelCode;
+                                    otaRoomStay.BasicPropertyInfo_HotelCode = pollingRoomStay_Elem.BasicPropertyInfo.HotelCode;
                                 }
                             }
                            
