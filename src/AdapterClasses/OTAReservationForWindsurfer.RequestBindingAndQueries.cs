@@ -630,11 +630,10 @@ namespace CRSAdapter.AdapterClasses
                             email = prof_Elem.Profile.CompanyInfo.EmailCollection[0];
                         }
 
-                        // The company email comes from EmailTypeM, whereas the guest email comes
-                        // from Value.
+                        // The company email comes from Value, as the guest email does.
                         if (email != null)
                         {
-                            otaCompanyInfo.CompanyEmail = email.EmailTypeM;
+                            otaCompanyInfo.CompanyEmail = email.Value;
                         }
                         
                         otaProfileInfo.Profile_CompanyInfo.Add(otaCompanyInfo);

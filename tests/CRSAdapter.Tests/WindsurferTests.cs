@@ -62,10 +62,10 @@ namespace CRSAdapter.Tests
         public void TwoRoomStays_KeepTheirOwnRoomTypeRatesAndGuests()
         {
             // Stay 1: SK for night a. Stay 2: DQ at 150 for two nights, in two room rates.
-            // The reservation takes the last stay's room class; guests add up over the stays.
+            // The reservation takes the last stay's room class; guests add up over the stays. A new travel agent keeps its email address.
             var a = Day(); string c = Conf();
             string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ").Replace("100.00", "150.00");
-            string xml = Stay2(1, 3);
+            string xml = Stay2(1, 3).Replace("</HotelReservationIDs>", $"</HotelReservationIDs><Profiles><ProfileInfo><UniqueID Type=\"10\" ID=\"{c}\"/><Profile ProfileType=\"4\"><CompanyInfo><CompanyName Code=\"{c}\">Sample Travel</CompanyName><Email EmailType=\"1\">agent@travel.example</Email></CompanyInfo></Profile></ProfileInfo></Profiles>");
             xml = xml.Replace(Web.Part(xml, "RoomRate"), Web.Part(Stay2(1, 2), "RoomRate") + Web.Part(Stay2(2, 3), "RoomRate"))
                 .Replace("<RoomStays>", "<RoomStays>" + Web.Part(Msg("Book", c, a, a.AddDays(1)), "RoomStay"));
             Assert.EndsWith("ResStatus :New; QueueMessage Status :Success\n", J06(xml));
@@ -73,6 +73,7 @@ namespace CRSAdapter.Tests
             Assert.Equal(new object[] { 2, 4 }, new[] { r["roomClassID"], r["adults"] });
             Assert.Equal(new[] { 150m, 150m }, Web.Sql("SELECT i.amount FROM folio_item i JOIN folio f ON f.folioID = i.folioID WHERE f.reservationID = @r AND i.ledgerAccountName = 'Room Charge'",
                 ("@r", r["reservationID"])).Rows.Cast<DataRow>().Select(x => Convert.ToDecimal(x[0])));
+            Assert.Equal("agent@travel.example", Web.Sql("SELECT mailingEmail FROM account WHERE accountID = @a", ("@a", r["travelAgentID"])).Rows[0][0]);
         }
 
         [Fact]
