@@ -37,13 +37,16 @@ namespace CRSAdapter.AdapterClasses
                 // One request object collects every reservation in the notification and is
                 // returned after the loop.
                 innOTAServiceBus.OTAHotelReservationRequest objResRequest = new innOTAServiceBus.OTAHotelReservationRequest();
+                objResRequest.RoomStays = new ArrayList();
+                objResRequest.ResGuests = new ArrayList();
+                objResRequest.ResGlobalInfo = new ArrayList();
                 string strRoomTypeCode = string.Empty;
 
                 // Each reservation in the notification is appended to the same request object.
                 // Scalar fields such as CreateDateTime, RoomStayReservation and the UniqueID
                 // fields are overwritten, so with several reservations they reflect the last one.
-                // The list fields are re-created per reservation, so only the last reservation's
-                // room stays, guests and global info survive.
+                // The list fields are created once above, so every reservation's room stays,
+                // guests and global info are appended to them.
                 foreach (HotelReservationType objHotelReservation in objHotelResNotifRQ.HotelReservations.HotelReservationCollection)
                 {
                     RoomStay objRoomStay = null;
@@ -111,9 +114,6 @@ namespace CRSAdapter.AdapterClasses
                         objResRequest.UniqueID_ID_Context = objGuestProfileInfo.UniqueID.ID_Context;
                     }
 
-                    // Replacing the list here discards room stays gathered for any earlier
-                    // reservation in the loop.
-                    objResRequest.RoomStays = new ArrayList();
                     innOTAServiceBus.OTARoomStay otaRoomStay; 
                     innOTAServiceBus.OTARoomType otaRoomType; 
                     innOTAServiceBus.OTARatePlan otaRatePlan; 
@@ -344,9 +344,8 @@ namespace CRSAdapter.AdapterClasses
                             objResRequest.RoomStays.Add(otaRoomStay);
                     }
 
-                    objResRequest.ResGuests = new ArrayList();
                     // Only the first ResGuest is mapped, even when the reservation lists several.
-                    // The request gets an empty guest list when there are none.
+                    // No guest is added when there are none.
                     if ((objHotelReservation.ResGuests.ResGuestCollection != null) && (objHotelReservation.ResGuests.ResGuestCollection.Count > 0))
                     {
                         innOTAServiceBus.OTAResGuest otaResGuest = new innOTAServiceBus.OTAResGuest();
@@ -692,7 +691,6 @@ namespace CRSAdapter.AdapterClasses
 
                         objResRequest.ResGuests.Add(otaResGuest);
                     }
-                    objResRequest.ResGlobalInfo = new ArrayList();
                     innOTAServiceBus.OTAResGlobalInfo otaResGlobalInfo = new innOTAServiceBus.OTAResGlobalInfo();
 
                     otaResGlobalInfo.Comments = new ArrayList();
@@ -925,7 +923,7 @@ namespace CRSAdapter.AdapterClasses
 
                     objResRequest.ResGlobalInfo.Add(otaResGlobalInfo);
                 }
-                // An empty reservation collection returns a request with all lists left null.
+                // An empty reservation collection returns a request with empty lists.
                 return objResRequest;
             }
             catch (Exception oEx)
