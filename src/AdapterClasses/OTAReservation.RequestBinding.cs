@@ -213,18 +213,14 @@ namespace CRSAdapter.AdapterClasses
                                     otaRate.Total_CurrencyCode = objRate.Base.CurrencyCode.ToString();
                                 }
 
-                                // Only this provider gets the base after-tax amount copied. For
-                                // all providers, Total_AmountBeforeTax on the rate is filled from
-                                // the after-tax amount.
+                                // Only this provider gets the base after-tax amount copied.
                                 if (this.CRSProviderID == Booking_CrsId)
                                 {
                                     otaRate.Base_AmountAfterTax = objRate.Base.AmountAfterTax.ToString();
                                 }
 
                                 otaRate.Base_HotelServiceFee = objRate.Base.hotelServiceFees.ToString();
-                                // The total "before tax" field is deliberately fed from
-                                // AmountAfterTax.
-                                otaRate.Total_AmountBeforeTax = objRate.Base.AmountAfterTax.ToString();
+                                otaRate.Total_AmountBeforeTax = objRate.Base.AmountBeforeTax.ToString();
 
                                 if (objRate.Base.DecimalPlaces != null)
                                 {
@@ -747,9 +743,7 @@ namespace CRSAdapter.AdapterClasses
                     // lookup, so this check does not guard the later loops.
                     if (objResGlobal != null)
                     {
-                        // The reservation-level total uses the after-tax amount for its before-tax
-                        // field, matching the room-rate mapping above.
-                        otaResGlobalInfo.Total_AmountBeforeTax = objResGlobal.Total.AmountAfterTax.ToString();
+                        otaResGlobalInfo.Total_AmountBeforeTax = objResGlobal.Total.AmountBeforeTax.ToString();
                         otaResGlobalInfo.Total_CurrencyCode = objResGlobal.Total.CurrencyCode;
                         otaResGlobalInfo.Total_DecimalPlaces = objResGlobal.Total.DecimalPlaces;
                     }
