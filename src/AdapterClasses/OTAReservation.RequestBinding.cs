@@ -327,12 +327,11 @@ namespace CRSAdapter.AdapterClasses
 
                             if (objRoomStayMem.BasicPropertyInfo != null)
                             {
-                                // BasicPropertyInfo is stored as its ToString text, while the
-                                // hotel code is read from the first room stay.
+                                // BasicPropertyInfo is stored as its ToString text.
                                 otaRoomStay.BasicPropertyInfo = objRoomStayMem.BasicPropertyInfo.ToString();
-                                if (objRoomStay.BasicPropertyInfo.HotelCode != null)
+                                if (objRoomStayMem.BasicPropertyInfo.HotelCode != null)
                                 {
-                                    otaRoomStay.BasicPropertyInfo_HotelCode = objRoomStay.BasicPropertyInfo.HotelCode;
+                                    otaRoomStay.BasicPropertyInfo_HotelCode = objRoomStayMem.BasicPropertyInfo.HotelCode;
                                 }
                             }
 
