@@ -905,9 +905,7 @@ namespace CRSAdapter.AdapterClasses
                         }
                         if (objEmailType != null)
                         {
-                            // The company email comes from EmailTypeM, whereas guest emails use
-                            // Value.
-                            otaCompanyInfo.CompanyEmail = objEmailType.EmailTypeM;
+                            otaCompanyInfo.CompanyEmail = objEmailType.Value;
                         }
 
                         otaProfileInfo2.Profile_CompanyInfo.Add(otaCompanyInfo);
