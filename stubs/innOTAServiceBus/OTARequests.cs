@@ -74,9 +74,10 @@ namespace innOTAServiceBus
 
     public class OTACompanyInfo
     {
-        public string AddressInfo, AddressInfo_AddressLine, AddressInfo_CityName, AddressInfo_CountryName, AddressInfo_CountryName_Code,
-            AddressInfo_PostalCode, AddressInfo_StateProv, AddressInfo_StateProv_StateCode, BusinessLocale_AddressLine,
-            BusinessLocale_CityName, BusinessLocale_CountryName_Code, BusinessLocale_PostalCode, BusinessLocale_StateProv_StateCode,
+        // The address codes start empty: the callers compare them with string.Empty unchecked.
+        public string AddressInfo, AddressInfo_AddressLine, AddressInfo_CityName, AddressInfo_CountryName, AddressInfo_CountryName_Code = "",
+            AddressInfo_PostalCode, AddressInfo_StateProv = "", AddressInfo_StateProv_StateCode = "", BusinessLocale_AddressLine,
+            BusinessLocale_CityName, BusinessLocale_CountryName_Code = "", BusinessLocale_PostalCode, BusinessLocale_StateProv_StateCode = "",
             CompanyEmail, CompanyName_Code, CompanyName_CodeContext, CompanyName_CompanyShortName, CompanyName_TravelSector,
             TelephoneInfo_PhoneNumber, TelephoneInfo_PhoneTechType, TelephoneInfo_PhoneUseType;
         public bool TelephoneInfo_FormattedInd;
