@@ -148,6 +148,7 @@ namespace CRSAdapter.Tests
         {
             // Stay 1: SK/BAR for night a. Stay 2: DQ/ADV at 150 for two nights, in two room rates.
             // The reservation takes the last stay's room class and rate plan; guests add up over the stays.
+            // Sent as two HotelReservations of one notification, the two are booked alike, with the first one's comment.
             var a = Day(); string c = Conf("M");
             string Stay2(int from, int to) => Msg("Book", c, a.AddDays(from), a.AddDays(to), room: "DQ", rate: "ADV").Replace("100.00", "150.00");
             string xml = Stay2(1, 3);
@@ -158,6 +159,12 @@ namespace CRSAdapter.Tests
             Assert.Equal(new object[] { 2, 2, 4 }, new[] { r["roomClassID"], r["ratePlanID"], r["adults"] });
             Assert.Equal(new[] { 150m, 150m }, Web.Sql("SELECT i.amount FROM folio_item i JOIN folio f ON f.folioID = i.folioID WHERE f.reservationID = @r AND i.ledgerAccountName = 'Room Charge'",
                 ("@r", r["reservationID"])).Rows.Cast<DataRow>().Select(x => Convert.ToDecimal(x[0])));
+
+            c = Conf("N");
+            string second = Web.Part(Stay2(1, 3).Replace("<HotelReservation>", "<HotelReservation >"), "HotelReservation");
+            Assert.Contains("<Success/>", J01(Msg("Book", c, a, a.AddDays(1), global: "<Comments><Comment><Text>Cot</Text></Comment></Comments>").Replace("</HotelReservations>", second + "</HotelReservations>")));
+            r = Row(c);
+            Assert.Equal(new object[] { 2, 4, 1 }, new[] { r["roomClassID"], r["adults"], Count("SELECT COUNT(*) FROM reservation_note WHERE reservationID = @r AND noteDetails = 'Cot'", r["reservationID"]) });
         }
 
         [Fact]
@@ -176,6 +183,11 @@ namespace CRSAdapter.Tests
             r = Row(c);
             Assert.Equal(new object[] { 2, "CORP", 3 }, new[] { r["accountID"], r["promoCode"], r["ratePlanID"] });
             Assert.Equal(1, Count("SELECT COUNT(*) FROM folio WHERE reservationID = @r AND transAccountRefID = 2", r["reservationID"]));
+
+            // A travel agent not yet known is stored as a new account with the company's email address.
+            c = Conf("A");
+            Assert.Contains("<Success/>", J01(Msg("Book", c, a, a.AddDays(2), profiles: agent.Replace("12345678", c).Replace("</CompanyName>", "</CompanyName><Email EmailType=\"1\">desk@travel.example</Email>"))));
+            Assert.Equal("desk@travel.example", Web.Sql("SELECT billingEmail FROM account WHERE accountNo = @c", ("@c", c)).Rows[0][0]);
         }
     }
 }
