@@ -37,13 +37,16 @@ namespace CRSAdapter.AdapterClasses
                 // One request object collects every reservation in the notification and is
                 // returned after the loop.
                 innOTAServiceBus.OTAHotelReservationRequest objResRequest = new innOTAServiceBus.OTAHotelReservationRequest();
+                objResRequest.RoomStays = new ArrayList();
+                objResRequest.ResGuests = new ArrayList();
+                objResRequest.ResGlobalInfo = new ArrayList();
                 string strRoomTypeCode = string.Empty;
 
                 // Each reservation in the notification is appended to the same request object.
                 // Scalar fields such as CreateDateTime, RoomStayReservation and the UniqueID
                 // fields are overwritten, so with several reservations they reflect the last one.
-                // The list fields are re-created per reservation, so only the last reservation's
-                // room stays, guests and global info survive.
+                // The list fields are created once above, so every reservation's room stays,
+                // guests and global info are appended to them.
                 foreach (HotelReservationType objHotelReservation in objHotelResNotifRQ.HotelReservations.HotelReservationCollection)
                 {
                     RoomStay objRoomStay = null;
@@ -111,9 +114,6 @@ namespace CRSAdapter.AdapterClasses
                         objResRequest.UniqueID_ID_Context = objGuestProfileInfo.UniqueID.ID_Context;
                     }
 
-                    // Replacing the list here discards room stays gathered for any earlier
-                    // reservation in the loop.
-                    objResRequest.RoomStays = new ArrayList();
                     innOTAServiceBus.OTARoomStay otaRoomStay; 
                     innOTAServiceBus.OTARoomType otaRoomType; 
                     innOTAServiceBus.OTARatePlan otaRatePlan; 
@@ -213,18 +213,14 @@ namespace CRSAdapter.AdapterClasses
                                     otaRate.Total_CurrencyCode = objRate.Base.CurrencyCode.ToString();
                                 }
 
-                                // Only this provider gets the base after-tax amount copied. For
-                                // all providers, Total_AmountBeforeTax on the rate is filled from
-                                // the after-tax amount.
+                                // Only this provider gets the base after-tax amount copied.
                                 if (this.CRSProviderID == Booking_CrsId)
                                 {
                                     otaRate.Base_AmountAfterTax = objRate.Base.AmountAfterTax.ToString();
                                 }
 
                                 otaRate.Base_HotelServiceFee = objRate.Base.hotelServiceFees.ToString();
-                                // The total "before tax" field is deliberately fed from
-                                // AmountAfterTax.
-                                otaRate.Total_AmountBeforeTax = objRate.Base.AmountAfterTax.ToString();
+                                otaRate.Total_AmountBeforeTax = objRate.Base.AmountBeforeTax.ToString();
 
                                 if (objRate.Base.DecimalPlaces != null)
                                 {
@@ -331,12 +327,11 @@ namespace CRSAdapter.AdapterClasses
 
                             if (objRoomStayMem.BasicPropertyInfo != null)
                             {
-                                // BasicPropertyInfo is stored as its ToString text, while the
-                                // hotel code is read from the first room stay.
+                                // BasicPropertyInfo is stored as its ToString text.
                                 otaRoomStay.BasicPropertyInfo = objRoomStayMem.BasicPropertyInfo.ToString();
-                                if (objRoomStay.BasicPropertyInfo.HotelCode != null)
+                                if (objRoomStayMem.BasicPropertyInfo.HotelCode != null)
                                 {
-                                    otaRoomStay.BasicPropertyInfo_HotelCode = objRoomStay.BasicPropertyInfo.HotelCode;
+                                    otaRoomStay.BasicPropertyInfo_HotelCode = objRoomStayMem.BasicPropertyInfo.HotelCode;
                                 }
                             }
 
@@ -344,9 +339,8 @@ namespace CRSAdapter.AdapterClasses
                             objResRequest.RoomStays.Add(otaRoomStay);
                     }
 
-                    objResRequest.ResGuests = new ArrayList();
                     // Only the first ResGuest is mapped, even when the reservation lists several.
-                    // The request gets an empty guest list when there are none.
+                    // No guest is added when there are none.
                     if ((objHotelReservation.ResGuests.ResGuestCollection != null) && (objHotelReservation.ResGuests.ResGuestCollection.Count > 0))
                     {
                         innOTAServiceBus.OTAResGuest otaResGuest = new innOTAServiceBus.OTAResGuest();
@@ -692,7 +686,6 @@ namespace CRSAdapter.AdapterClasses
 
                         objResRequest.ResGuests.Add(otaResGuest);
                     }
-                    objResRequest.ResGlobalInfo = new ArrayList();
                     innOTAServiceBus.OTAResGlobalInfo otaResGlobalInfo = new innOTAServiceBus.OTAResGlobalInfo();
 
                     otaResGlobalInfo.Comments = new ArrayList();
@@ -749,9 +742,7 @@ namespace CRSAdapter.AdapterClasses
                     // lookup, so this check does not guard the later loops.
                     if (objResGlobal != null)
                     {
-                        // The reservation-level total uses the after-tax amount for its before-tax
-                        // field, matching the room-rate mapping above.
-                        otaResGlobalInfo.Total_AmountBeforeTax = objResGlobal.Total.AmountAfterTax.ToString();
+                        otaResGlobalInfo.Total_AmountBeforeTax = objResGlobal.Total.AmountBeforeTax.ToString();
                         otaResGlobalInfo.Total_CurrencyCode = objResGlobal.Total.CurrencyCode;
                         otaResGlobalInfo.Total_DecimalPlaces = objResGlobal.Total.DecimalPlaces;
                     }
@@ -914,9 +905,7 @@ namespace CRSAdapter.AdapterClasses
                         }
                         if (objEmailType != null)
                         {
-                            // The company email comes from EmailTypeM, whereas guest emails use
-                            // Value.
-                            otaCompanyInfo.CompanyEmail = objEmailType.EmailTypeM;
+                            otaCompanyInfo.CompanyEmail = objEmailType.Value;
                         }
 
                         otaProfileInfo2.Profile_CompanyInfo.Add(otaCompanyInfo);
@@ -925,7 +914,7 @@ namespace CRSAdapter.AdapterClasses
 
                     objResRequest.ResGlobalInfo.Add(otaResGlobalInfo);
                 }
-                // An empty reservation collection returns a request with all lists left null.
+                // An empty reservation collection returns a request with empty lists.
                 return objResRequest;
             }
             catch (Exception oEx)
