@@ -318,7 +318,7 @@ namespace CRSAdapter
                 }
                 else if (pResStatus == System.Configuration.ConfigurationSettings.AppSettings["CancelRes"])
                 {
-                    xmlResp = pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ").Replace("Book", "Cancel").RemoveBOM();
+                    xmlResp = System.Text.RegularExpressions.Regex.Replace(pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else
                 {

@@ -310,7 +310,7 @@ namespace CRSAdapter
                 }
                 else if (pResStatus == ConfigurationSettings.AppSettings["CancelRes"])
                 {
-                    rezPostData = pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ").Replace("Book", "Cancel").RemoveBOM();
+                    rezPostData = System.Text.RegularExpressions.Regex.Replace(pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else
                 {

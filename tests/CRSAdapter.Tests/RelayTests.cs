@@ -86,14 +86,15 @@ namespace CRSAdapter.Tests
         public void ReservationResponsesAreSentInTheFormTheirStatusNames()
         {
             var (since, h) = (DateTime.UtcNow, Id());
-            var rq = $"<OTA_HotelResRQ xmlns='{Ota}'><HotelReservations><HotelReservation ResStatus='Book'><UniqueID Type='14' ID='{h}'/><ResGuests><ResGuest><Profiles><ProfileInfo><Profile><Customer><PersonName><Surname>Müller</Surname></PersonName></Customer></Profile></ProfileInfo></Profiles></ResGuest></ResGuests></HotelReservation></HotelReservations></OTA_HotelResRQ>";
+            var rq = $"<OTA_HotelResRQ xmlns='{Ota}'><POS><Source><BookingChannel Type='7'/></Source></POS><HotelReservations><HotelReservation ResStatus='Book'><UniqueID Type='14' ID='{h}'/><ResGuests><ResGuest><Profiles><ProfileInfo><Profile><Customer><PersonName><GivenName>Booker</GivenName><Surname>Müller</Surname></PersonName></Customer></Profile></ProfileInfo></Profiles></ResGuest></ResGuests></HotelReservation></HotelReservations></OTA_HotelResRQ>";
             var mod = X(Web.Soap("wsInnLinkAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Modify")));
             var cxl = X(Web.Soap("wsWindsurferAdapter", "sendOTAReservationResponse", ("pResMessage", rq), ("pResStatus", "Cancel")));
             Assert.Equal(new[] { "OTA_HotelResModifyRS", h, "OTA_CancelRS", h }, new[] { mod, cxl }.SelectMany(r => new[] { r.Name.LocalName, r.Descendants("UniqueID").Single().Attribute("ID").Value }));
             Assert.All(new[] { mod, cxl }, r => Assert.NotNull(r.Element("Success")));
             Assert.StartsWith("<OTA_HotelResModifyRQ", Received("innlink", since, h));
             Assert.Contains("<HotelReservation ResStatus='Cancel'", Received("windsurfer", since, h));
-            Assert.All(new[] { "innlink", "windsurfer" }, ch => Assert.Contains("<Surname>Müller</Surname>", Received(ch, since, h)));
+            Assert.All(new[] { "innlink", "windsurfer" }, ch => Assert.Contains("<POS><Source><BookingChannel Type='7'/></Source></POS>", Received(ch, since, h)));
+            Assert.All(new[] { "innlink", "windsurfer" }, ch => Assert.Contains("<GivenName>Booker</GivenName><Surname>Müller</Surname>", Received(ch, since, h)));
         }
 
         [Fact]
