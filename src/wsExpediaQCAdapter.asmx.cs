@@ -174,7 +174,7 @@ namespace CRSAdapter
                 }
                 else if (pResStatus == System.Configuration.ConfigurationSettings.AppSettings["CancelRes"])
                 {
-                    pStrBookingMessage = pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ").Replace("Book", "Cancel").RemoveBOM();
+                    pStrBookingMessage = System.Text.RegularExpressions.Regex.Replace(pResMessage.Replace("OTA_HotelResRQ", "OTA_CancelRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else
                 {
@@ -480,11 +480,11 @@ namespace CRSAdapter
                 TmpXMLDoc.Load(objReader);
                 if (TmpXMLDoc.SelectSingleNode("OTA_HotelResModifyRQ") != null)
                 {
-                    pStrBookingMessage = pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ").Replace("Book", "Modify").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
+                    pStrBookingMessage = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Modify$1").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
                 }
                 else if (TmpXMLDoc.SelectSingleNode("OTA_CancelRQ") != null)
                 {
-                    pStrBookingMessage = pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ").Replace("Book", "Cancel").RemoveBOM();
+                    pStrBookingMessage = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else
                 {

@@ -459,11 +459,11 @@ namespace CRSAdapter
                 oDoc.Load(sreader);
                 if (oDoc.SelectSingleNode("OTA_HotelResModifyRQ") != null)
                 {
-                    xmlResp = pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ").Replace("Book", "Modify").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
+                    xmlResp = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Modify$1").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
                 }
                 else if (oDoc.SelectSingleNode("OTA_CancelRQ") != null)
                 {
-                    xmlResp = pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ").Replace("Book", "Cancel").RemoveBOM();
+                    xmlResp = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else
                 {

@@ -433,11 +433,11 @@ namespace CRSAdapter
                 rezDoc.Load(rStream);
                 if (rezDoc.SelectSingleNode("OTA_HotelResModifyRQ") != null)
                 {
-                    rezPostData = pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ").Replace("Book", "Modify").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
+                    rezPostData = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_HotelResModifyRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Modify$1").Replace("HotelResModifies", "HotelReservations").Replace("HotelResModify", "HotelReservation").RemoveBOM();
                 }
                 else if (rezDoc.SelectSingleNode("OTA_CancelRQ") != null)
                 {
-                    rezPostData = pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ").Replace("Book", "Cancel").RemoveBOM();
+                    rezPostData = System.Text.RegularExpressions.Regex.Replace(pResXmlData.Replace("OTA_CancelRQ", "OTA_HotelResRQ"), "ResStatus=([\"'])Book\\1", "ResStatus=$1Cancel$1").RemoveBOM();
                 }
                 else //Book New
                 {
